@@ -1,0 +1,14 @@
+using System;
+using HutongGames.PlayMaker;
+using Language;
+using Modding;
+using UnityEngine;
+using UnityEngine.UI;
+using Random = UnityEngine.Random;
+
+/// <summary>
+/// It has no members, so adding it changes nothing alone.
+/// </summary>
+public class AutoLocalizeTextUI : MonoBehaviour
+{
+}

@@ -1,0 +1,74 @@
+using MonoMod;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using System;
+using System.Reflection;
+
+namespace IL.HutongGames.PlayMaker.Actions
+{
+    /// <summary>
+    /// IL counterpart of the On class: these events rewrite the target method's body instead of
+    /// wrapping the call.
+    /// </summary>
+    public static class ListenForJump
+    {
+        /// <summary>
+        /// Modify is keyed by the On hook_ctor type so IL edits and On hooks on the same
+        /// constructor share one managed endpoint.
+        /// </summary>
+        public static event ILContext.Manipulator ctor
+        {
+            add
+            {
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForJump.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ListenForJump).GetConstructor(new Type[] { }), value);
+            }
+            remove
+            {
+                // Unmodify must receive the same manipulator instance passed to add, otherwise the
+                // rewrite stays in place.
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForJump.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ListenForJump).GetConstructor(new Type[] { }), value);
+            }
+        }
+
+        public static event ILContext.Manipulator Reset
+        {
+            add
+            {
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForJump.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ListenForJump).GetMethod("Reset", new Type[] { }), value);
+            }
+            remove
+            {
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForJump.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ListenForJump).GetMethod("Reset", new Type[] { }), value);
+            }
+        }
+
+        public static event ILContext.Manipulator OnEnter
+        {
+            add
+            {
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForJump.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ListenForJump).GetMethod("OnEnter", new Type[] { }), value);
+            }
+            remove
+            {
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForJump.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ListenForJump).GetMethod("OnEnter", new Type[] { }), value);
+            }
+        }
+
+        /// <summary>
+        /// A manipulator that emits invalid IL fails when the method is regenerated, which happens
+        /// on add, not later at call time.
+        /// </summary>
+        public static event ILContext.Manipulator OnUpdate
+        {
+            add
+            {
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForJump.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.ListenForJump).GetMethod("OnUpdate", new Type[] { }), value);
+            }
+            remove
+            {
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForJump.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.ListenForJump).GetMethod("OnUpdate", new Type[] { }), value);
+            }
+        }
+    }
+}

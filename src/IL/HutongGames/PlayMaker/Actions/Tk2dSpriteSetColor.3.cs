@@ -1,0 +1,30 @@
+#pragma warning disable 1591
+
+using global::System;
+using global::System.Reflection;
+using global::System.Collections.Generic;
+using global::MonoMod.Cil;
+
+namespace IL.HutongGames.PlayMaker.Actions
+{
+	/// <summary>Contains IL edits for methods in the HutongGames.PlayMaker.Actions.Tk2dSpriteSetColor class.</summary>
+	public static partial class Tk2dSpriteSetColor
+	{
+		/// <summary>Manipulator for methods in the HutongGames.PlayMaker.Actions.Tk2dSpriteSetColor.OnUpdate method.</summary>
+		public static event global::MonoMod.Cil.ILContext.Manipulator OnUpdate
+		{
+			// Rewrites the IL of OnUpdate; it resolves the same method as the On hook.
+			add
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Tk2dSpriteSetColor.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dSpriteSetColor).GetMethod("OnUpdate", global::System.Type.EmptyTypes), value);
+			}
+			// Undoing needs the same manipulator instance.
+			remove
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Tk2dSpriteSetColor.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dSpriteSetColor).GetMethod("OnUpdate", global::System.Type.EmptyTypes), value);
+			}
+		}
+	}
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,155 @@
+using UnityEngine;
+
+
+namespace InControl
+{
+	// @cond nodoc
+	[AutoDiscover]
+	public class XTR55_G2_MacNativeProfile : NativeInputDeviceProfile
+	{
+		/// <summary>
+		/// Uses the same button and axis numbers as the 0x0867 profile. Only the matcher differs.
+		/// </summary>
+		public XTR55_G2_MacNativeProfile()
+		{
+			Name = "XTR55-G2 Controller";
+			Meta = "XTR55-G2 Controller on Mac";
+
+			SupportedPlatforms = new[] { "OSX" };
+
+			Matchers = new[]
+			{
+				new NativeInputDeviceMatcher {
+					// The product name has doubled and trailing spaces that are part of the value.
+					// Keep them byte for byte.
+					VendorID = 0xff79,
+					ProductID = 0x0868,
+					ProductName = "Generic  DUAL USB  Joystick  ",
+				}
+			};
+
+			ButtonMappings = new[]
+			{
+				new NativeInputDeviceButtonMapping
+				{
+					// X is button 0, and the left stick button at 5 falls between the bumpers at 4
+					// and 6. Select is the highest index, 9.
+					Handle = "A",
+					Target = InputControlType.Action1,
+					Index = 1,
+				},
+				new NativeInputDeviceButtonMapping
+				{
+					Handle = "B",
+					Target = InputControlType.Action2,
+					Index = 2,
+				},
+				new NativeInputDeviceButtonMapping
+				{
+					Handle = "X",
+					Target = InputControlType.Action3,
+					Index = 0,
+				},
+				new NativeInputDeviceButtonMapping
+				{
+					Handle = "Y",
+					Target = InputControlType.Action4,
+					Index = 3,
+				},
+				new NativeInputDeviceButtonMapping
+				{
+					Handle = "Left Bumper",
+					Target = InputControlType.LeftBumper,
+					Index = 4,
+				},
+				new NativeInputDeviceButtonMapping
+				{
+					Handle = "Right Bumper",
+					Target = InputControlType.RightBumper,
+					Index = 6,
+				},
+				new NativeInputDeviceButtonMapping
+				{
+					Handle = "Left Stick Button",
+					Target = InputControlType.LeftStickButton,
+					Index = 5,
+				},
+				new NativeInputDeviceButtonMapping
+				{
+					Handle = "Right Stick Button",
+					Target = InputControlType.RightStickButton,
+					Index = 8,
+				},
+				new NativeInputDeviceButtonMapping
+				{
+					Handle = "Start",
+					Target = InputControlType.Start,
+					Index = 7,
+				},
+				new NativeInputDeviceButtonMapping
+				{
+					Handle = "Select",
+					Target = InputControlType.Back,
+					Index = 9,
+				},
+			};
+
+			AnalogMappings = new[]
+			{
+				new NativeInputDeviceAnalogMapping()
+				{
+					// The right stick is X on axis 5 and Y on axis 2, and the triggers are 3 and
+					// 4. Only the Y axes set InvertInNativeMode.
+					Handle = "Left Stick X",
+					Target = InputControlType.LeftStickX,
+					Index = 0x0,
+					Raw = false,
+					FullRange = true,
+				},
+				new NativeInputDeviceAnalogMapping
+				{
+					Handle = "Left Stick Y",
+					Target = InputControlType.LeftStickY,
+					Index = 0x1,
+					Raw = false,
+					FullRange = true,
+					InvertInNativeMode = true,
+				},
+				new NativeInputDeviceAnalogMapping
+				{
+					Handle = "Right Stick X",
+					Target = InputControlType.RightStickX,
+					Index = 0x5,
+					Raw = false,
+					FullRange = true,
+				},
+				new NativeInputDeviceAnalogMapping
+				{
+					Handle = "Right Stick Y",
+					Target = InputControlType.RightStickY,
+					Index = 0x2,
+					Raw = false,
+					FullRange = true,
+					InvertInNativeMode = true,
+				},
+				new NativeInputDeviceAnalogMapping
+				{
+					Handle = "Left Trigger",
+					Target = InputControlType.LeftTrigger,
+					Index = 0x3 ,
+					Raw = false,
+					FullRange = true,
+				},
+				new NativeInputDeviceAnalogMapping
+				{
+					Handle = "Right Trigger",
+					Target = InputControlType.RightTrigger,
+					Index = 0x4,
+					Raw = false,
+					FullRange = true,
+				},
+			};
+		}
+	}
+	// @endcond
+}

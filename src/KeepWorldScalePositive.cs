@@ -1,0 +1,50 @@
+using System;
+using HutongGames.PlayMaker;
+using Modding;
+using UnityEngine;
+using UnityEngine.UI;
+using Random = UnityEngine.Random;
+
+// Add this script to an object to keep its world (lossyScale) X, Y, Z positive.
+// This script overrides other weird stuff like mirroring.
+public class KeepWorldScalePositive : MonoBehaviour
+{
+    /// <summary>
+    /// Only X is tested, so a negative Y or Z alone leaves the object untouched.
+    /// </summary>
+    private void Update ()
+    {
+        var t = this.gameObject.transform.lossyScale;
+        if (t.x >= 0)
+        {
+            return;
+        }
+
+        // Change the lossy scale BEFORE modifying localscale to cancel out the invert
+        this.transform.localScale *= -1;
+
+        // Toggling flipX keeps the sprite's drawn facing after the whole scale was inverted.
+        var sr = this.gameObject.GetComponent<SpriteRenderer>();
+        if (sr != null)
+        {
+            sr.flipX = !sr.flipX;
+        }
+
+        var hc = this.gameObject.GetComponent<HeroController>();
+        if (hc != null)
+        {
+            // Stuff to make the hornet sprite face the right way
+            if (this.transform.localScale.x < 0)
+            {
+                // Local X can still be negative when a parent flips; e.g. parent -1, local 1
+                // becomes -1, then 1 here.
+                this.transform.localScale = new Vector3(-this.transform.localScale.x, this.transform.localScale.y, this.transform.localScale.z);
+                hc.cState.facingRight = false;
+            }
+            else
+            {
+                hc.cState.facingRight = true;
+            }
+        }
+    }
+}

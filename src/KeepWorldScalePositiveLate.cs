@@ -1,0 +1,51 @@
+using System;
+using HutongGames.PlayMaker;
+using Modding;
+using UnityEngine;
+using UnityEngine.UI;
+using Random = UnityEngine.Random;
+
+// Add this script to an object to keep its world (lossyScale) X, Y, Z positive in LateUpdate (for stuff like parent objects)
+// This script overrides other weird stuff like mirroring.
+public class KeepWorldScalePositiveLate : MonoBehaviour
+{
+    /// <summary>
+    /// LateUpdate runs after other Updates, so this sees scale changes made earlier that frame.
+    /// </summary>
+    private void LateUpdate ()
+    {
+        var t = this.gameObject.transform.lossyScale;
+        if (t.x >= 0)
+        {
+            return;
+        }
+
+        // Change the lossy scale BEFORE modifying localscale to cancel out the invert
+        this.transform.localScale *= -1;
+
+        // Toggling flipX keeps the sprite's drawn facing once every axis of local scale was
+        // negated.
+        var sr = this.gameObject.GetComponent<SpriteRenderer>();
+        if (sr != null)
+        {
+            sr.flipX = !sr.flipX;
+        }
+
+        var hc = this.gameObject.GetComponent<HeroController>();
+        if (hc != null)
+        {
+            // Stuff to make the hornet sprite face the right way
+            if (this.transform.localScale.x < 0)
+            {
+                // A flipped parent can leave local X negative after negation; forcing it positive
+                // records facing left instead.
+                this.transform.localScale = new Vector3(-this.transform.localScale.x, this.transform.localScale.y, this.transform.localScale.z);
+                hc.cState.facingRight = false;
+            }
+            else
+            {
+                hc.cState.facingRight = true;
+            }
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On
+{
+    public static partial class BossStatueLever
+    {
+        /// <summary>
+        /// This hooks the public parameterless constructor of the lever.
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            add {
+                HookEndpointManager.Add<hook_ctor>(typeof(global::BossStatueLever).GetConstructor(new Type[0]), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::BossStatueLever).GetConstructor(new Type[0]), value);
+            }
+        }
+
+        /// <summary>
+        /// Enable is private, so NonPublic | Instance is needed.
+        /// </summary>
+        public static event hook_Enable Enable
+        {
+            add {
+                HookEndpointManager.Add<hook_Enable>(typeof(global::BossStatueLever).GetMethod("Enable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_Enable>(typeof(global::BossStatueLever).GetMethod("Enable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+            }
+        }
+
+        /// <summary>
+        /// The single BossStatue parameter type has to be given so that GetMethod matches exactly
+        /// this SetOwner signature.
+        /// </summary>
+        public static event hook_SetOwner SetOwner
+        {
+            add {
+                HookEndpointManager.Add<hook_SetOwner>(typeof(global::BossStatueLever).GetMethod("SetOwner", new Type[]
+                {
+                    typeof(global::BossStatue)
+                }), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_SetOwner>(typeof(global::BossStatueLever).GetMethod("SetOwner", new Type[]
+                {
+                    typeof(global::BossStatue)
+                }), value);
+            }
+        }
+
+        /// <summary>
+        /// This picks SetState(bool). An overload with other parameters would not be matched.
+        /// </summary>
+        public static event hook_SetState SetState
+        {
+            add {
+                HookEndpointManager.Add<hook_SetState>(typeof(global::BossStatueLever).GetMethod("SetState", new Type[]
+                {
+                    typeof(bool)
+                }), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_SetState>(typeof(global::BossStatueLever).GetMethod("SetState", new Type[]
+                {
+                    typeof(bool)
+                }), value);
+            }
+        }
+
+        /// <summary>
+        /// Hooks the private parameterless method bef through delegate type wp. The event name
+        /// UnnamedMethod is the only name it has here.
+        /// </summary>
+        public static event wp UnnamedMethod
+        {
+            add {
+                HookEndpointManager.Add<wp>(typeof(global::BossStatueLever).GetMethod("bef", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<wp>(typeof(global::BossStatueLever).GetMethod("bef", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
+            }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using On;
+using GlobalEnums;
+using MonoMod;
+using MonoMod.RuntimeDetour.HookGen;
+using Modding;
+using Mono;
+
+namespace On
+{
+	public static partial class EnemyWakeRegion
+	{
+		/// <summary>
+		/// Only the constructor of EnemyWakeRegion can be hooked here; handlers get the original
+		/// and may skip it.
+		/// </summary>
+		public static event hook_ctor ctor
+		{
+			add
+			{
+				HookEndpointManager.Add<hook_ctor>(typeof(global::EnemyWakeRegion).GetConstructor(new Type[]{}), value);
+			}
+			remove
+			{
+				// Detach with the same delegate instance that was attached.
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::EnemyWakeRegion).GetConstructor(new Type[]{}), value);
+			}
+		}
+	}
+}

@@ -1,0 +1,105 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
+using ScaleFromAction = HutongGames.PlayMaker.Actions.iTweenScaleFrom;
+
+namespace On.HutongGames.PlayMaker.Actions {
+    /// <summary>
+    /// Each event subscribes a detour on one method of the PlayMaker scale-from action through
+    /// HookEndpointManager; the add and remove accessors must resolve the same method so removal
+    /// finds the hook that was added.
+    /// </summary>
+    public static class iTweenScaleFrom {
+        public static event hook_ctor ctor {
+            add {
+                // Type.EmptyTypes picks the parameterless constructor; a hook here runs on every
+                // construction of the action.
+                HookEndpointManager.Add<hook_ctor>(typeof(ScaleFromAction).GetConstructor(Type.EmptyTypes), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_ctor>(typeof(ScaleFromAction).GetConstructor(Type.EmptyTypes), value);
+            }
+        }
+
+        public static event hook_Reset Reset {
+            add {
+                // GetMethod without binding flags finds only public members, so Reset, OnEnter and
+                // OnExit must stay public with no parameters for the lookup to succeed.
+                HookEndpointManager.Add<hook_Reset>(typeof(ScaleFromAction).GetMethod("Reset", Type.EmptyTypes), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_Reset>(typeof(ScaleFromAction).GetMethod("Reset", Type.EmptyTypes), value);
+            }
+        }
+
+        public static event hook_OnEnter OnEnter {
+            add {
+                HookEndpointManager.Add<hook_OnEnter>(typeof(ScaleFromAction).GetMethod("OnEnter", Type.EmptyTypes), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_OnEnter>(typeof(ScaleFromAction).GetMethod("OnEnter", Type.EmptyTypes), value);
+            }
+        }
+
+        public static event hook_OnExit OnExit {
+            add {
+                HookEndpointManager.Add<hook_OnExit>(typeof(ScaleFromAction).GetMethod("OnExit", Type.EmptyTypes), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_OnExit>(typeof(ScaleFromAction).GetMethod("OnExit", Type.EmptyTypes), value);
+            }
+        }
+
+        /// <summary>
+        /// A handler that never calls orig skips the tween start entirely.
+        /// </summary>
+        public static event hook_DoiTween DoiTween {
+            add {
+                // DoiTween is non-public, so it needs NonPublic | Instance flags; the plain
+                // overload used for the public methods would not find it.
+                HookEndpointManager.Add<hook_DoiTween>(typeof(ScaleFromAction).GetMethod("DoiTween", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<hook_DoiTween>(typeof(ScaleFromAction).GetMethod("DoiTween", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            }
+        }
+
+        /// <summary>
+        /// Hook delegates take the original as their first argument; the handler decides whether
+        /// and when to call it.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DoiTween(orig_DoiTween orig, ScaleFromAction self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnter(orig_OnEnter orig, ScaleFromAction self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnExit(orig_OnExit orig, ScaleFromAction self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Reset(orig_Reset orig, ScaleFromAction self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, ScaleFromAction self);
+
+        /// <summary>
+        /// Orig delegates match the target's signature with the instance passed explicitly as self.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DoiTween(ScaleFromAction self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnter(ScaleFromAction self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnExit(ScaleFromAction self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Reset(ScaleFromAction self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(ScaleFromAction self);
+    }
+}

@@ -1,0 +1,25 @@
+using global::System;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.RuntimeDetour.HookGen;
+using global::System.Reflection;
+
+namespace On.InControl.NativeProfile {
+#pragma warning disable CS0626
+    /// <summary>
+    /// On-style hooks for this profile's parameterless constructor; handlers wrap the original
+    /// setup.
+    /// </summary>
+    public static class XInputWindowsNativeProfile {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::InControl.NativeProfile.XInputWindowsNativeProfile self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::InControl.NativeProfile.XInputWindowsNativeProfile self);
+        public static event hook_ctor ctor {
+            // An empty type array selects only the parameterless constructor.
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.NativeProfile.XInputWindowsNativeProfile).GetConstructor(new Type[] {}), value);
+            // Removal needs the same delegate instance that was added.
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.NativeProfile.XInputWindowsNativeProfile).GetConstructor(new Type[] {}), value);
+        }
+    }
+#pragma warning restore CS0626
+}

@@ -1,0 +1,35 @@
+using MonoMod.RuntimeDetour.HookGen;
+using System;
+using System.Collections.Generic;
+
+namespace On
+{
+    public static partial class InvNailArtBackboard
+    {
+        /// <summary>
+        /// Hooks only the parameterless constructor of InvNailArtBackboard.
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            add {HookEndpointManager.Add<hook_ctor>(typeof(global::InvNailArtBackboard).GetConstructor(new Type[]{}), value);}
+            remove {HookEndpointManager.Remove<hook_ctor>(typeof(global::InvNailArtBackboard).GetConstructor(new Type[]{}), value);}
+        }
+
+        public static event hook_Awake Awake
+        {
+            // Awake is matched only as a non-public instance method with no parameters. Other
+            // signatures make GetMethod return null.
+            add {HookEndpointManager.Add<hook_Awake>(typeof(global::InvNailArtBackboard).GetMethod("Awake", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);}
+            remove {HookEndpointManager.Remove<hook_Awake>(typeof(global::InvNailArtBackboard).GetMethod("Awake", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);}
+        }
+
+        public static event hook_OnEnable OnEnable
+        {
+            // OnEnable runs at each activation, so handlers here fire on every enable, not once.
+            add {HookEndpointManager.Add<hook_OnEnable>(typeof(global::InvNailArtBackboard).GetMethod("OnEnable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);}
+            // Removal must pass the same delegate instance that was added.
+            remove {HookEndpointManager.Remove<hook_OnEnable>(typeof(global::InvNailArtBackboard).GetMethod("OnEnable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);}
+        }
+
+    }
+}

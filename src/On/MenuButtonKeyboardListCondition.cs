@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using Mono.Cecil.Cil;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On {
+    public static partial class MenuButtonKeyboardListCondition {
+        /// <summary>
+        /// Wraps the parameterless constructor. hook_ctor is declared in the other part of this
+        /// partial class.
+        /// </summary>
+        public static event hook_ctor ctor {
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::MenuButtonKeyboardListCondition).GetConstructor(new System.Type[]{ }), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MenuButtonKeyboardListCondition).GetConstructor(new System.Type[]{ }), value);
+        }
+
+        /// <summary>
+        /// A hook can replace the condition's result by returning its own value instead of orig's.
+        /// </summary>
+        public static event hook_IsFulfilled IsFulfilled {
+            add => HookEndpointManager.Add<hook_IsFulfilled>(typeof(global::MenuButtonKeyboardListCondition).GetMethod("IsFulfilled", new System.Type[]{ }), value);
+            remove => HookEndpointManager.Remove<hook_IsFulfilled>(typeof(global::MenuButtonKeyboardListCondition).GetMethod("IsFulfilled", new System.Type[]{ }), value);
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On
+{
+    /// <summary>
+    /// Contains helpers for modifying (On hooking) <c>MenuButtonQuitListCondition</c>.
+    /// </summary>
+    /// <summary>
+    /// Provides helper methods and data for manipulating or hooking code.
+    /// </summary>
+    public static partial class MenuButtonQuitListCondition
+    {
+        /// <summary>
+        /// <para><b>Don't use <c>hook_ctor</c> directly!</b></para> Add a delegate or destination method of type <c>MenuButtonQuitListCondition.hook_ctor</c>. It's like a detour method: The first parameter takes a delegate of type <c>MenuButtonQuitListCondition.orig_ctor</c> which calls the original method, followed by the parameters from the original method.<para/>To undo, use the -= operator instead.<para/>
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            // The detour attaches to the public parameterless constructor.
+            add => HookEndpointManager.Add<hook_ctor>((typeof(global::MenuButtonQuitListCondition)).GetConstructor(new Type[]
+            {
+            }), value);
+
+            remove => HookEndpointManager.Remove<hook_ctor>((typeof(global::MenuButtonQuitListCondition)).GetConstructor(new Type[]
+            {
+            }), value);
+        }
+
+        /// <summary>
+        /// <para><b>Don't use <c>hook_IsFulfilled</c> directly!</b></para> Add a delegate or destination method of type <c>MenuButtonQuitListCondition.hook_IsFulfilled</c>. It's like a detour method: The first parameter takes a delegate of type <c>MenuButtonQuitListCondition.orig_IsFulfilled</c> which calls the original method, followed by the parameters from the original method.<para/>To undo, use the -= operator instead.<para/>
+        /// </summary>
+        public static event hook_IsFulfilled IsFulfilled
+        {
+            // A hook controls what IsFulfilled returns. Returning without calling orig skips the
+            // original check completely.
+            add => HookEndpointManager.Add<hook_IsFulfilled>((typeof(global::MenuButtonQuitListCondition)).GetMethod("IsFulfilled", new Type[]
+            {
+            }), value);
+
+            // Removal matches the exact delegate instance that was added.
+            remove => HookEndpointManager.Remove<hook_IsFulfilled>((typeof(global::MenuButtonQuitListCondition)).GetMethod("IsFulfilled", new Type[]
+            {
+            }), value);
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On
+{
+    /// <summary>Hooks for <see cref="global::BreakablePole"/>.</summary>
+    public static partial class BreakablePole
+    {
+        /// <summary>
+        /// Hook for <see cref="global::BreakablePole.ctor"/>.
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            // The hook wraps the parameterless constructor; the empty array is what selects it.
+            add => HookEndpointManager.Add(typeof(global::BreakablePole).GetConstructor(new Type[]
+            {
+
+            }), value);
+            remove => HookEndpointManager.Remove(typeof(global::BreakablePole).GetConstructor(new Type[]
+            {
+
+            }), value);
+        }
+        /// <summary>
+        /// Hook for <see cref="global::BreakablePole.Reset"/>.
+        /// </summary>
+        public static event hook_Reset Reset
+        {
+            // Reset is non-public, so without the flags the lookup returns null.
+            add => HookEndpointManager.Add(typeof(global::BreakablePole).GetMethod("Reset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+            {
+
+            }, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::BreakablePole).GetMethod("Reset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+            {
+
+            }, null), value);
+        }
+        /// <summary>
+        /// Hook for <see cref="global::BreakablePole.Start"/>.
+        /// </summary>
+        public static event hook_Start Start
+        {
+            // Start uses the same non-public lookup; the remove accessor must match it.
+            add => HookEndpointManager.Add(typeof(global::BreakablePole).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+            {
+
+            }, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::BreakablePole).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+            {
+
+            }, null), value);
+        }
+        /// <summary>
+        /// Hook for <see cref="global::BreakablePole.Hit"/>.
+        /// </summary>
+        public static event hook_Hit Hit
+        {
+            // The HitInstance parameter type identifies the public Hit overload.
+            add => HookEndpointManager.Add(typeof(global::BreakablePole).GetMethod("Hit", new Type[]
+            {
+                typeof(global::HitInstance),
+            }), value);
+            remove => HookEndpointManager.Remove(typeof(global::BreakablePole).GetMethod("Hit", new Type[]
+            {
+                typeof(global::HitInstance),
+            }), value);
+        }
+    }
+}

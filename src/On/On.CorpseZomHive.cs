@@ -1,0 +1,26 @@
+using System;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
+
+#pragma warning disable
+namespace On
+{
+    public static partial class CorpseZomHive
+    {
+        /// <summary>
+        /// Detours for CorpseZomHive, limited to the constructor and LandEffects.
+        /// </summary>
+        public static event hook_ctor ctor {
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::CorpseZomHive).GetConstructor(new Type[0]), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::CorpseZomHive).GetConstructor(new Type[0]), value);
+        }
+
+        /// <summary>
+        /// LandEffects must be a non-public instance method with no parameters to be found.
+        /// </summary>
+        public static event hook_LandEffects LandEffects {
+            add => HookEndpointManager.Add<hook_LandEffects>(typeof(global::CorpseZomHive).GetMethod("LandEffects", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_LandEffects>(typeof(global::CorpseZomHive).GetMethod("LandEffects", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        }
+    }
+}

@@ -1,0 +1,95 @@
+using GlobalEnums;
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+namespace On
+{
+	/// <summary>
+	/// On-style hooks for the random-frame animation player. Add places a detour whose delegate
+	/// gets the original method as its first argument, so a hook decides whether and when the
+	/// original body runs.
+	/// </summary>
+	public static class PlayFromRandomFrame
+	{
+		/// <summary>
+		/// The constructor hook runs for every instance the engine creates, including ones from
+		/// loaded scenes and prefabs, so keep it cheap.
+		/// </summary>
+		public static event PlayFromRandomFrame.hook_ctor ctor
+		{
+			add
+			{
+				// Add and Remove are matched by delegate identity. Keep the reference you
+				// subscribed with.
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<PlayFromRandomFrame.hook_ctor>(typeof(global::PlayFromRandomFrame).GetConstructor(new Type[]
+				{
+				}), value);
+			}
+			remove
+			{
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<PlayFromRandomFrame.hook_ctor>(typeof(global::PlayFromRandomFrame).GetConstructor(new Type[]
+				{
+				}), value);
+			}
+		}
+
+		public static event PlayFromRandomFrame.hook_Start Start
+		{
+			add
+			{
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<PlayFromRandomFrame.hook_Start>(typeof(global::PlayFromRandomFrame).GetMethod("Start", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				{
+				}, null), value);
+			}
+			remove
+			{
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<PlayFromRandomFrame.hook_Start>(typeof(global::PlayFromRandomFrame).GetMethod("Start", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				{
+				}, null), value);
+			}
+		}
+	}
+}
+namespace IL
+{
+	/// <summary>
+	/// IL-level counterpart of the On class above. A manipulator applied here and an On detour on
+	/// the same method can both be active at once.
+	/// </summary>
+	public static class PlayFromRandomFrame
+	{
+		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		{
+			add
+			{
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PlayFromRandomFrame.hook_ctor>(typeof(global::PlayFromRandomFrame).GetConstructor(new Type[]
+				{
+				}), value);
+			}
+			remove
+			{
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PlayFromRandomFrame.hook_ctor>(typeof(global::PlayFromRandomFrame).GetConstructor(new Type[]
+				{
+				}), value);
+			}
+		}
+
+		public static event MonoMod.Cil.ILContext.Manipulator Start
+		{
+			add
+			{
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PlayFromRandomFrame.hook_Start>(typeof(global::PlayFromRandomFrame).GetMethod("Start", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				{
+				}, null), value);
+			}
+			remove
+			{
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PlayFromRandomFrame.hook_Start>(typeof(global::PlayFromRandomFrame).GetMethod("Start", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				{
+				}, null), value);
+			}
+		}
+	}
+}

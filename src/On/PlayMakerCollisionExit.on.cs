@@ -1,0 +1,30 @@
+namespace On
+{
+    /// <summary>
+    /// PlayMakerCollisionExit exposes only its constructor for hooking here.
+    /// </summary>
+    public static class PlayMakerCollisionExit
+    {
+        /// <summary>
+        /// The original constructor as a delegate over the instance being built.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::PlayMakerCollisionExit self);
+
+        /// <summary>
+        /// The hook must call orig(self) for the constructor body to run.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(global::On.PlayMakerCollisionExit.orig_ctor orig, global::PlayMakerCollisionExit self);
+
+        /// <summary>
+        /// Resolves only the parameterless instance constructor, including a non-public one.
+        /// </summary>
+        public static event global::On.PlayMakerCollisionExit.hook_ctor ctor
+        {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.PlayMakerCollisionExit.hook_ctor>((global::System.Reflection.ConstructorInfo)typeof(global::PlayMakerCollisionExit).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            // Remove needs the same delegate instance that was added.
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.PlayMakerCollisionExit.hook_ctor>((global::System.Reflection.ConstructorInfo)typeof(global::PlayMakerCollisionExit).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+        }
+    }
+}

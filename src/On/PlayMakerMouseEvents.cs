@@ -1,0 +1,6 @@
+using MonoMod.RuntimeDetour;
+
+#pragma warning disable CS1591
+
+namespace On {
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+
+#pragma warning disable CS1591
+
+namespace On {
+    /// <summary>
+    /// Hooks the trigger-stay component's constructor. A hook decides whether the original
+    /// constructor body runs by calling orig or not.
+    /// </summary>
+    public static class PlayMakerTriggerStay {
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::PlayMakerTriggerStay self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::PlayMakerTriggerStay self);
+        /// <summary>
+        /// Only the parameterless instance constructor is matched, and removal needs the delegate
+        /// instance that was added.
+        /// </summary>
+        public static event hook_ctor ctor {
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::PlayMakerTriggerStay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::PlayMakerTriggerStay).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        }
+    }
+}

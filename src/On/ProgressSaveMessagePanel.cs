@@ -1,0 +1,36 @@
+namespace On
+{
+	public static partial class ProgressSaveMessagePanel
+	{
+		/// <summary>
+		/// Targets the public parameterless constructor; global:: is required because
+		/// ProgressSaveMessagePanel alone names this class here.
+		/// </summary>
+		public static event hook_ctor ctor
+		{
+			add
+			{
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::ProgressSaveMessagePanel).GetConstructor(new System.Type[] {  }), value);
+			}
+			remove
+			{
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::ProgressSaveMessagePanel).GetConstructor(new System.Type[] {  }), value);
+			}
+		}
+		/// <summary>
+		/// OnEnable is not public, so the lookup needs NonPublic | Instance; without those flags it
+		/// returns null.
+		/// </summary>
+		public static event hook_OnEnable OnEnable
+		{
+			add
+			{
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnable>((System.Reflection.MethodBase)typeof(global::ProgressSaveMessagePanel).GetMethod("OnEnable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+			}
+			remove
+			{
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnable>((System.Reflection.MethodBase)typeof(global::ProgressSaveMessagePanel).GetMethod("OnEnable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+			}
+		}
+	}
+}

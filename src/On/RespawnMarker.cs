@@ -1,0 +1,38 @@
+namespace On {
+    using UnityEngine;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Reflection;
+    using global::System.Runtime.Serialization;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Text.RegularExpressions;
+    
+    public static partial class RespawnMarker
+    {
+        #region (auto) 
+        
+        /// <summary>
+        /// The only hook point for RespawnMarker is its parameterless constructor; Add and Remove
+        /// must be passed the same delegate instance.
+        /// </summary>
+        public static event On.RespawnMarker.hook_ctor ctor
+                            {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                    typeof(global::RespawnMarker).GetConstructor(new Type[] {  }), 
+                    value
+                );
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                    typeof(global::RespawnMarker).GetConstructor(new Type[] {  }), 
+                    value
+                );
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+
+using GlobalEnums;
+
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+namespace On { 
+    public static partial class SceneManager {
+        /// <summary>
+        /// The delegate pair for the static constructor is declared, but this class exposes no
+        /// event that attaches it.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_cctor();
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_cctor(orig_cctor orig);
+        
+        /// <summary>
+        /// Detour-style hooks for SceneManager. Each handler receives the original method as its
+        /// first argument and decides whether and when to call it, and handlers added later wrap
+        /// those added earlier.
+        /// </summary>
+        public static event hook_ctor ctor {
+            // The remove accessor must get the same delegate instance that was added, or the hook
+            // stays in place.
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::SceneManager).GetConstructor(new Type[] { }), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::SceneManager).GetConstructor(new Type[] { }), value);
+        }
+
+        /// <summary>
+        /// These members are resolved as non-public instance methods with no parameters, and a
+        /// changed signature makes the lookup return null.
+        /// </summary>
+        public static event hook_Start Start {
+            add => HookEndpointManager.Add<hook_Start>(typeof(global::SceneManager).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Start>(typeof(global::SceneManager).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+        }
+
+        public static event hook_Update Update {
+            add => HookEndpointManager.Add<hook_Update>(typeof(global::SceneManager).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::SceneManager).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+        }
+
+        /// <summary>
+        /// Looked up with the public-only overload, so this target must remain public.
+        /// </summary>
+        public static event hook_GetDarknessLevel GetDarknessLevel {
+            add => HookEndpointManager.Add<hook_GetDarknessLevel>(typeof(global::SceneManager).GetMethod("GetDarknessLevel", new Type[] { }), value);
+            remove => HookEndpointManager.Remove<hook_GetDarknessLevel>(typeof(global::SceneManager).GetMethod("GetDarknessLevel", new Type[] { }), value);
+        }
+
+        public static event hook_SetWindy SetWindy {
+            add => HookEndpointManager.Add<hook_SetWindy>(typeof(global::SceneManager).GetMethod("SetWindy", new Type[] { typeof(bool) }), value);
+            remove => HookEndpointManager.Remove<hook_SetWindy>(typeof(global::SceneManager).GetMethod("SetWindy", new Type[] { typeof(bool) }), value);
+        }
+
+        public static event hook_AdjustSaturation AdjustSaturation {
+            add => HookEndpointManager.Add<hook_AdjustSaturation>(typeof(global::SceneManager).GetMethod("AdjustSaturation", new Type[] { typeof(float) }), value);
+            remove => HookEndpointManager.Remove<hook_AdjustSaturation>(typeof(global::SceneManager).GetMethod("AdjustSaturation", new Type[] { typeof(float) }), value);
+        }
+
+        /// <summary>
+        /// The orig delegate takes the same float and nullable MapZone arguments as the target
+        /// method and returns the saturation value. A hook that skips calling orig must return a
+        /// float itself.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate float orig_AdjustSaturationForPlatform(float originalSaturation, MapZone? mapZone);
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate float hook_AdjustSaturationForPlatform(orig_AdjustSaturationForPlatform orig, float originalSaturation, MapZone? mapZone);
+        /// <summary>
+        /// The reflection signature uses the nullable MapZone to match the hook delegate's
+        /// parameter. Both must change together.
+        /// </summary>
+        public static event hook_AdjustSaturationForPlatform AdjustSaturationForPlatform {
+            add => HookEndpointManager.Add<hook_AdjustSaturationForPlatform>(typeof(global::SceneManager).GetMethod("AdjustSaturationForPlatform", new Type[] { typeof(float), typeof(MapZone?) }), value);
+            remove => HookEndpointManager.Remove<hook_AdjustSaturationForPlatform>(typeof(global::SceneManager).GetMethod("AdjustSaturationForPlatform", new Type[] { typeof(float), typeof(MapZone?) }), value);
+        }
+
+        public static event hook_PrintDebugInfo PrintDebugInfo {
+            add => HookEndpointManager.Add<hook_PrintDebugInfo>(typeof(global::SceneManager).GetMethod("PrintDebugInfo", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_PrintDebugInfo>(typeof(global::SceneManager).GetMethod("PrintDebugInfo", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+        }
+
+        public static event hook_DrawBlackBorders DrawBlackBorders {
+            add => HookEndpointManager.Add<hook_DrawBlackBorders>(typeof(global::SceneManager).GetMethod("DrawBlackBorders", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_DrawBlackBorders>(typeof(global::SceneManager).GetMethod("DrawBlackBorders", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+        }
+
+        public static event hook_AddSceneMapped AddSceneMapped {
+            add => HookEndpointManager.Add<hook_AddSceneMapped>(typeof(global::SceneManager).GetMethod("AddSceneMapped", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_AddSceneMapped>(typeof(global::SceneManager).GetMethod("AddSceneMapped", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+        }
+
+        /// <summary>
+        /// UpdateSceneSettings is matched by its single SceneManagerSettings parameter.
+        /// </summary>
+        public static event hook_UpdateSceneSettings UpdateSceneSettings {
+            add => HookEndpointManager.Add<hook_UpdateSceneSettings>(typeof(global::SceneManager).GetMethod("UpdateSceneSettings", new Type[] { typeof(SceneManagerSettings) }), value);
+            remove => HookEndpointManager.Remove<hook_UpdateSceneSettings>(typeof(global::SceneManager).GetMethod("UpdateSceneSettings", new Type[] { typeof(SceneManagerSettings) }), value);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using MonoMod.RuntimeDetour.HookGen;
+using System.Reflection;
+#pragma warning disable
+namespace On
+{
+public static partial class SetBlurDepth
+{
+ /// <summary>
+ /// Start resolves only as a non-public, parameterless instance method; ctor resolves only the
+ /// public no-argument constructor.
+ /// </summary>
+ public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::SetBlurDepth).GetConstructor(new Type[]{}), value); remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::SetBlurDepth).GetConstructor(new Type[]{}), value); }public static event hook_Start Start { add => HookEndpointManager.Add<hook_Start>((MethodBase)typeof(global::SetBlurDepth).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type [0]{ }, null), value); remove => HookEndpointManager.Remove<hook_Start>((MethodBase)typeof(global::SetBlurDepth).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type [0]{ }, null), value); }
+}
+}

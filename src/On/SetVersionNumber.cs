@@ -1,0 +1,16 @@
+using System;
+using MonoMod.RuntimeDetour.HookGen;
+using System.Reflection;
+#pragma warning disable
+namespace On
+{
+public static partial class SetVersionNumber
+{
+ /// <summary>
+ /// SetVersionNumber has no IL-level counterpart here; its hooks are detours only. Awake and Start
+ /// must stay non-public and parameterless for their lookups to resolve, and add and remove must
+ /// resolve the same method.
+ /// </summary>
+ public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::SetVersionNumber).GetConstructor(new Type[]{}), value); remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::SetVersionNumber).GetConstructor(new Type[]{}), value); }public static event hook_Awake Awake { add => HookEndpointManager.Add<hook_Awake>((MethodBase)typeof(global::SetVersionNumber).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type [0]{ }, null), value); remove => HookEndpointManager.Remove<hook_Awake>((MethodBase)typeof(global::SetVersionNumber).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type [0]{ }, null), value); }public static event hook_Start Start { add => HookEndpointManager.Add<hook_Start>((MethodBase)typeof(global::SetVersionNumber).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type [0]{ }, null), value); remove => HookEndpointManager.Remove<hook_Start>((MethodBase)typeof(global::SetVersionNumber).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type [0]{ }, null), value); }
+}
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
+using UnityEngine.EventSystems;
+
+namespace On
+{
+	public static partial class UIWindowBase
+	{
+		public static event hook_ctor ctor
+		{
+			add
+			{
+				HookEndpointManager.Add<hook_ctor>(typeof(global::UIWindowBase).GetConstructor(new Type[] { }), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::UIWindowBase).GetConstructor(new Type[] { }), value);
+			}
+		}
+		public static event hook_Start Start
+		{
+			add
+			{
+				// Start is looked up as non-public, while the three methods below are looked up as
+				// public.
+				HookEndpointManager.Add<hook_Start>(typeof(global::UIWindowBase).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<hook_Start>(typeof(global::UIWindowBase).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			}
+		}
+		public static event hook_OnDrag OnDrag
+		{
+			add
+			{
+				// The PointerEventData parameter type must match exactly, or no OnDrag overload is
+				// hooked.
+				HookEndpointManager.Add<hook_OnDrag>(typeof(global::UIWindowBase).GetMethod("OnDrag", new Type[] { typeof(PointerEventData) }), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<hook_OnDrag>(typeof(global::UIWindowBase).GetMethod("OnDrag", new Type[] { typeof(PointerEventData) }), value);
+			}
+		}
+		public static event hook_ChangeStrength ChangeStrength
+		{
+			add
+			{
+				// ChangeStrength and ChangeVibrancy are each found by one float parameter;
+				// changing that type to double or int breaks the lookup.
+				HookEndpointManager.Add<hook_ChangeStrength>(typeof(global::UIWindowBase).GetMethod("ChangeStrength", new Type[] { typeof(float) }), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<hook_ChangeStrength>(typeof(global::UIWindowBase).GetMethod("ChangeStrength", new Type[] { typeof(float) }), value);
+			}
+		}
+		public static event hook_ChangeVibrancy ChangeVibrancy
+		{
+			add
+			{
+				HookEndpointManager.Add<hook_ChangeVibrancy>(typeof(global::UIWindowBase).GetMethod("ChangeVibrancy", new Type[] { typeof(float) }), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<hook_ChangeVibrancy>(typeof(global::UIWindowBase).GetMethod("ChangeVibrancy", new Type[] { typeof(float) }), value);
+			}
+		}
+	}
+}

@@ -1,0 +1,86 @@
+namespace On
+{
+    public static partial class VibrationPlayer
+    {
+        /// <summary>
+        /// The lookup targets the public parameterless constructor; since VibrationPlayer is a
+        /// Unity component, this runs when the engine creates the object, not when a scene calls
+        /// it.
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::VibrationPlayer).GetConstructor(new System.Type[]{}), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::VibrationPlayer).GetConstructor(new System.Type[]{}), value);
+        }
+        /// <summary>
+        /// OnEnable and OnDisable are matched with NonPublic instance flags, because these Unity
+        /// messages are private in the game; making them public would make the lookups return null.
+        /// </summary>
+        public static event hook_OnEnable OnEnable
+        {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::VibrationPlayer).GetMethod("OnEnable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::VibrationPlayer).GetMethod("OnEnable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+        }
+        /// <summary>
+        /// Detaching a hook requires the same delegate instance that was attached, so keep a
+        /// reference to it instead of passing a fresh lambda.
+        /// </summary>
+        public static event hook_OnDisable OnDisable
+        {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::VibrationPlayer).GetMethod("OnDisable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::VibrationPlayer).GetMethod("OnDisable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+        }
+        /// <summary>
+        /// Play and Stop are matched as public with no parameters; overloads that take arguments
+        /// are not covered.
+        /// </summary>
+        public static event hook_Play Play
+        {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::VibrationPlayer).GetMethod("Play", new System.Type[]{}), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::VibrationPlayer).GetMethod("Play", new System.Type[]{}), value);
+        }
+        public static event hook_Stop Stop
+        {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::VibrationPlayer).GetMethod("Stop", new System.Type[]{}), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::VibrationPlayer).GetMethod("Stop", new System.Type[]{}), value);
+        }
+    }
+}
+namespace IL
+{
+    /// <summary>
+    /// IL manipulators for the same five members as the On hooks; each lookup must stay identical
+    /// to its On counterpart.
+    /// </summary>
+    public static class VibrationPlayer
+    {
+        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::VibrationPlayer).GetConstructor(new System.Type[]{}), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::VibrationPlayer).GetConstructor(new System.Type[]{}), value);
+        }
+        /// <summary>
+        /// The same non-public flags apply here, and the lookup must mirror the On hook exactly.
+        /// </summary>
+        public static event MonoMod.Cil.ILContext.Manipulator OnEnable
+        {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::VibrationPlayer).GetMethod("OnEnable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::VibrationPlayer).GetMethod("OnEnable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+        }
+        public static event MonoMod.Cil.ILContext.Manipulator OnDisable
+        {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::VibrationPlayer).GetMethod("OnDisable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::VibrationPlayer).GetMethod("OnDisable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+        }
+        public static event MonoMod.Cil.ILContext.Manipulator Play
+        {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::VibrationPlayer).GetMethod("Play", new System.Type[]{}), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::VibrationPlayer).GetMethod("Play", new System.Type[]{}), value);
+        }
+        public static event MonoMod.Cil.ILContext.Manipulator Stop
+        {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::VibrationPlayer).GetMethod("Stop", new System.Type[]{}), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::VibrationPlayer).GetMethod("Stop", new System.Type[]{}), value);
+        }
+    }
+}
