@@ -15,5 +15,11 @@ public class ActivatePerLanguage : MonoBehaviour
 	// Start is called before the first frame update
 	void Start()
 	{
+		// The object named after the current language's code is active, the others are off.
+		string code = Language.Language.CurrentLanguage().ToString();
+		foreach (GameObject obj in Objects)
+		{
+			obj.SetActive(obj.name == code);
+		}
 	}
 }

@@ -17,4 +17,20 @@ public class AddHP : FsmStateAction
 	/// Amount added to health. Per the tooltip it goes to the health manager.
 	/// </summary>
 	public FsmInt hp;
+
+	public override void Reset()
+	{
+		enemy = null;
+		hp = null;
+	}
+
+	public override void OnEnter()
+	{
+		HealthManager healthManager = enemy.Value != null ? enemy.Value.GetComponent<HealthManager>() : null;
+		if (healthManager != null)
+		{
+			healthManager.hp += hp.Value;
+		}
+		Finish();
+	}
 }

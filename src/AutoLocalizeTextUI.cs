@@ -1,7 +1,6 @@
 using System;
 using HutongGames.PlayMaker;
 using Language;
-using Modding;
 using UnityEngine;
 using UnityEngine.UI;
 using Random = UnityEngine.Random;

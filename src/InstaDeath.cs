@@ -15,4 +15,20 @@ public class InstaDeath : FsmStateAction
 	/// Enemy to kill at once.
 	/// </summary>
 	public FsmGameObject enemy;
+
+	public override void Reset()
+	{
+		enemy = null;
+	}
+
+	public override void OnEnter()
+	{
+		HealthManager healthManager = enemy.Value != null ? enemy.Value.GetComponent<HealthManager>() : null;
+		if (healthManager != null)
+		{
+			// No attack direction; the death cannot be evaded.
+			healthManager.Die(null, AttackTypes.Generic, true);
+		}
+		Finish();
+	}
 }

@@ -1,6 +1,5 @@
 using System;
 using HutongGames.PlayMaker;
-using Modding;
 using UnityEngine;
 using UnityEngine.UI;
 using Random = UnityEngine.Random;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using HutongGames.PlayMaker;
-using Modding;
 using UnityEngine;
 using UnityEngine.UI;
 using Random = UnityEngine.Random;

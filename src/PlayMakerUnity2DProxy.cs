@@ -204,7 +204,13 @@ public partial class PlayMakerUnity2DProxy : MonoBehaviour
     }
 
     public void RefreshImplementation()
-    {}
+    {
+        CheckGameObjectEventsImplementation();
+        foreach (PlayMakerFSM fsm in GetComponents<PlayMakerFSM>())
+        {
+            CheckFsmEventsImplementation(fsm);
+        }
+    }
 
     void CheckGameObjectEventsImplementation()
     {   

@@ -12,4 +12,20 @@ public class SetHP : FsmStateAction
 	/// New health value. It replaces the current value instead of adding to it.
 	/// </summary>
 	public FsmInt hp;
+
+	public override void Reset()
+	{
+		enemy = null;
+		hp = null;
+	}
+
+	public override void OnEnter()
+	{
+		HealthManager healthManager = enemy.Value != null ? enemy.Value.GetComponent<HealthManager>() : null;
+		if (healthManager != null)
+		{
+			healthManager.hp = hp.Value;
+		}
+		Finish();
+	}
 }

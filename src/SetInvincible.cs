@@ -20,4 +20,20 @@ public class SetInvincible : FsmStateAction
 	/// Value to give the invincible state.
 	/// </summary>
 	public FsmBool invincible;
+
+	public override void Reset()
+	{
+		enemy = null;
+		invincible = null;
+	}
+
+	public override void OnEnter()
+	{
+		HealthManager healthManager = enemy.Value != null ? enemy.Value.GetComponent<HealthManager>() : null;
+		if (healthManager != null)
+		{
+			healthManager.IsInvincible = invincible.Value;
+		}
+		Finish();
+	}
 }

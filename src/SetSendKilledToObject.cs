@@ -15,4 +15,20 @@ public class SetSendKilledToObject : FsmStateAction
 	/// Object that receives the kill notice.
 	/// </summary>
 	public FsmGameObject sendKilledTo;
+
+	public override void Reset()
+	{
+		enemy = null;
+		sendKilledTo = null;
+	}
+
+	public override void OnEnter()
+	{
+		HealthManager healthManager = enemy.Value != null ? enemy.Value.GetComponent<HealthManager>() : null;
+		if (healthManager != null)
+		{
+			healthManager.SetSendKilledToObject(sendKilledTo.Value);
+		}
+		Finish();
+	}
 }

@@ -13,4 +13,19 @@ public class SetSpecialDeath : FsmStateAction
 	/// Enemy that gets the special death.
 	/// </summary>
 	public FsmGameObject enemy;
+
+	public override void Reset()
+	{
+		enemy = null;
+	}
+
+	public override void OnEnter()
+	{
+		HealthManager healthManager = enemy.Value != null ? enemy.Value.GetComponent<HealthManager>() : null;
+		if (healthManager != null)
+		{
+			healthManager.SetSpecialDeath();
+		}
+		Finish();
+	}
 }

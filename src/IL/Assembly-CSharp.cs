@@ -112,8 +112,8 @@ namespace IL {
             // Matches DoChaseSimple(Transform, float, float, float, float) by exact type and
             // order. Reordering the four floats on the target would still resolve, but the hooks
             // would then see the values in the wrong roles.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.KnightHatchling.hook_DoChaseSimple>(typeof(global::KnightHatchling).GetMethod("DoChaseSimple", BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Transform), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.KnightHatchling.hook_DoChaseSimple>(typeof(global::KnightHatchling).GetMethod("DoChaseSimple", BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Transform), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.KnightHatchling.hook_DoChaseSimple>(typeof(global::KnightHatchling).GetMethod("DoChaseSimple", BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Transform), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.KnightHatchling.hook_DoChaseSimple>(typeof(global::KnightHatchling).GetMethod("DoChaseSimple", BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Transform), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
         }
     }
 }
@@ -162,6 +162,26 @@ namespace On {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveSelf>(typeof(global::LimitBehaviour).GetMethod("RemoveSelf", new System.Type[] { }), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveSelf>(typeof(global::LimitBehaviour).GetMethod("RemoveSelf", new System.Type[] { }), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Add(global::LimitBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Add(orig_Add orig, global::LimitBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::LimitBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::LimitBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::LimitBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::LimitBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RemoveFirst(global::LimitBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RemoveFirst(orig_RemoveFirst orig, global::LimitBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RemoveSelf(global::LimitBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RemoveSelf(orig_RemoveSelf orig, global::LimitBehaviour self);
     }
 }
 namespace IL {

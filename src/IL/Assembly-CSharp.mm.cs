@@ -239,6 +239,18 @@ namespace On
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.LineOfSightDetector.hook_Update>(typeof(global::LineOfSightDetector).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::LineOfSightDetector self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::LineOfSightDetector self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::LineOfSightDetector self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::LineOfSightDetector self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Update(global::LineOfSightDetector self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Update(orig_Update orig, global::LineOfSightDetector self);
 	}
 }
 namespace IL

@@ -3,7 +3,7 @@ namespace IL {
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
-    using UnityEngine.EventSystems;
+    using global::UnityEngine.EventSystems;
     using System;
     using System.Reflection;
 

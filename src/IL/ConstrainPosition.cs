@@ -1,7 +1,7 @@
 namespace IL
 {
     using System;
-    using UnityEngine;
+    using global::UnityEngine;
     using System.Reflection;
     using MonoMod.Cil;
     using Mono.Cecil.Cil;

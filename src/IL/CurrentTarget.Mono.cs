@@ -212,6 +212,26 @@ namespace On {
                 );
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dSpriteAnimation self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dSpriteAnimation self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetClipById(global::tk2dSpriteAnimation self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetClipById(orig_GetClipById orig, global::tk2dSpriteAnimation self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetClipByName(global::tk2dSpriteAnimation self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetClipByName(orig_GetClipByName orig, global::tk2dSpriteAnimation self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetClipIdByName_string(global::tk2dSpriteAnimation self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetClipIdByName_string(orig_GetClipIdByName_string orig, global::tk2dSpriteAnimation self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetClipIdByName_tk2dSpriteAnimationClip(global::tk2dSpriteAnimation self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetClipIdByName_tk2dSpriteAnimationClip(orig_GetClipIdByName_tk2dSpriteAnimationClip orig, global::tk2dSpriteAnimation self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip);
     }
 }
 namespace IL {

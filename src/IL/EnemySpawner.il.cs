@@ -5,7 +5,6 @@ using GlobalEnums;
 using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using Modding;
 using Mono;
 
 namespace IL

@@ -55,16 +55,16 @@ namespace IL
         	// PlayAnimWait and PlayAnimGetTime take the same parameters, so only the name string
         	// tells them apart; copying a block without updating the name attaches the manipulator
         	// to the wrong method.
-        	add{HookEndpointManager.Modify<On.Extensions.hook_PlayAnimWait>(typeof(global::Extensions).GetMethod("PlayAnimWait", new Type[]{typeof(tk2dSpriteAnimator), typeof(string)}), value);}
-        	remove{HookEndpointManager.Unmodify<On.Extensions.hook_PlayAnimWait>(typeof(global::Extensions).GetMethod("PlayAnimWait", new Type[]{typeof(tk2dSpriteAnimator), typeof(string)}), value);}
+        	add{HookEndpointManager.Modify<On.Extensions.hook_PlayAnimWait>(typeof(global::Extensions).GetMethod("PlayAnimWait", new Type[]{typeof(global::tk2dSpriteAnimator), typeof(string)}), value);}
+        	remove{HookEndpointManager.Unmodify<On.Extensions.hook_PlayAnimWait>(typeof(global::Extensions).GetMethod("PlayAnimWait", new Type[]{typeof(global::tk2dSpriteAnimator), typeof(string)}), value);}
         }
 
         /// <summary>Adds IL manipulator for Extensions.PlayAnimGetTime in Extensions</summary>
         public static event MonoMod.Cil.ILContext.Manipulator PlayAnimGetTime{
         	// Same signature as PlayAnimWait above; the name string is the only difference between
         	// the two lookups.
-        	add{HookEndpointManager.Modify<On.Extensions.hook_PlayAnimGetTime>(typeof(global::Extensions).GetMethod("PlayAnimGetTime", new Type[]{typeof(tk2dSpriteAnimator), typeof(string)}), value);}
-        	remove{HookEndpointManager.Unmodify<On.Extensions.hook_PlayAnimGetTime>(typeof(global::Extensions).GetMethod("PlayAnimGetTime", new Type[]{typeof(tk2dSpriteAnimator), typeof(string)}), value);}
+        	add{HookEndpointManager.Modify<On.Extensions.hook_PlayAnimGetTime>(typeof(global::Extensions).GetMethod("PlayAnimGetTime", new Type[]{typeof(global::tk2dSpriteAnimator), typeof(string)}), value);}
+        	remove{HookEndpointManager.Unmodify<On.Extensions.hook_PlayAnimGetTime>(typeof(global::Extensions).GetMethod("PlayAnimGetTime", new Type[]{typeof(global::tk2dSpriteAnimator), typeof(string)}), value);}
         }
 
         /// <summary>Adds IL manipulator for Extensions.SetPositionX in Extensions</summary>

@@ -58,8 +58,8 @@ namespace IL
 				// in that order; changing the order or types selects no method.
 				HookEndpointManager.Modify<global::On.GameCameraTextureDisplay.hook_UpdateDisplay>(typeof(global::GameCameraTextureDisplay).GetMethod("UpdateDisplay", new Type[]
 				{
-					typeof(UnityEngine.RenderTexture),
-					typeof(UnityEngine.Material)
+					typeof(global::UnityEngine.RenderTexture),
+					typeof(global::UnityEngine.Material)
 				}), value);
 			}
 			remove
@@ -67,8 +67,8 @@ namespace IL
 				// Must match the add lookup exactly, otherwise the handler stays attached.
 				HookEndpointManager.Unmodify<global::On.GameCameraTextureDisplay.hook_UpdateDisplay>(typeof(global::GameCameraTextureDisplay).GetMethod("UpdateDisplay", new Type[]
 				{
-					typeof(UnityEngine.RenderTexture),
-					typeof(UnityEngine.Material)
+					typeof(global::UnityEngine.RenderTexture),
+					typeof(global::UnityEngine.Material)
 				}), value);
 			}
 		}

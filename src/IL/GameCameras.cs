@@ -14,7 +14,6 @@ namespace IL {
     using global::MonoMod.Cil;
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
-    using global::MonoMod.Utils;
     using ILContext = global::MonoMod.Cil.ILContext;
 
 

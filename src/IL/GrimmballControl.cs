@@ -4,13 +4,11 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
 using GlobalEnums;
-using Modding;
 using On;
 using On.HutongGames.PlayMaker.Actions;
 using TMProOld;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using On.UInput;
 using UObject = UnityEngine.Object;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
@@ -18,7 +16,7 @@ using Mono.Cecil.Cil;
 
 namespace IL;
 
-using UnityEngine;
+using global::UnityEngine;
 
 /// <summary>
 /// These are instruction-level edits for the same GrimmballControl methods as the On file. The

@@ -472,14 +472,14 @@ namespace IL
         // is public.
         HookEndpointManager.Modify<On.HeroController.hook_SetHeroParent>(typeof (global::HeroController).GetMethod("SetHeroParent", new System.Type[1]
         {
-          typeof (UnityEngine.Transform)
+          typeof (global::UnityEngine.Transform)
         }), (Delegate) value);
       }
       remove
       {
         HookEndpointManager.Unmodify<On.HeroController.hook_SetHeroParent>(typeof (global::HeroController).GetMethod("SetHeroParent", new System.Type[1]
         {
-          typeof (UnityEngine.Transform)
+          typeof (global::UnityEngine.Transform)
         }), (Delegate) value);
       }
     }
@@ -1330,7 +1330,7 @@ namespace IL
         // referenced by its bare name.
         HookEndpointManager.Modify<On.HeroController.hook_EnterScene>(typeof (global::HeroController).GetMethod("EnterScene", new System.Type[2]
         {
-          typeof (TransitionPoint),
+          typeof (global::TransitionPoint),
           typeof (float)
         }), (Delegate) value);
       }
@@ -1338,7 +1338,7 @@ namespace IL
       {
         HookEndpointManager.Unmodify<On.HeroController.hook_EnterScene>(typeof (global::HeroController).GetMethod("EnterScene", new System.Type[2]
         {
-          typeof (TransitionPoint),
+          typeof (global::TransitionPoint),
           typeof (float)
         }), (Delegate) value);
       }
@@ -1373,14 +1373,14 @@ namespace IL
         // BetaLeave takes one parameter of the game type EndBeta. The lookup is public.
         HookEndpointManager.Modify<On.HeroController.hook_BetaLeave>(typeof (global::HeroController).GetMethod("BetaLeave", new System.Type[1]
         {
-          typeof (EndBeta)
+          typeof (global::EndBeta)
         }), (Delegate) value);
       }
       remove
       {
         HookEndpointManager.Unmodify<On.HeroController.hook_BetaLeave>(typeof (global::HeroController).GetMethod("BetaLeave", new System.Type[1]
         {
-          typeof (EndBeta)
+          typeof (global::EndBeta)
         }), (Delegate) value);
       }
     }

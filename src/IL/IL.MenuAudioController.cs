@@ -4,7 +4,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using GlobalEnums;
 using UnityEngine.Audio;
-using Modding.Patches;
 using UnityEngine;
 using On;
 using System.Reflection;

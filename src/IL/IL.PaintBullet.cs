@@ -2,7 +2,7 @@ namespace IL {
     using System;
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour.HookGen;
-    using UnityEngine;
+    using global::UnityEngine;
     
     
     /// <summary>

@@ -15,7 +15,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using Debugger = System.Diagnostics.Debugger;
 using Logger = System.Diagnostics.Debug;
 using Interlocked = System.Threading.Interlocked;

@@ -1,7 +1,6 @@
 using System;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System.Reflection;
 using System.Reflection.Emit;
 using MonoMod.Cil;

@@ -5,7 +5,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 using System;
 using System.Reflection;
-using MonoMod.Utils;
 #pragma warning disable CS0626
 #pragma warning disable CS0108
 #pragma warning disable CS0169

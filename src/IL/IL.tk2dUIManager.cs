@@ -95,11 +95,11 @@ namespace IL
             {
                 // HookUpLegacyCamera takes a UnityEngine.Camera; the parameter list must match
                 // exactly for the private lookup to succeed.
-                HookEndpointManager.Modify<On.tk2dUIManager.hook_HookUpLegacyCamera>(typeof(global::tk2dUIManager).GetMethod("HookUpLegacyCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Camera) }, null), value);
+                HookEndpointManager.Modify<On.tk2dUIManager.hook_HookUpLegacyCamera>(typeof(global::tk2dUIManager).GetMethod("HookUpLegacyCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Camera) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.tk2dUIManager.hook_HookUpLegacyCamera>(typeof(global::tk2dUIManager).GetMethod("HookUpLegacyCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Camera) }, null), value);
+                HookEndpointManager.Unmodify<On.tk2dUIManager.hook_HookUpLegacyCamera>(typeof(global::tk2dUIManager).GetMethod("HookUpLegacyCamera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Camera) }, null), value);
             }
         }
 

@@ -60,11 +60,11 @@ namespace IL
             add
             {
                 // The Mesh parameter type must be exact or the lookup yields null.
-                HookEndpointManager.Modify<On.tk2dUIMask.hook_FillMesh>(typeof(global::tk2dUIMask).GetMethod("FillMesh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Mesh) }, null), value);
+                HookEndpointManager.Modify<On.tk2dUIMask.hook_FillMesh>(typeof(global::tk2dUIMask).GetMethod("FillMesh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Mesh) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.tk2dUIMask.hook_FillMesh>(typeof(global::tk2dUIMask).GetMethod("FillMesh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Mesh) }, null), value);
+                HookEndpointManager.Unmodify<On.tk2dUIMask.hook_FillMesh>(typeof(global::tk2dUIMask).GetMethod("FillMesh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Mesh) }, null), value);
             }
         }
 

@@ -281,6 +281,30 @@ namespace On
 		}
 
 		#pragma warning restore CS0067
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Activate(global::GradeOverride self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Activate(orig_Activate orig, global::GradeOverride self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::GradeOverride self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::GradeOverride self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Deactivate(global::GradeOverride self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Deactivate(orig_Deactivate orig, global::GradeOverride self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnDisable(global::GradeOverride self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnDisable(orig_OnDisable orig, global::GradeOverride self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnEnable(global::GradeOverride self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnEnable(orig_OnEnable orig, global::GradeOverride self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::GradeOverride self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::GradeOverride self);
 	}
 }
 
@@ -404,6 +428,14 @@ namespace On
 		}
 
 		#pragma warning restore CS0067
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::GradeTrigger self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::GradeTrigger self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::GradeTrigger self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::GradeTrigger self);
 	}
 }
 
@@ -473,6 +505,14 @@ namespace On
 		}
 
 		#pragma warning restore CS0067
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::GradeZone self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::GradeZone self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::GradeZone self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::GradeZone self);
 	}
 }
 

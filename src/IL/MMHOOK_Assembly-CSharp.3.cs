@@ -151,6 +151,10 @@ namespace On {
                 HookEndpointManager.Remove<EnemyPusher.hook_ctor>(typeof(global::EnemyPusher).GetConstructor(new global::System.Type[0]), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::EnemyPusher self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::EnemyPusher self);
     }
 
     /// <summary>
@@ -364,7 +368,51 @@ namespace On {
                     HookEndpointManager.Remove<EventRegister.RegisteredEvent.hook_EndInvoke>(typeof(global::EventRegister.RegisteredEvent).GetMethod("EndInvoke", new global::System.Type[] { typeof(IAsyncResult) }), value);
                 }
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::EventRegister.RegisteredEvent self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::EventRegister.RegisteredEvent self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::EventRegister.RegisteredEvent self, object obj, IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::EventRegister.RegisteredEvent self, object obj, IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::EventRegister.RegisteredEvent self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::EventRegister.RegisteredEvent self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::EventRegister.RegisteredEvent self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::EventRegister.RegisteredEvent self);
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::EventRegister self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::EventRegister self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::EventRegister self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::EventRegister self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDestroy(global::EventRegister self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::EventRegister self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ReceiveEvent(global::EventRegister self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ReceiveEvent(orig_ReceiveEvent orig, global::EventRegister self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SubscribeEvent(global::EventRegister self, global::EventRegister eventRegister);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SubscribeEvent(orig_SubscribeEvent orig, global::EventRegister self, global::EventRegister eventRegister);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SwitchEvent(global::EventRegister self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SwitchEvent(orig_SwitchEvent orig, global::EventRegister self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_UnsubscribeEvent(global::EventRegister self, global::EventRegister eventRegister);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UnsubscribeEvent(orig_UnsubscribeEvent orig, global::EventRegister self, global::EventRegister eventRegister);
     }
 }
 

@@ -164,6 +164,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_isProxyValid(ArrayListActions.orig_isProxyValid orig, global::HutongGames.PlayMaker.Actions.ArrayListActions self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string(global::HutongGames.PlayMaker.Actions.ArrayListActions self, global::PlayMakerArrayListProxy playMakerArrayListProxy, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string(orig_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string orig, global::HutongGames.PlayMaker.Actions.ArrayListActions self, global::PlayMakerArrayListProxy playMakerArrayListProxy, string str);
     }
 }
 namespace On.HutongGames.PlayMaker.Actions {
@@ -273,6 +277,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_isProxyValid(HashTableActions.orig_isProxyValid orig, global::HutongGames.PlayMaker.Actions.HashTableActions self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string(global::HutongGames.PlayMaker.Actions.HashTableActions self, global::PlayMakerHashTableProxy playMakerHashTableProxy, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string(orig_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string orig, global::HutongGames.PlayMaker.Actions.HashTableActions self, global::PlayMakerHashTableProxy playMakerHashTableProxy, string str);
     }
 }
 namespace IL.HutongGames.PlayMaker.Actions {

@@ -429,6 +429,22 @@ namespace On {
                 HookEndpointManager.Remove<MapNextAreaDisplay.hook_DeactivateChildren>(typeof(global::MapNextAreaDisplay).GetMethod("DeactivateChildren", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ActivateChildren(global::MapNextAreaDisplay self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ActivateChildren(orig_ActivateChildren orig, global::MapNextAreaDisplay self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::MapNextAreaDisplay self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::MapNextAreaDisplay self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DeactivateChildren(global::MapNextAreaDisplay self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DeactivateChildren(orig_DeactivateChildren orig, global::MapNextAreaDisplay self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::MapNextAreaDisplay self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::MapNextAreaDisplay self);
     }
 }
 

@@ -1,4 +1,3 @@
-using Modding;
 using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
@@ -15,9 +14,7 @@ using InControl;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using PlayMaker;
 using Vasi;
-using MonoMod.Utils;
 using System.CodeDom;
 using MonoMod.Cil;
 using Language;

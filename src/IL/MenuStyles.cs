@@ -3,7 +3,6 @@ namespace IL {
 	using global::System.ComponentModel;
 	using global::MonoMod.RuntimeDetour;
 	using global::MonoMod.RuntimeDetour.HookGen;
-	using global::MonoMod.Utils;
 	using global::UnityEngine;
 
 	/// <summary>

@@ -22,20 +22,20 @@ namespace IL
         {
             // The PointerEventData parameter pins the exact overload; add and remove must use the
             // same signature to pair up.
-            add => HookEndpointManager.Modify<On.PlayMakerUGuiDragEventsProxy.hook_OnBeginDrag>(typeof(global::PlayMakerUGuiDragEventsProxy).GetMethod("OnBeginDrag", new Type[] {typeof(UnityEngine.EventSystems.PointerEventData)}), value);
-            remove => HookEndpointManager.Unmodify<On.PlayMakerUGuiDragEventsProxy.hook_OnBeginDrag>(typeof(global::PlayMakerUGuiDragEventsProxy).GetMethod("OnBeginDrag", new Type[] {typeof(UnityEngine.EventSystems.PointerEventData)}), value);
+            add => HookEndpointManager.Modify<On.PlayMakerUGuiDragEventsProxy.hook_OnBeginDrag>(typeof(global::PlayMakerUGuiDragEventsProxy).GetMethod("OnBeginDrag", new Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}), value);
+            remove => HookEndpointManager.Unmodify<On.PlayMakerUGuiDragEventsProxy.hook_OnBeginDrag>(typeof(global::PlayMakerUGuiDragEventsProxy).GetMethod("OnBeginDrag", new Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnDrag
         {
-            add => HookEndpointManager.Modify<On.PlayMakerUGuiDragEventsProxy.hook_OnDrag>(typeof(global::PlayMakerUGuiDragEventsProxy).GetMethod("OnDrag", new Type[] {typeof(UnityEngine.EventSystems.PointerEventData)}), value);
-            remove => HookEndpointManager.Unmodify<On.PlayMakerUGuiDragEventsProxy.hook_OnDrag>(typeof(global::PlayMakerUGuiDragEventsProxy).GetMethod("OnDrag", new Type[] {typeof(UnityEngine.EventSystems.PointerEventData)}), value);
+            add => HookEndpointManager.Modify<On.PlayMakerUGuiDragEventsProxy.hook_OnDrag>(typeof(global::PlayMakerUGuiDragEventsProxy).GetMethod("OnDrag", new Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}), value);
+            remove => HookEndpointManager.Unmodify<On.PlayMakerUGuiDragEventsProxy.hook_OnDrag>(typeof(global::PlayMakerUGuiDragEventsProxy).GetMethod("OnDrag", new Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnEndDrag
         {
-            add => HookEndpointManager.Modify<On.PlayMakerUGuiDragEventsProxy.hook_OnEndDrag>(typeof(global::PlayMakerUGuiDragEventsProxy).GetMethod("OnEndDrag", new Type[] {typeof(UnityEngine.EventSystems.PointerEventData)}), value);
-            remove => HookEndpointManager.Unmodify<On.PlayMakerUGuiDragEventsProxy.hook_OnEndDrag>(typeof(global::PlayMakerUGuiDragEventsProxy).GetMethod("OnEndDrag", new Type[] {typeof(UnityEngine.EventSystems.PointerEventData)}), value);
+            add => HookEndpointManager.Modify<On.PlayMakerUGuiDragEventsProxy.hook_OnEndDrag>(typeof(global::PlayMakerUGuiDragEventsProxy).GetMethod("OnEndDrag", new Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}), value);
+            remove => HookEndpointManager.Unmodify<On.PlayMakerUGuiDragEventsProxy.hook_OnEndDrag>(typeof(global::PlayMakerUGuiDragEventsProxy).GetMethod("OnEndDrag", new Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}), value);
         }
 
     }

@@ -17,8 +17,8 @@ namespace IL
         public static event MonoMod.Cil.ILContext.Manipulator OnDrop
         {
             // No binding flags, so only a public OnDrop taking PointerEventData is found.
-            add => HookEndpointManager.Modify<On.PlayMakerUGuiDropEventsProxy.hook_OnDrop>(typeof(global::PlayMakerUGuiDropEventsProxy).GetMethod("OnDrop", new Type[] {typeof(UnityEngine.EventSystems.PointerEventData)}), value);
-            remove => HookEndpointManager.Unmodify<On.PlayMakerUGuiDropEventsProxy.hook_OnDrop>(typeof(global::PlayMakerUGuiDropEventsProxy).GetMethod("OnDrop", new Type[] {typeof(UnityEngine.EventSystems.PointerEventData)}), value);
+            add => HookEndpointManager.Modify<On.PlayMakerUGuiDropEventsProxy.hook_OnDrop>(typeof(global::PlayMakerUGuiDropEventsProxy).GetMethod("OnDrop", new Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}), value);
+            remove => HookEndpointManager.Unmodify<On.PlayMakerUGuiDropEventsProxy.hook_OnDrop>(typeof(global::PlayMakerUGuiDropEventsProxy).GetMethod("OnDrop", new Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}), value);
         }
 
     }

@@ -39,11 +39,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PreselectOption.hook_SetDefaultHighlight>((System.Reflection.MethodBase)typeof(global::PreselectOption).GetMethod("SetDefaultHighlight", new System.Type[] { typeof(UnityEngine.UI.Button) }), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PreselectOption.hook_SetDefaultHighlight>((System.Reflection.MethodBase)typeof(global::PreselectOption).GetMethod("SetDefaultHighlight", new System.Type[] { typeof(global::UnityEngine.UI.Button) }), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PreselectOption.hook_SetDefaultHighlight>((System.Reflection.MethodBase)typeof(global::PreselectOption).GetMethod("SetDefaultHighlight", new System.Type[] { typeof(UnityEngine.UI.Button) }), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PreselectOption.hook_SetDefaultHighlight>((System.Reflection.MethodBase)typeof(global::PreselectOption).GetMethod("SetDefaultHighlight", new System.Type[] { typeof(global::UnityEngine.UI.Button) }), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator DeselectAll

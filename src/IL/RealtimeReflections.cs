@@ -117,5 +117,29 @@ namespace On
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.RealtimeReflections.hook_OnDisable>(typeof(global::RealtimeReflections).GetMethod("OnDisable", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.RealtimeReflections.hook_OnDisable>(typeof(global::RealtimeReflections).GetMethod("OnDisable", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::RealtimeReflections self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::RealtimeReflections self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_LateUpdate(global::RealtimeReflections self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_LateUpdate(orig_LateUpdate orig, global::RealtimeReflections self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnDisable(global::RealtimeReflections self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnDisable(orig_OnDisable orig, global::RealtimeReflections self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnEnable(global::RealtimeReflections self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnEnable(orig_OnEnable orig, global::RealtimeReflections self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::RealtimeReflections self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::RealtimeReflections self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_UpdateCubemap(global::RealtimeReflections self, int num);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateCubemap(orig_UpdateCubemap orig, global::RealtimeReflections self, int num);
 	}
 }

@@ -1,7 +1,7 @@
 namespace IL {
     using global::System;
     using MonoMod.Cil;
-    using UnityEngine;
+    using global::UnityEngine;
     using global::System.Collections;
     using global::System.Reflection;
     using global::System.Runtime.Serialization;

@@ -10,19 +10,7 @@ namespace IL {
 	/// IL hooks for the save-upgrade routines; each accessor looks up its target by reflection on
 	/// every add and remove, so a renamed or re-signatured method makes GetMethod return null.
 	/// </summary>
-	public static class SaveDataUpgradeHandler {
-		public static event ILContext.Manipulator CleanupVersionText {
-			// The lookup needs NonPublic and Static flags plus the exact single string parameter,
-			// or it will not find the method.
-			add => HookEndpointManager.Modify<On.SaveDataUpgradeHandler.hook_CleanupVersionText>(typeof(global::SaveDataUpgradeHandler).GetMethod("CleanupVersionText", BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.SaveDataUpgradeHandler.hook_CleanupVersionText>(typeof(global::SaveDataUpgradeHandler).GetMethod("CleanupVersionText", BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
-		}
-		public static event ILContext.Manipulator UpgradeSaveData {
-			// The parameter is PlayerData passed by reference, so the lookup must use
-			// MakeByRefType; a plain PlayerData type would match nothing.
-			add => HookEndpointManager.Modify<On.SaveDataUpgradeHandler.hook_UpgradeSaveData>(typeof(global::SaveDataUpgradeHandler).GetMethod("UpgradeSaveData", new Type[] { typeof(global::PlayerData).MakeByRefType() }), value);
-			remove => HookEndpointManager.Unmodify<On.SaveDataUpgradeHandler.hook_UpgradeSaveData>(typeof(global::SaveDataUpgradeHandler).GetMethod("UpgradeSaveData", new Type[] { typeof(global::PlayerData).MakeByRefType() }), value);
-		}
+	public static partial class SaveDataUpgradeHandler {
 		public static event ILContext.Manipulator StaticHelper {
 			// The event name differs from the target "bae", and the delegate type is
 			// On.SaveDataUpgradeHandler.wb; keep the name, flags and object parameter in step if

@@ -9,7 +9,7 @@ using System.Reflection;
 
 namespace IL
 {
-    public static class SaveDataUpgradeHandler
+    public static partial class SaveDataUpgradeHandler
     {
         /// <summary>
         /// Targets the type initializer. If the type has no static constructor, TypeInitializer is

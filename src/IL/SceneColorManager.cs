@@ -359,6 +359,26 @@ namespace On
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SceneParticlesController.hook_BeginScene>(typeof(global::SceneParticlesController).GetMethod("BeginScene", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SceneParticlesController.hook_BeginScene>(typeof(global::SceneParticlesController).GetMethod("BeginScene", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_BeginScene(global::SceneParticlesController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_BeginScene(orig_BeginScene orig, global::SceneParticlesController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::SceneParticlesController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::SceneParticlesController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DisableParticles(global::SceneParticlesController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DisableParticles(orig_DisableParticles orig, global::SceneParticlesController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EnableParticles(global::SceneParticlesController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EnableParticles(orig_EnableParticles orig, global::SceneParticlesController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SceneInit(global::SceneParticlesController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SceneInit(orig_SceneInit orig, global::SceneParticlesController self);
     }
 }
 

@@ -93,8 +93,8 @@ namespace IL {
         /// match.
         /// </summary>
         public static event ILContext.Manipulator UpdateSceneSettings {
-            add => HookEndpointManager.Modify<On.SceneManager.hook_UpdateSceneSettings>(typeof(global::SceneManager).GetMethod("UpdateSceneSettings", new Type[] { typeof(SceneManagerSettings) }), value);
-            remove => HookEndpointManager.Unmodify<On.SceneManager.hook_UpdateSceneSettings>(typeof(global::SceneManager).GetMethod("UpdateSceneSettings", new Type[] { typeof(SceneManagerSettings) }), value);
+            add => HookEndpointManager.Modify<On.SceneManager.hook_UpdateSceneSettings>(typeof(global::SceneManager).GetMethod("UpdateSceneSettings", new Type[] { typeof(global::SceneManagerSettings) }), value);
+            remove => HookEndpointManager.Unmodify<On.SceneManager.hook_UpdateSceneSettings>(typeof(global::SceneManager).GetMethod("UpdateSceneSettings", new Type[] { typeof(global::SceneManagerSettings) }), value);
         }
     }
 }

@@ -55,7 +55,7 @@ namespace IL
 					{
 						HookEndpointManager.Modify<global::On.SceneryTriggerCircle.hook_RandomizePitch>(typeof(global::SceneryTriggerCircle).GetMethod("RandomizePitch", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
 					    {
-						    typeof(UnityEngine.AudioSource),
+						    typeof(global::UnityEngine.AudioSource),
 						    typeof(float),
 						    typeof(float)
 						}, null), value);
@@ -64,7 +64,7 @@ namespace IL
 					{
 						HookEndpointManager.Unmodify<global::On.SceneryTriggerCircle.hook_RandomizePitch>(typeof(global::SceneryTriggerCircle).GetMethod("RandomizePitch", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
 					    {
-							typeof(UnityEngine.AudioSource),
+							typeof(global::UnityEngine.AudioSource),
 						    typeof(float),
 						    typeof(float)
 					    }, null), value);
@@ -81,14 +81,14 @@ namespace IL
 					{
 						HookEndpointManager.Modify<global::On.SceneryTriggerCircle.hook_ResetPitch>(typeof(global::SceneryTriggerCircle).GetMethod("ResetPitch", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
 					    {
-						    typeof(UnityEngine.AudioSource)
+						    typeof(global::UnityEngine.AudioSource)
 						}, null), value);
 					}
 					remove
 					{
 						HookEndpointManager.Unmodify<global::On.SceneryTriggerCircle.hook_ResetPitch>(typeof(global::SceneryTriggerCircle).GetMethod("ResetPitch", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]
 					    {
-						    typeof(UnityEngine.AudioSource)
+						    typeof(global::UnityEngine.AudioSource)
 						}, null), value);
 					}
 				}

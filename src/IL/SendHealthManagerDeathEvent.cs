@@ -5,8 +5,6 @@ using HutongGames.PlayMaker.Actions;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using Modding.Patches;
-using Modding.Patches.FSMEdits;
 using UnityEngine;
 using OnSendHealthManagerDeathEvent = On.SendHealthManagerDeathEvent;
 namespace IL {

@@ -3,7 +3,6 @@ using System;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
 using System.Reflection;
-using MonoMod.Utils;
 using MonoMod;
 using MonoMod.RuntimeDetour.HookGen;
 

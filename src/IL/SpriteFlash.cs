@@ -400,5 +400,29 @@ namespace On  {
 				HookEndpointManager.Remove<hook_Skip>(typeof(global::StagTravel).GetMethod("Skip", new Type[] {  }), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::StagTravel self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::StagTravel self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_FadeInRoutine(global::StagTravel self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_FadeInRoutine(orig_FadeInRoutine orig, global::StagTravel self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_NotifyFetchComplete(global::StagTravel self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_NotifyFetchComplete(orig_NotifyFetchComplete orig, global::StagTravel self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Skip(global::StagTravel self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Skip(orig_Skip orig, global::StagTravel self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::StagTravel self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::StagTravel self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Update(global::StagTravel self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Update(orig_Update orig, global::StagTravel self);
 	}
 }

@@ -32,14 +32,14 @@ namespace IL
 				// type as long as nothing named GameManager exists in the IL namespace.
 				HookEndpointManager.Modify<On.StandaloneLoadingSpinner.hook_Setup>(typeof(global::StandaloneLoadingSpinner).GetMethod("Setup", new Type[]
 				{
-					typeof(GameManager)
+					typeof(global::GameManager)
 				}), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.StandaloneLoadingSpinner.hook_Setup>(typeof(global::StandaloneLoadingSpinner).GetMethod("Setup", new Type[]
 				{
-					typeof(GameManager)
+					typeof(global::GameManager)
 				}), value);
 			}
 		}

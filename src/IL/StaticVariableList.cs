@@ -705,6 +705,22 @@ namespace On {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TimeScaleIndependentWaitForSeconds>(typeof(global::TimeScaleIndependentUpdate).GetMethod("TimeScaleIndependentWaitForSeconds", new global::System.Type[] { typeof(global::System.Single) }), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::TimeScaleIndependentUpdate self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::TimeScaleIndependentUpdate self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::TimeScaleIndependentUpdate self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::TimeScaleIndependentUpdate self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_TimeScaleIndependentWaitForSeconds(global::TimeScaleIndependentUpdate self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_TimeScaleIndependentWaitForSeconds(orig_TimeScaleIndependentWaitForSeconds orig, global::TimeScaleIndependentUpdate self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::TimeScaleIndependentUpdate self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::TimeScaleIndependentUpdate self);
     }
 }
 namespace IL {

@@ -48,11 +48,11 @@ namespace IL {
             // hooks on the same method.
             add => HookEndpointManager.Modify<On.UIButtonSkins.hook_GetButtonSkinFor_PlayerAction>(typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", new Type[]
             {
-                typeof(InControl.PlayerAction)
+                typeof(global::InControl.PlayerAction)
             }), value);
             remove => HookEndpointManager.Unmodify<On.UIButtonSkins.hook_GetButtonSkinFor_PlayerAction>(typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", new Type[]
             {
-                typeof(InControl.PlayerAction)
+                typeof(global::InControl.PlayerAction)
             }), value);
         }
 
@@ -62,11 +62,11 @@ namespace IL {
         public static event ILContext.Manipulator GetKeyboardSkinFor {
             add => HookEndpointManager.Modify<On.UIButtonSkins.hook_GetKeyboardSkinFor>(typeof(global::UIButtonSkins).GetMethod("GetKeyboardSkinFor", new Type[]
             {
-                typeof(InControl.PlayerAction)
+                typeof(global::InControl.PlayerAction)
             }), value);
             remove => HookEndpointManager.Unmodify<On.UIButtonSkins.hook_GetKeyboardSkinFor>(typeof(global::UIButtonSkins).GetMethod("GetKeyboardSkinFor", new Type[]
             {
-                typeof(InControl.PlayerAction)
+                typeof(global::InControl.PlayerAction)
             }), value);
         }
 
@@ -76,11 +76,11 @@ namespace IL {
         public static event ILContext.Manipulator GetControllerButtonSkinFor {
             add => HookEndpointManager.Modify<On.UIButtonSkins.hook_GetControllerButtonSkinFor>(typeof(global::UIButtonSkins).GetMethod("GetControllerButtonSkinFor", new Type[]
             {
-                typeof(InControl.PlayerAction)
+                typeof(global::InControl.PlayerAction)
             }), value);
             remove => HookEndpointManager.Unmodify<On.UIButtonSkins.hook_GetControllerButtonSkinFor>(typeof(global::UIButtonSkins).GetMethod("GetControllerButtonSkinFor", new Type[]
             {
-                typeof(InControl.PlayerAction)
+                typeof(global::InControl.PlayerAction)
             }), value);
         }
 
@@ -129,11 +129,11 @@ namespace IL {
         public static event ILContext.Manipulator ListeningForKeyRebind {
             add => HookEndpointManager.Modify<On.UIButtonSkins.hook_ListeningForKeyRebind>(typeof(global::UIButtonSkins).GetMethod("ListeningForKeyRebind", new Type[]
             {
-                typeof(MappableKey)
+                typeof(global::MappableKey)
             }), value);
             remove => HookEndpointManager.Unmodify<On.UIButtonSkins.hook_ListeningForKeyRebind>(typeof(global::UIButtonSkins).GetMethod("ListeningForKeyRebind", new Type[]
             {
-                typeof(MappableKey)
+                typeof(global::MappableKey)
             }), value);
         }
 
@@ -143,11 +143,11 @@ namespace IL {
         public static event ILContext.Manipulator ListeningForButtonRebind {
             add => HookEndpointManager.Modify<On.UIButtonSkins.hook_ListeningForButtonRebind>(typeof(global::UIButtonSkins).GetMethod("ListeningForButtonRebind", new Type[]
             {
-                typeof(MappableControllerButton)
+                typeof(global::MappableControllerButton)
             }), value);
             remove => HookEndpointManager.Unmodify<On.UIButtonSkins.hook_ListeningForButtonRebind>(typeof(global::UIButtonSkins).GetMethod("ListeningForButtonRebind", new Type[]
             {
-                typeof(MappableControllerButton)
+                typeof(global::MappableControllerButton)
             }), value);
         }
 
@@ -168,11 +168,11 @@ namespace IL {
         public static event ILContext.Manipulator GetButtonSkinFor_InputControlType {
             add => HookEndpointManager.Modify<On.UIButtonSkins.hook_GetButtonSkinFor_InputControlType>(typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]
             {
-                typeof(InControl.InputControlType)
+                typeof(global::InControl.InputControlType)
             }, null), value);
             remove => HookEndpointManager.Unmodify<On.UIButtonSkins.hook_GetButtonSkinFor_InputControlType>(typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]
             {
-                typeof(InControl.InputControlType)
+                typeof(global::InControl.InputControlType)
             }, null), value);
         }
 

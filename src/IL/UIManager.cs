@@ -668,8 +668,8 @@ namespace IL
         {
             // Both parameter types, Achievement and then MenuAchievement, are required in this
             // order, along with non-public instance binding.
-            add => HookEndpointManager.Modify<On.UIManager.hook_UpdateMenuAchievementStatus>(typeof(global::UIManager).GetMethod("UpdateMenuAchievementStatus", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(Achievement), typeof(MenuAchievement) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.UIManager.hook_UpdateMenuAchievementStatus>(typeof(global::UIManager).GetMethod("UpdateMenuAchievementStatus", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(Achievement), typeof(MenuAchievement) }, null), value);
+            add => HookEndpointManager.Modify<On.UIManager.hook_UpdateMenuAchievementStatus>(typeof(global::UIManager).GetMethod("UpdateMenuAchievementStatus", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(global::Achievement), typeof(global::MenuAchievement) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.UIManager.hook_UpdateMenuAchievementStatus>(typeof(global::UIManager).GetMethod("UpdateMenuAchievementStatus", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(global::Achievement), typeof(global::MenuAchievement) }, null), value);
         }
 
         public static event ILContext.Manipulator TogglePauseGame
@@ -720,20 +720,20 @@ namespace IL
         {
             // ShowMenu, HideMenu and HideMenuInstant each take a MenuScreen. Each is bound by that
             // single parameter type.
-            add => HookEndpointManager.Modify<On.UIManager.hook_ShowMenu>(typeof(global::UIManager).GetMethod("ShowMenu", new Type[] { typeof(MenuScreen) }), value);
-            remove => HookEndpointManager.Unmodify<On.UIManager.hook_ShowMenu>(typeof(global::UIManager).GetMethod("ShowMenu", new Type[] { typeof(MenuScreen) }), value);
+            add => HookEndpointManager.Modify<On.UIManager.hook_ShowMenu>(typeof(global::UIManager).GetMethod("ShowMenu", new Type[] { typeof(global::MenuScreen) }), value);
+            remove => HookEndpointManager.Unmodify<On.UIManager.hook_ShowMenu>(typeof(global::UIManager).GetMethod("ShowMenu", new Type[] { typeof(global::MenuScreen) }), value);
         }
 
         public static event ILContext.Manipulator HideMenu
         {
-            add => HookEndpointManager.Modify<On.UIManager.hook_HideMenu>(typeof(global::UIManager).GetMethod("HideMenu", new Type[] { typeof(MenuScreen) }), value);
-            remove => HookEndpointManager.Unmodify<On.UIManager.hook_HideMenu>(typeof(global::UIManager).GetMethod("HideMenu", new Type[] { typeof(MenuScreen) }), value);
+            add => HookEndpointManager.Modify<On.UIManager.hook_HideMenu>(typeof(global::UIManager).GetMethod("HideMenu", new Type[] { typeof(global::MenuScreen) }), value);
+            remove => HookEndpointManager.Unmodify<On.UIManager.hook_HideMenu>(typeof(global::UIManager).GetMethod("HideMenu", new Type[] { typeof(global::MenuScreen) }), value);
         }
 
         public static event ILContext.Manipulator HideMenuInstant
         {
-            add => HookEndpointManager.Modify<On.UIManager.hook_HideMenuInstant>(typeof(global::UIManager).GetMethod("HideMenuInstant", new Type[] { typeof(MenuScreen) }), value);
-            remove => HookEndpointManager.Unmodify<On.UIManager.hook_HideMenuInstant>(typeof(global::UIManager).GetMethod("HideMenuInstant", new Type[] { typeof(MenuScreen) }), value);
+            add => HookEndpointManager.Modify<On.UIManager.hook_HideMenuInstant>(typeof(global::UIManager).GetMethod("HideMenuInstant", new Type[] { typeof(global::MenuScreen) }), value);
+            remove => HookEndpointManager.Unmodify<On.UIManager.hook_HideMenuInstant>(typeof(global::UIManager).GetMethod("HideMenuInstant", new Type[] { typeof(global::MenuScreen) }), value);
         }
 
         public static event ILContext.Manipulator HideSaveProfileMenu

@@ -4,7 +4,6 @@ using System;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
-using MonoMod.Utils;
 namespace IL
 {
     /// <summary>
@@ -53,53 +52,6 @@ namespace IL
         {
             add { HookEndpointManager.Modify<On.BossStatueLoadManager.hook_RecordBossScene>(typeof(global::BossStatueLoadManager).GetMethod("RecordBossScene", new Type[]{ typeof(global::BossScene) }), value); }
             remove { HookEndpointManager.Unmodify<On.BossStatueLoadManager.hook_RecordBossScene>(typeof(global::BossStatueLoadManager).GetMethod("RecordBossScene", new Type[]{ typeof(global::BossScene) }), value); }
-        }
-    }
-}
-namespace On
-{
-    public static partial class BossStatueLoadManager
-    {
-        /// <summary>
-        /// On-level hooks wrap the whole method: the handler receives the original as a delegate
-        /// and decides whether and when to call it.
-        /// </summary>
-        public static event hook_ctor ctor
-        {
-            add { HookEndpointManager.Add<hook_ctor>(typeof(global::BossStatueLoadManager).GetConstructor(new Type[]{}), value); }
-            remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::BossStatueLoadManager).GetConstructor(new Type[]{}), value); }
-        }
-
-        public static event hook_OnEnable OnEnable
-        {
-            add { HookEndpointManager.Add<hook_OnEnable>(typeof(global::BossStatueLoadManager).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value); }
-            remove { HookEndpointManager.Remove<hook_OnEnable>(typeof(global::BossStatueLoadManager).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value); }
-        }
-
-        public static event hook_OnDisable OnDisable
-        {
-            add { HookEndpointManager.Add<hook_OnDisable>(typeof(global::BossStatueLoadManager).GetMethod("OnDisable", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value); }
-            remove { HookEndpointManager.Remove<hook_OnDisable>(typeof(global::BossStatueLoadManager).GetMethod("OnDisable", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value); }
-        }
-
-        /// <summary>
-        /// Unlike the IL counterpart, this lookup passes no parameter types, so GetMethod throws
-        /// AmbiguousMatchException if Clear ever gains an overload.
-        /// </summary>
-        public static event hook_Clear Clear
-        {
-            add { HookEndpointManager.Add<hook_Clear>(typeof(global::BossStatueLoadManager).GetMethod("Clear"), value); }
-            remove { HookEndpointManager.Remove<hook_Clear>(typeof(global::BossStatueLoadManager).GetMethod("Clear"), value); }
-        }
-
-        /// <summary>
-        /// Remove must resolve the same MethodBase and pass the same delegate instance as add, or
-        /// the detour stays in place.
-        /// </summary>
-        public static event hook_RecordBossScene RecordBossScene
-        {
-            add { HookEndpointManager.Add<hook_RecordBossScene>(typeof(global::BossStatueLoadManager).GetMethod("RecordBossScene", new Type[]{ typeof(global::BossScene) }), value); }
-            remove { HookEndpointManager.Remove<hook_RecordBossScene>(typeof(global::BossStatueLoadManager).GetMethod("RecordBossScene", new Type[]{ typeof(global::BossScene) }), value); }
         }
     }
 }

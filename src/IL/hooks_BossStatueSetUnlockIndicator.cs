@@ -4,7 +4,6 @@ using System;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
-using MonoMod.Utils;
 namespace IL
 {
     /// <summary>
@@ -81,5 +80,21 @@ namespace On
             add { HookEndpointManager.Add<hook_UnlockCheck>(typeof(global::BossStatueSetUnlockIndicator).GetMethod("bei", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value); }
             remove { HookEndpointManager.Remove<hook_UnlockCheck>(typeof(global::BossStatueSetUnlockIndicator).GetMethod("bei", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value); }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CheckIfNewBossStatue(global::BossStatueSetUnlockIndicator self, global::BossStatue.Completion completion);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CheckIfNewBossStatue(orig_CheckIfNewBossStatue orig, global::BossStatueSetUnlockIndicator self, global::BossStatue.Completion completion);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BossStatueSetUnlockIndicator self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BossStatueSetUnlockIndicator self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::BossStatueSetUnlockIndicator self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::BossStatueSetUnlockIndicator self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UnlockCheck(global::BossStatueSetUnlockIndicator self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UnlockCheck(orig_UnlockCheck orig, global::BossStatueSetUnlockIndicator self);
     }
 }

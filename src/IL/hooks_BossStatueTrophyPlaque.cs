@@ -4,7 +4,6 @@ using System;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
-using MonoMod.Utils;
 namespace IL
 {
     /// <summary>
@@ -116,5 +115,29 @@ namespace On
             add { HookEndpointManager.Add<hook_GetDisplayType>(typeof(global::BossStatueTrophyPlaque).GetMethod("GetDisplayType", new Type[]{ typeof(global::BossStatue.Completion) }), value); }
             remove { HookEndpointManager.Remove<hook_GetDisplayType>(typeof(global::BossStatueTrophyPlaque).GetMethod("GetDisplayType", new Type[]{ typeof(global::BossStatue.Completion) }), value); }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BossStatueTrophyPlaque self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BossStatueTrophyPlaque self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DoTierCompleteEffect(global::BossStatueTrophyPlaque self, global::BossStatueTrophyPlaque.DisplayType displayType);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DoTierCompleteEffect(orig_DoTierCompleteEffect orig, global::BossStatueTrophyPlaque self, global::BossStatueTrophyPlaque.DisplayType displayType);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetDisplayType(global::BossStatueTrophyPlaque self, global::BossStatue.Completion completion);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetDisplayType(orig_GetDisplayType orig, global::BossStatueTrophyPlaque self, global::BossStatue.Completion completion);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetDisplay(global::BossStatueTrophyPlaque self, global::BossStatueTrophyPlaque.DisplayType displayType);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetDisplay(orig_SetDisplay orig, global::BossStatueTrophyPlaque self, global::BossStatueTrophyPlaque.DisplayType displayType);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetDisplayObject(global::BossStatueTrophyPlaque self, global::BossStatueTrophyPlaque.DisplayType displayType);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetDisplayObject(orig_SetDisplayObject orig, global::BossStatueTrophyPlaque self, global::BossStatueTrophyPlaque.DisplayType displayType);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_TierCompleteEffectDelayed(global::BossStatueTrophyPlaque self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_TierCompleteEffectDelayed(orig_TierCompleteEffectDelayed orig, global::BossStatueTrophyPlaque self);
     }
 }

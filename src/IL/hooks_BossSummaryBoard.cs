@@ -4,7 +4,6 @@ using System;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
-using MonoMod.Utils;
 namespace IL
 {
     /// <summary>
@@ -72,5 +71,21 @@ namespace On
             add { HookEndpointManager.Add<hook_Hide>(typeof(global::BossSummaryBoard).GetMethod("Hide", new Type[]{}), value); }
             remove { HookEndpointManager.Remove<hook_Hide>(typeof(global::BossSummaryBoard).GetMethod("Hide", new Type[]{}), value); }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BossSummaryBoard self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BossSummaryBoard self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Hide(global::BossSummaryBoard self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Hide(orig_Hide orig, global::BossSummaryBoard self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Show(global::BossSummaryBoard self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Show(orig_Show orig, global::BossSummaryBoard self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::BossSummaryBoard self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::BossSummaryBoard self);
     }
 }

@@ -8,7 +8,6 @@ using MonoMod.Cil;
 using System.Linq.Expressions;
 using StackTrace = System.Diagnostics.StackTrace;
 using UnityEngine;
-using MonoMod.Utils;
 using static On.iTween;
 
 namespace IL {

@@ -277,6 +277,10 @@ namespace On
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<KeyboardButtonSkins.hook_ctor>((System.Reflection.MethodBase)typeof(global::KeyboardButtonSkins).GetConstructor(new System.Type[0]), (System.Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::KeyboardButtonSkins self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::KeyboardButtonSkins self);
     }
 }
 
@@ -361,6 +365,22 @@ namespace On {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<LinkRendererState.hook_UpdateLink>((System.Reflection.MethodBase)typeof(global::LinkRendererState).GetMethod("UpdateLink", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::LinkRendererState self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::LinkRendererState self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::LinkRendererState self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::LinkRendererState self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::LinkRendererState self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::LinkRendererState self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateLink(global::LinkRendererState self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateLink(orig_UpdateLink orig, global::LinkRendererState self);
     }
 }
 
@@ -461,6 +481,18 @@ namespace On {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<LoadingCanvas.hook_Update>((System.Reflection.MethodBase)typeof(global::LoadingCanvas).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::LoadingCanvas self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::LoadingCanvas self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::LoadingCanvas self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::LoadingCanvas self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::LoadingCanvas self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::LoadingCanvas self);
     }
 }
 
@@ -549,6 +581,18 @@ namespace On {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<LoadingPulse.hook_Update>((System.Reflection.MethodBase)typeof(global::LoadingPulse).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), (System.Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::LoadingPulse self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::LoadingPulse self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::LoadingPulse self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::LoadingPulse self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::LoadingPulse self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::LoadingPulse self);
     }
 }
 

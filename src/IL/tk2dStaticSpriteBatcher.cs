@@ -129,11 +129,11 @@ namespace IL
       // other parameters is never chosen.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dStaticSpriteBatcher.hook_GetMaterial>((System.Reflection.MethodBase) typeof (global::tk2dStaticSpriteBatcher).GetMethod("GetMaterial", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[1]
       {
-        typeof (tk2dBatchedSprite)
+        typeof (global::tk2dBatchedSprite)
       }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dStaticSpriteBatcher.hook_GetMaterial>((System.Reflection.MethodBase) typeof (global::tk2dStaticSpriteBatcher).GetMethod("GetMaterial", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[1]
       {
-        typeof (tk2dBatchedSprite)
+        typeof (global::tk2dBatchedSprite)
       }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
     }
 
@@ -165,12 +165,12 @@ namespace IL
       // signature would not match.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dStaticSpriteBatcher.hook_BuildPhysicsMesh2D>((System.Reflection.MethodBase) typeof (global::tk2dStaticSpriteBatcher).GetMethod("BuildPhysicsMesh2D", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[2]
       {
-        typeof (UnityEngine.EdgeCollider2D[]),
+        typeof (global::UnityEngine.EdgeCollider2D[]),
         typeof (int)
       }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dStaticSpriteBatcher.hook_BuildPhysicsMesh2D>((System.Reflection.MethodBase) typeof (global::tk2dStaticSpriteBatcher).GetMethod("BuildPhysicsMesh2D", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[2]
       {
-        typeof (UnityEngine.EdgeCollider2D[]),
+        typeof (global::UnityEngine.EdgeCollider2D[]),
         typeof (int)
       }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
     }
@@ -184,14 +184,14 @@ namespace IL
       // by type, so only their count and position matter here.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dStaticSpriteBatcher.hook_BuildPhysicsMesh3D>((System.Reflection.MethodBase) typeof (global::tk2dStaticSpriteBatcher).GetMethod("BuildPhysicsMesh3D", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[4]
       {
-        typeof (UnityEngine.MeshCollider),
+        typeof (global::UnityEngine.MeshCollider),
         typeof (bool),
         typeof (int),
         typeof (int)
       }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dStaticSpriteBatcher.hook_BuildPhysicsMesh3D>((System.Reflection.MethodBase) typeof (global::tk2dStaticSpriteBatcher).GetMethod("BuildPhysicsMesh3D", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[4]
       {
-        typeof (UnityEngine.MeshCollider),
+        typeof (global::UnityEngine.MeshCollider),
         typeof (bool),
         typeof (int),
         typeof (int)
@@ -205,11 +205,11 @@ namespace IL
     {
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dStaticSpriteBatcher.hook_UsesSpriteCollection>((System.Reflection.MethodBase) typeof (global::tk2dStaticSpriteBatcher).GetMethod("UsesSpriteCollection", new System.Type[1]
       {
-        typeof (tk2dSpriteCollectionData)
+        typeof (global::tk2dSpriteCollectionData)
       }), (System.Delegate) value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dStaticSpriteBatcher.hook_UsesSpriteCollection>((System.Reflection.MethodBase) typeof (global::tk2dStaticSpriteBatcher).GetMethod("UsesSpriteCollection", new System.Type[1]
       {
-        typeof (tk2dSpriteCollectionData)
+        typeof (global::tk2dSpriteCollectionData)
       }), (System.Delegate) value);
     }
 
@@ -233,15 +233,15 @@ namespace IL
       // search would not find it. Its two parameters are both tk2dBatchedSprite.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dStaticSpriteBatcher.aap>((System.Reflection.MethodBase) typeof (global::tk2dStaticSpriteBatcher).GetMethod("cuj", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[2]
       {
-        typeof (tk2dBatchedSprite),
-        typeof (tk2dBatchedSprite)
+        typeof (global::tk2dBatchedSprite),
+        typeof (global::tk2dBatchedSprite)
       }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       // Removal must use the same name, flags and signature as add so that it resolves to the same
       // method.
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dStaticSpriteBatcher.aap>((System.Reflection.MethodBase) typeof (global::tk2dStaticSpriteBatcher).GetMethod("cuj", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[2]
       {
-        typeof (tk2dBatchedSprite),
-        typeof (tk2dBatchedSprite)
+        typeof (global::tk2dBatchedSprite),
+        typeof (global::tk2dBatchedSprite)
       }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
     }
   }

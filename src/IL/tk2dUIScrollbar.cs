@@ -71,8 +71,8 @@ namespace IL {
         public static event ILContext.Manipulator CalculateClickWorldPos {
             // The match depends on the single tk2dUIItem parameter. An overload with other
             // parameters is never selected here.
-            add { HookEndpointManager.Modify((MethodBase)typeof(global::tk2dUIScrollbar).GetMethod("CalculateClickWorldPos", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(tk2dUIItem) }, null), value); }
-            remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::tk2dUIScrollbar).GetMethod("CalculateClickWorldPos", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(tk2dUIItem) }, null), value); }
+            add { HookEndpointManager.Modify((MethodBase)typeof(global::tk2dUIScrollbar).GetMethod("CalculateClickWorldPos", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::tk2dUIItem) }, null), value); }
+            remove { HookEndpointManager.Unmodify((MethodBase)typeof(global::tk2dUIScrollbar).GetMethod("CalculateClickWorldPos", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::tk2dUIItem) }, null), value); }
         }
         public static event ILContext.Manipulator ScrollTrackButtonDown {
             add { HookEndpointManager.Modify((MethodBase)typeof(global::tk2dUIScrollbar).GetMethod("ScrollTrackButtonDown", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }

@@ -1,10 +1,10 @@
 namespace IL
 {
     using System;
-    using UnityEngine;
+    using global::UnityEngine;
     using MonoMod;
     using MonoMod.Cil;
-    using HutongGames.PlayMaker;
+    using global::HutongGames.PlayMaker;
 
     /// <summary>
     /// Exposes one IL-manipulation event for each hooked member of the game's tk2dUISoundItem.
@@ -260,7 +260,7 @@ namespace IL
                     null,
                     new System.Type[]
                     {
-                        typeof(UnityEngine.AudioClip)
+                        typeof(global::UnityEngine.AudioClip)
                     },
                     null
                 ), value);
@@ -275,7 +275,7 @@ namespace IL
                     null,
                     new System.Type[]
                     {
-                        typeof(UnityEngine.AudioClip)
+                        typeof(global::UnityEngine.AudioClip)
                     },
                     null
                 ), value);

@@ -5,7 +5,6 @@ using Mono.Collections.Generic;
 using UnityEngine;
 using MonoMod;
 using MonoMod.Cil;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;

@@ -36,8 +36,8 @@ namespace IL {
         /// manipulator is not attached.
         /// </summary>
         public static event ILContext.Manipulator SetTransformParent {
-            add => HookEndpointManager.Modify<On.tk2dUtil.hook_SetTransformParent>(typeof(global::tk2dUtil).GetMethod("SetTransformParent", new Type[] {typeof(UnityEngine.Transform), typeof(UnityEngine.Transform)}), value);
-            remove => HookEndpointManager.Unmodify<On.tk2dUtil.hook_SetTransformParent>(typeof(global::tk2dUtil).GetMethod("SetTransformParent", new Type[] {typeof(UnityEngine.Transform), typeof(UnityEngine.Transform)}), value);
+            add => HookEndpointManager.Modify<On.tk2dUtil.hook_SetTransformParent>(typeof(global::tk2dUtil).GetMethod("SetTransformParent", new Type[] {typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Transform)}), value);
+            remove => HookEndpointManager.Unmodify<On.tk2dUtil.hook_SetTransformParent>(typeof(global::tk2dUtil).GetMethod("SetTransformParent", new Type[] {typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Transform)}), value);
         }
     }
 }

@@ -43,19 +43,19 @@ public static event hook_Awake Awake {
 /// A Setup hook may swap sprite, title or description before passing them to orig. Whatever orig
 /// receives is what the popup uses.
 /// </summary>
-public delegate void orig_Setup(global::AchievementPopup self, UnityEngine.Sprite sprite, string title, string description);
+public delegate void orig_Setup(global::AchievementPopup self, global::UnityEngine.Sprite sprite, string title, string description);
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_Setup(orig_Setup orig, global::AchievementPopup self, UnityEngine.Sprite sprite, string title, string description);
+public delegate void hook_Setup(orig_Setup orig, global::AchievementPopup self, global::UnityEngine.Sprite sprite, string title, string description);
 public static event hook_Setup Setup {
 	add 
 		{
 		// This lookup matches Setup(Sprite, string, string) in that exact order. Reordering the
 		// parameters breaks it.
-		global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Setup>(typeof(global::AchievementPopup).GetMethod("Setup", new System.Type[] { typeof(UnityEngine.Sprite), typeof(System.String), typeof(System.String) }), value);
+		global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Setup>(typeof(global::AchievementPopup).GetMethod("Setup", new System.Type[] { typeof(global::UnityEngine.Sprite), typeof(System.String), typeof(System.String) }), value);
 		}
 		remove 
 		{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Setup>(typeof(global::AchievementPopup).GetMethod("Setup", new System.Type[] { typeof(UnityEngine.Sprite), typeof(System.String), typeof(System.String) }), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Setup>(typeof(global::AchievementPopup).GetMethod("Setup", new System.Type[] { typeof(global::UnityEngine.Sprite), typeof(System.String), typeof(System.String) }), value);
 			}
 	}
 

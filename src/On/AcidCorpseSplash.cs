@@ -19,6 +19,14 @@ namespace On
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.AcidCorpseSplash.hook_Start>(typeof(global::AcidCorpseSplash).GetMethod("Start", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.AcidCorpseSplash.hook_Start>(typeof(global::AcidCorpseSplash).GetMethod("Start", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::AcidCorpseSplash self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::AcidCorpseSplash self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::AcidCorpseSplash self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::AcidCorpseSplash self);
 	}
 }
 namespace IL

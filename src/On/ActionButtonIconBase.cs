@@ -25,8 +25,8 @@ namespace On
         /// GetButtonIcon returns a Sprite. A hook must return one too, either orig's result or a
         /// replacement.
         /// </summary>
-        public delegate UnityEngine.Sprite orig_GetButtonIcon(global::ActionButtonIconBase self, GlobalEnums.HeroActionButton button);
-        public delegate UnityEngine.Sprite hook_GetButtonIcon(orig_GetButtonIcon orig, global::ActionButtonIconBase self, GlobalEnums.HeroActionButton button);
+        public delegate global::UnityEngine.Sprite orig_GetButtonIcon(global::ActionButtonIconBase self, GlobalEnums.HeroActionButton button);
+        public delegate global::UnityEngine.Sprite hook_GetButtonIcon(orig_GetButtonIcon orig, global::ActionButtonIconBase self, GlobalEnums.HeroActionButton button);
         public delegate void orig_RefreshController(global::ActionButtonIconBase self);
         public delegate void hook_RefreshController(orig_RefreshController orig, global::ActionButtonIconBase self);
         public delegate void orig_RefreshButtonIcon(global::ActionButtonIconBase self);

@@ -19,6 +19,14 @@ namespace On
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.ActivateIfPlayerdataTrue.hook_Start>(typeof(global::ActivateIfPlayerdataTrue).GetMethod("Start", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.ActivateIfPlayerdataTrue.hook_Start>(typeof(global::ActivateIfPlayerdataTrue).GetMethod("Start", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::ActivateIfPlayerdataTrue self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::ActivateIfPlayerdataTrue self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::ActivateIfPlayerdataTrue self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::ActivateIfPlayerdataTrue self);
 	}
 }
 namespace IL

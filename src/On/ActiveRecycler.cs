@@ -11,6 +11,10 @@ namespace On
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.ActiveRecycler.hook_ctor>(typeof(global::ActiveRecycler).GetConstructor(new System.Type[0]), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.ActiveRecycler.hook_ctor>(typeof(global::ActiveRecycler).GetConstructor(new System.Type[0]), value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::ActiveRecycler self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::ActiveRecycler self);
 	}
 }
 namespace IL

@@ -20,5 +20,9 @@ namespace On
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ActiveRegion.hook_ctor>(typeof(global::ActiveRegion).GetConstructor(new Type[0]), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::ActiveRegion self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::ActiveRegion self);
     }
 }

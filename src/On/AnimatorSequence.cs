@@ -40,6 +40,26 @@ namespace On
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.AnimatorSequence.hook_Skip>(typeof(global::AnimatorSequence).GetMethod("Skip", new System.Type[0]), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.AnimatorSequence.hook_Skip>(typeof(global::AnimatorSequence).GetMethod("Skip", new System.Type[0]), value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::AnimatorSequence self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::AnimatorSequence self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Begin(global::AnimatorSequence self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Begin(orig_Begin orig, global::AnimatorSequence self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::AnimatorSequence self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::AnimatorSequence self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Skip(global::AnimatorSequence self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Skip(orig_Skip orig, global::AnimatorSequence self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Update(global::AnimatorSequence self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Update(orig_Update orig, global::AnimatorSequence self);
 	}
 }
 namespace IL

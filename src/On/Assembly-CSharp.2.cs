@@ -109,6 +109,62 @@ namespace On
             add => HookEndpointManager.Add<hook_ReadInput>(typeof(global::OnScreenDebugInfo).GetMethod("ReadInput", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_ReadInput>(typeof(global::OnScreenDebugInfo).GetMethod("ReadInput", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnGUI(global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnGUI(orig_OnGUI orig, global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnLevelUnload(global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnLevelUnload(orig_OnLevelUnload orig, global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ReadInput(global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ReadInput(orig_ReadInput orig, global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_RetrieveInfo(global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_RetrieveInfo(orig_RetrieveInfo orig, global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ShowFPS(global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ShowFPS(orig_ShowFPS orig, global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ShowGameInfo(global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ShowGameInfo(orig_ShowGameInfo orig, global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ShowInput(global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ShowInput(orig_ShowInput orig, global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ShowLoadingTime(global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ShowLoadingTime(orig_ShowLoadingTime orig, global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ShowTargetFrameRate(global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ShowTargetFrameRate(orig_ShowTargetFrameRate orig, global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::OnScreenDebugInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::OnScreenDebugInfo self);
     }
 
     public static partial class GateSnap
@@ -131,6 +187,14 @@ namespace On
             add => HookEndpointManager.Add<hook_Update>(typeof(global::GateSnap).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_Update>(typeof(global::GateSnap).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::GateSnap self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::GateSnap self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::GateSnap self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::GateSnap self);
     }
 
     /// <summary>

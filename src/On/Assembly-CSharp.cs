@@ -94,6 +94,22 @@ namespace On {
                                                                            }, null), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::CycloneDust self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::CycloneDust self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::CycloneDust self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::CycloneDust self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::CycloneDust self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::CycloneDust self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::CycloneDust self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::CycloneDust self);
     }
 }
 
@@ -228,6 +244,22 @@ namespace On {
                                                                                   }, null), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::DamageEnemies self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::DamageEnemies self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FixedUpdate(global::DamageEnemies self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::DamageEnemies self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::DamageEnemies self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::DamageEnemies self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Reset(global::DamageEnemies self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Reset(orig_Reset orig, global::DamageEnemies self);
     }
 }
 
@@ -321,6 +353,14 @@ namespace On {
                                                                             }, null), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::DamageHero self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::DamageHero self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::DamageHero self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::DamageHero self);
     }
 }
 
@@ -497,6 +537,14 @@ namespace On {
                                                                                   }, null), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::DestroyOutOfBounds self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::DestroyOutOfBounds self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::DestroyOutOfBounds self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::DestroyOutOfBounds self);
     }
 }
 

@@ -160,5 +160,41 @@ namespace On
         }
         #endregion
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ApplyAtmosCue(global::AudioManager self, global::AtmosCue atmosCue, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ApplyAtmosCue(orig_ApplyAtmosCue orig, global::AudioManager self, global::AtmosCue atmosCue, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ApplyMusicCue(global::AudioManager self, global::MusicCue musicCue, float value, float value1, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ApplyMusicCue(orig_ApplyMusicCue orig, global::AudioManager self, global::MusicCue musicCue, float value, float value1, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ApplyMusicSnapshot(global::AudioManager self, global::UnityEngine.Audio.AudioMixerSnapshot audioMixerSnapshot, float value, float value1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ApplyMusicSnapshot(orig_ApplyMusicSnapshot orig, global::AudioManager self, global::UnityEngine.Audio.AudioMixerSnapshot audioMixerSnapshot, float value, float value1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_BeginApplyAtmosCue(global::AudioManager self, global::AtmosCue atmosCue, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_BeginApplyAtmosCue(orig_BeginApplyAtmosCue orig, global::AudioManager self, global::AtmosCue atmosCue, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_BeginApplyMusicCue(global::AudioManager self, global::MusicCue musicCue, float value, float value1, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_BeginApplyMusicCue(orig_BeginApplyMusicCue orig, global::AudioManager self, global::MusicCue musicCue, float value, float value1, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_BeginApplyMusicSnapshot(global::AudioManager self, global::UnityEngine.Audio.AudioMixerSnapshot audioMixerSnapshot, float value, float value1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_BeginApplyMusicSnapshot(orig_BeginApplyMusicSnapshot orig, global::AudioManager self, global::UnityEngine.Audio.AudioMixerSnapshot audioMixerSnapshot, float value, float value1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::AudioManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::AudioManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::AudioManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::AudioManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateMusicSync(global::AudioManager self, MusicChannels musicChannels, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateMusicSync(orig_UpdateMusicSync orig, global::AudioManager self, MusicChannels musicChannels, bool flag);
     }
 }

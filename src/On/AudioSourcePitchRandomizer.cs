@@ -11,7 +11,6 @@ namespace On {
         /// <summary>
         /// Use HookEndpointManager.Add&lt;global::On.AudioSourcePitchRandomizer.hook_ctor&gt;(constructor, hook_ctor) instead.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static event hook_ctor ctor {
@@ -30,7 +29,6 @@ namespace On {
         /// <summary>
         /// Use HookEndpointManager.Add&lt;global::On.AudioSourcePitchRandomizer.hook_Awake&gt;(method, hook_Awake) instead.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static event hook_Awake Awake {
@@ -43,5 +41,13 @@ namespace On {
                 HookEndpointManager.Remove<hook_Awake>(typeof(global::AudioSourcePitchRandomizer).GetMethod("Awake", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::AudioSourcePitchRandomizer self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::AudioSourcePitchRandomizer self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::AudioSourcePitchRandomizer self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::AudioSourcePitchRandomizer self);
     }
 }

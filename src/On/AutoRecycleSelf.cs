@@ -126,5 +126,37 @@ namespace On
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<AutoRecycleSelf.hook_RecycleSelf>(typeof(global::AutoRecycleSelf).GetMethod("RecycleSelf", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::AutoRecycleSelf self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::AutoRecycleSelf self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnApplicationQuit(global::AutoRecycleSelf self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnApplicationQuit(orig_OnApplicationQuit orig, global::AutoRecycleSelf self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::AutoRecycleSelf self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::AutoRecycleSelf self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::AutoRecycleSelf self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::AutoRecycleSelf self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RecycleSelf(global::AutoRecycleSelf self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RecycleSelf(orig_RecycleSelf orig, global::AutoRecycleSelf self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_StartTimer(global::AutoRecycleSelf self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_StartTimer(orig_StartTimer orig, global::AutoRecycleSelf self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::AutoRecycleSelf self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::AutoRecycleSelf self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update20(global::AutoRecycleSelf self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update20(orig_Update20 orig, global::AutoRecycleSelf self);
     }
 }

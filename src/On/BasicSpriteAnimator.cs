@@ -41,6 +41,26 @@ namespace On
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.BasicSpriteAnimator.hook_Animate>(typeof(global::BasicSpriteAnimator).GetMethod("Animate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.BasicSpriteAnimator.hook_Animate>(typeof(global::BasicSpriteAnimator).GetMethod("Animate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Animate(global::BasicSpriteAnimator self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Animate(orig_Animate orig, global::BasicSpriteAnimator self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::BasicSpriteAnimator self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::BasicSpriteAnimator self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::BasicSpriteAnimator self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::BasicSpriteAnimator self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnDisable(global::BasicSpriteAnimator self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnDisable(orig_OnDisable orig, global::BasicSpriteAnimator self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnEnable(global::BasicSpriteAnimator self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnEnable(orig_OnEnable orig, global::BasicSpriteAnimator self);
 	}
 }
 namespace IL

@@ -31,4 +31,16 @@ public static partial class BeatControl
         add => HookEndpointManager.Add<hook_OnDestroy>(typeof(global::BeatControl).GetMethod("OnDestroy", BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
         remove => HookEndpointManager.Remove<hook_OnDestroy>(typeof(global::BeatControl).GetMethod("OnDestroy", BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::BeatControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::BeatControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_OnDestroy(global::BeatControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_OnDestroy(orig_OnDestroy orig, global::BeatControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Update(global::BeatControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Update(orig_Update orig, global::BeatControl self);
 }

@@ -27,5 +27,9 @@ namespace On
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::BigBouncer).GetConstructor(new Type[]{}), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BigBouncer self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BigBouncer self);
     }
 }

@@ -27,5 +27,9 @@ namespace On
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::BlurControl).GetConstructor(new Type[]{}), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BlurControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BlurControl self);
     }
 }

@@ -207,6 +207,22 @@ namespace On
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::BossChallengeUI.HideEvent).GetMethod("EndInvoke", new Type[]{typeof(IAsyncResult)}), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::BossChallengeUI.HideEvent).GetMethod("EndInvoke", new Type[]{typeof(IAsyncResult)}), value);
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::BossChallengeUI.HideEvent self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::BossChallengeUI.HideEvent self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::BossChallengeUI.HideEvent self, object obj, IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::BossChallengeUI.HideEvent self, object obj, IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::BossChallengeUI.HideEvent self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::BossChallengeUI.HideEvent self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::BossChallengeUI.HideEvent self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::BossChallengeUI.HideEvent self);
         }
 
         /// <summary>
@@ -258,6 +274,22 @@ namespace On
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("EndInvoke", new Type[]{typeof(IAsyncResult)}), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("EndInvoke", new Type[]{typeof(IAsyncResult)}), value);
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::BossChallengeUI.LevelSelectedEvent self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::BossChallengeUI.LevelSelectedEvent self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::BossChallengeUI.LevelSelectedEvent self, object obj, IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::BossChallengeUI.LevelSelectedEvent self, object obj, IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::BossChallengeUI.LevelSelectedEvent self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::BossChallengeUI.LevelSelectedEvent self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::BossChallengeUI.LevelSelectedEvent self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::BossChallengeUI.LevelSelectedEvent self);
         }
 
         /// <summary>
@@ -299,6 +331,18 @@ namespace On
                 add => HookEndpointManager.Add<hook_SetState>(typeof(global::BossChallengeUI.ButtonDisplay).GetMethod("SetState", new Type[]{typeof(bool)}), value);
                 remove => HookEndpointManager.Remove<hook_SetState>(typeof(global::BossChallengeUI.ButtonDisplay).GetMethod("SetState", new Type[]{typeof(bool)}), value);
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::BossChallengeUI.ButtonDisplay self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::BossChallengeUI.ButtonDisplay self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_SetState(global::BossChallengeUI.ButtonDisplay self, bool flag);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_SetState(orig_SetState orig, global::BossChallengeUI.ButtonDisplay self, bool flag);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_SetupNavigation(global::BossChallengeUI.ButtonDisplay self, bool flag, global::BossChallengeUI.ButtonDisplay buttonDisplay, global::BossChallengeUI.ButtonDisplay buttonDisplay1);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_SetupNavigation(orig_SetupNavigation orig, global::BossChallengeUI.ButtonDisplay self, bool flag, global::BossChallengeUI.ButtonDisplay buttonDisplay, global::BossChallengeUI.ButtonDisplay buttonDisplay1);
         }
 
 
@@ -315,6 +359,54 @@ namespace On
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::BossChallengeUI self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::BossChallengeUI self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BossChallengeUI self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BossChallengeUI self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Hide(global::BossChallengeUI self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Hide(orig_Hide orig, global::BossChallengeUI self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Hide_bool(global::BossChallengeUI self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Hide_bool(orig_Hide_bool orig, global::BossChallengeUI self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_HideAnim(global::BossChallengeUI self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_HideAnim(orig_HideAnim orig, global::BossChallengeUI self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LoadBoss_int(global::BossChallengeUI self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LoadBoss_int(orig_LoadBoss_int orig, global::BossChallengeUI self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LoadBoss_int_bool(global::BossChallengeUI self, int num, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LoadBoss_int_bool(orig_LoadBoss_int_bool orig, global::BossChallengeUI self, int num, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_RecordLastSelected(global::BossChallengeUI self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_RecordLastSelected(orig_RecordLastSelected orig, global::BossChallengeUI self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetFirstSelected(global::BossChallengeUI self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetFirstSelected(orig_SetFirstSelected orig, global::BossChallengeUI self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Setup(global::BossChallengeUI self, global::BossStatue bossStatue, string str, string str1, string str2, string str3);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Setup(orig_Setup orig, global::BossChallengeUI self, global::BossStatue bossStatue, string str, string str1, string str2, string str3);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ShowUnlockEffect(global::BossChallengeUI self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ShowUnlockEffect(orig_ShowUnlockEffect orig, global::BossChallengeUI self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::BossChallengeUI self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::BossChallengeUI self);
     }
 }
 #pragma warning restore CS0108

@@ -208,7 +208,51 @@ namespace On
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeCompleteUI.BindingIcon.hook_SetAllUnlocked>(typeof(global::BossDoorChallengeCompleteUI.BindingIcon).GetMethod("SetAllUnlocked", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::BossDoorChallengeCompleteUI.BindingIcon self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::BossDoorChallengeCompleteUI.BindingIcon self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_DoAllAppearAnim(global::BossDoorChallengeCompleteUI.BindingIcon self, float value);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_DoAllAppearAnim(orig_DoAllAppearAnim orig, global::BossDoorChallengeCompleteUI.BindingIcon self, float value);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_DoAppearAnim(global::BossDoorChallengeCompleteUI.BindingIcon self, float value);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_DoAppearAnim(orig_DoAppearAnim orig, global::BossDoorChallengeCompleteUI.BindingIcon self, float value);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_SetAllUnlocked(global::BossDoorChallengeCompleteUI.BindingIcon self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_SetAllUnlocked(orig_SetAllUnlocked orig, global::BossDoorChallengeCompleteUI.BindingIcon self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_SetAlreadyVisible(global::BossDoorChallengeCompleteUI.BindingIcon self, bool flag, bool flag1);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_SetAlreadyVisible(orig_SetAlreadyVisible orig, global::BossDoorChallengeCompleteUI.BindingIcon self, bool flag, bool flag1);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BossDoorChallengeCompleteUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BossDoorChallengeCompleteUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetBindingIcon(global::BossDoorChallengeCompleteUI self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetBindingIcon(orig_GetBindingIcon orig, global::BossDoorChallengeCompleteUI self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Sequence(global::BossDoorChallengeCompleteUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Sequence(orig_Sequence orig, global::BossDoorChallengeCompleteUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ShowAchievements(global::BossDoorChallengeCompleteUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ShowAchievements(orig_ShowAchievements orig, global::BossDoorChallengeCompleteUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::BossDoorChallengeCompleteUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::BossDoorChallengeCompleteUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::BossDoorChallengeCompleteUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::BossDoorChallengeCompleteUI self);
     }
 }
 namespace IL

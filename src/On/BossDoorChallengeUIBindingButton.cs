@@ -154,6 +154,22 @@ public static partial class BossDoorChallengeUIBindingButton {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetMethod("EndInvoke", new global::System.Type[1] { typeof(global::System.IAsyncResult) }), (global::System.Delegate)value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetMethod("EndInvoke", new global::System.Type[1] { typeof(global::System.IAsyncResult) }), (global::System.Delegate)value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate global::System.IAsyncResult orig_BeginInvoke(global::BossDoorChallengeUIBindingButton.OnSelectionEvent self, global::System.AsyncCallback asyncCallback, object obj);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::BossDoorChallengeUIBindingButton.OnSelectionEvent self, global::System.AsyncCallback asyncCallback, object obj);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::BossDoorChallengeUIBindingButton.OnSelectionEvent self, object obj, global::System.IntPtr intPtr);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::BossDoorChallengeUIBindingButton.OnSelectionEvent self, object obj, global::System.IntPtr intPtr);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_EndInvoke(global::BossDoorChallengeUIBindingButton.OnSelectionEvent self, global::System.IAsyncResult iAsyncResult);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_EndInvoke(orig_EndInvoke orig, global::BossDoorChallengeUIBindingButton.OnSelectionEvent self, global::System.IAsyncResult iAsyncResult);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Invoke(global::BossDoorChallengeUIBindingButton.OnSelectionEvent self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Invoke(orig_Invoke orig, global::BossDoorChallengeUIBindingButton.OnSelectionEvent self);
 	}
 
 	public static partial class OnCancelEvent {
@@ -205,6 +221,22 @@ public static partial class BossDoorChallengeUIBindingButton {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BossDoorChallengeUIBindingButton.OnCancelEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetMethod("EndInvoke", new global::System.Type[1] { typeof(global::System.IAsyncResult) }), (global::System.Delegate)value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BossDoorChallengeUIBindingButton.OnCancelEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetMethod("EndInvoke", new global::System.Type[1] { typeof(global::System.IAsyncResult) }), (global::System.Delegate)value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate global::System.IAsyncResult orig_BeginInvoke(global::BossDoorChallengeUIBindingButton.OnCancelEvent self, global::System.AsyncCallback asyncCallback, object obj);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::BossDoorChallengeUIBindingButton.OnCancelEvent self, global::System.AsyncCallback asyncCallback, object obj);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::BossDoorChallengeUIBindingButton.OnCancelEvent self, object obj, global::System.IntPtr intPtr);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::BossDoorChallengeUIBindingButton.OnCancelEvent self, object obj, global::System.IntPtr intPtr);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_EndInvoke(global::BossDoorChallengeUIBindingButton.OnCancelEvent self, global::System.IAsyncResult iAsyncResult);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_EndInvoke(orig_EndInvoke orig, global::BossDoorChallengeUIBindingButton.OnCancelEvent self, global::System.IAsyncResult iAsyncResult);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Invoke(global::BossDoorChallengeUIBindingButton.OnCancelEvent self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Invoke(orig_Invoke orig, global::BossDoorChallengeUIBindingButton.OnCancelEvent self);
 	}
 
 	/// <summary>
@@ -220,4 +252,40 @@ public static partial class BossDoorChallengeUIBindingButton {
 	/// </summary>
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void orig_cctor();
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_Awake(global::BossDoorChallengeUIBindingButton self);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_Awake(orig_Awake orig, global::BossDoorChallengeUIBindingButton self);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_ctor(global::BossDoorChallengeUIBindingButton self);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_ctor(orig_ctor orig, global::BossDoorChallengeUIBindingButton self);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_OnCancel(global::BossDoorChallengeUIBindingButton self, global::UnityEngine.EventSystems.BaseEventData baseEventData);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_OnCancel(orig_OnCancel orig, global::BossDoorChallengeUIBindingButton self, global::UnityEngine.EventSystems.BaseEventData baseEventData);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_OnDisable(global::BossDoorChallengeUIBindingButton self);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_OnDisable(orig_OnDisable orig, global::BossDoorChallengeUIBindingButton self);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_OnPointerClick(global::BossDoorChallengeUIBindingButton self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_OnPointerClick(orig_OnPointerClick orig, global::BossDoorChallengeUIBindingButton self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_OnSubmit(global::BossDoorChallengeUIBindingButton self, global::UnityEngine.EventSystems.BaseEventData baseEventData);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_OnSubmit(orig_OnSubmit orig, global::BossDoorChallengeUIBindingButton self, global::UnityEngine.EventSystems.BaseEventData baseEventData);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_Reset(global::BossDoorChallengeUIBindingButton self);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_Reset(orig_Reset orig, global::BossDoorChallengeUIBindingButton self);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_SetAllSelected(global::BossDoorChallengeUIBindingButton self, bool flag);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_SetAllSelected(orig_SetAllSelected orig, global::BossDoorChallengeUIBindingButton self, bool flag);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_SetAnimSizeDelayed(global::BossDoorChallengeUIBindingButton self, string str, float value);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_SetAnimSizeDelayed(orig_SetAnimSizeDelayed orig, global::BossDoorChallengeUIBindingButton self, string str, float value);
 }

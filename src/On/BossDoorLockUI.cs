@@ -38,8 +38,8 @@ namespace On {
         public static event hook_Show Show {
             // Show is matched on a single BossSequenceDoor parameter; the hook delegate receives
             // the door passed to the original call.
-            add => HookEndpointManager.Add<BossDoorLockUI.hook_Show>((System.Reflection.MethodBase)typeof(global::BossDoorLockUI).GetMethod("Show", new Type[] { typeof(BossSequenceDoor) }), value);
-            remove => HookEndpointManager.Remove<BossDoorLockUI.hook_Show>((System.Reflection.MethodBase)typeof(global::BossDoorLockUI).GetMethod("Show", new Type[] { typeof(BossSequenceDoor) }), value);
+            add => HookEndpointManager.Add<BossDoorLockUI.hook_Show>((System.Reflection.MethodBase)typeof(global::BossDoorLockUI).GetMethod("Show", new Type[] { typeof(global::BossSequenceDoor) }), value);
+            remove => HookEndpointManager.Remove<BossDoorLockUI.hook_Show>((System.Reflection.MethodBase)typeof(global::BossDoorLockUI).GetMethod("Show", new Type[] { typeof(global::BossSequenceDoor) }), value);
         }
         /// <summary>
         /// Add a static, global hook to the specified target method, which is applied after normal/IL hooks to the method.
@@ -74,6 +74,34 @@ namespace On {
             add => HookEndpointManager.Add<BossDoorLockUI.hook_FadeButtonPrompts>((System.Reflection.MethodBase)typeof(global::BossDoorLockUI).GetMethod("FadeButtonPrompts", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
             remove => HookEndpointManager.Remove<BossDoorLockUI.hook_FadeButtonPrompts>((System.Reflection.MethodBase)typeof(global::BossDoorLockUI).GetMethod("FadeButtonPrompts", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::BossDoorLockUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::BossDoorLockUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BossDoorLockUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BossDoorLockUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FadeButtonPrompts(global::BossDoorLockUI self, float value, float value1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FadeButtonPrompts(orig_FadeButtonPrompts orig, global::BossDoorLockUI self, float value, float value1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Hide(global::BossDoorLockUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Hide(orig_Hide orig, global::BossDoorLockUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_HideRoutine(global::BossDoorLockUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_HideRoutine(orig_HideRoutine orig, global::BossDoorLockUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Show(global::BossDoorLockUI self, global::BossSequenceDoor bossSequenceDoor);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Show(orig_Show orig, global::BossDoorLockUI self, global::BossSequenceDoor bossSequenceDoor);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ShowRoutine(global::BossDoorLockUI self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ShowRoutine(orig_ShowRoutine orig, global::BossDoorLockUI self);
     }
 }
 namespace IL {
@@ -114,8 +142,8 @@ namespace IL {
         public static event ILContext.Manipulator Show {
             // Show is found by its BossSequenceDoor parameter, the same lookup as the On event, so
             // both hook kinds target one method.
-            add => HookEndpointManager.Modify<On.BossDoorLockUI.hook_Show>((System.Reflection.MethodBase)typeof(global::BossDoorLockUI).GetMethod("Show", new Type[] { typeof(BossSequenceDoor) }), value);
-            remove => HookEndpointManager.Unmodify<On.BossDoorLockUI.hook_Show>((System.Reflection.MethodBase)typeof(global::BossDoorLockUI).GetMethod("Show", new Type[] { typeof(BossSequenceDoor) }), value);
+            add => HookEndpointManager.Modify<On.BossDoorLockUI.hook_Show>((System.Reflection.MethodBase)typeof(global::BossDoorLockUI).GetMethod("Show", new Type[] { typeof(global::BossSequenceDoor) }), value);
+            remove => HookEndpointManager.Unmodify<On.BossDoorLockUI.hook_Show>((System.Reflection.MethodBase)typeof(global::BossDoorLockUI).GetMethod("Show", new Type[] { typeof(global::BossSequenceDoor) }), value);
         }
         /// <summary>
         /// Edit <see cref="BossDoorLockUI.Hide"/> with the specified manipulator.

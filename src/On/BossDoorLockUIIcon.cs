@@ -45,5 +45,21 @@ namespace On {
             add => HookEndpointManager.Add<BossDoorLockUIIcon.hook_PlayAnimWithDelay>((System.Reflection.MethodBase)typeof(global::BossDoorLockUIIcon).GetMethod("PlayAnimWithDelay", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool), typeof(float) }, null), value);
             remove => HookEndpointManager.Remove<BossDoorLockUIIcon.hook_PlayAnimWithDelay>((System.Reflection.MethodBase)typeof(global::BossDoorLockUIIcon).GetMethod("PlayAnimWithDelay", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool), typeof(float) }, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::BossDoorLockUIIcon self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::BossDoorLockUIIcon self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BossDoorLockUIIcon self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BossDoorLockUIIcon self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PlayAnimWithDelay(global::BossDoorLockUIIcon self, string str, bool flag, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PlayAnimWithDelay(orig_PlayAnimWithDelay orig, global::BossDoorLockUIIcon self, string str, bool flag, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetUnlocked(global::BossDoorLockUIIcon self, bool flag, bool flag1, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetUnlocked(orig_SetUnlocked orig, global::BossDoorLockUIIcon self, bool flag, bool flag1, int num);
     }
 }

@@ -74,6 +74,86 @@ namespace On
             /// </summary>
             public static event hook_BeginInvoke BeginInvoke { add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::BossSceneController.SetupEventDelegate).GetMethod("BeginInvoke", new System.Type[]{typeof(global::BossSceneController), typeof(System.AsyncCallback), typeof(object)}), value); remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::BossSceneController.SetupEventDelegate).GetMethod("BeginInvoke", new System.Type[]{typeof(global::BossSceneController), typeof(System.AsyncCallback), typeof(object)}), value); }
             public static event hook_EndInvoke EndInvoke { add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::BossSceneController.SetupEventDelegate).GetMethod("EndInvoke", new System.Type[]{typeof(System.IAsyncResult)}), value); remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::BossSceneController.SetupEventDelegate).GetMethod("EndInvoke", new System.Type[]{typeof(System.IAsyncResult)}), value); }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::BossSceneController.SetupEventDelegate self, global::BossSceneController bossSceneController, global::System.AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::BossSceneController.SetupEventDelegate self, global::BossSceneController bossSceneController, global::System.AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::BossSceneController.SetupEventDelegate self, object obj, global::System.IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::BossSceneController.SetupEventDelegate self, object obj, global::System.IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::BossSceneController.SetupEventDelegate self, global::System.IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::BossSceneController.SetupEventDelegate self, global::System.IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::BossSceneController.SetupEventDelegate self, global::BossSceneController bossSceneController);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::BossSceneController.SetupEventDelegate self, global::BossSceneController bossSceneController);
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ApplyBindings(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ApplyBindings(orig_ApplyBindings orig, global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CheckBossesDead(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CheckBossesDead(orig_CheckBossesDead orig, global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DoDreamReturn(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DoDreamReturn(orig_DoDreamReturn orig, global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_EndBossScene(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_EndBossScene(orig_EndBossScene orig, global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_EndSceneDelayed(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_EndSceneDelayed(orig_EndSceneDelayed orig, global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDestroy(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ReportHealth(global::BossSceneController self, global::HealthManager healthManager, int num, int num1, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ReportHealth(orig_ReportHealth orig, global::BossSceneController self, global::HealthManager healthManager, int num, int num1, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_RestoreBindings(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_RestoreBindings(orig_RestoreBindings orig, global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetKnightDamaged(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetKnightDamaged(orig_SetKnightDamaged orig, global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Setup(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Setup(orig_Setup orig, global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_wf(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void wf(orig_wf orig, global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_wh(global::BossSceneController self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void wh(orig_wh orig, global::BossSceneController self);
     }
 }

@@ -137,6 +137,24 @@ namespace On {
                 HookEndpointManager.Remove<hook_DoorUnlockSequence>(typeof(global::BossSequenceDoor).GetMethod("DoorUnlockSequence", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BossSequenceDoor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.Collections.IEnumerator orig_DoorUnlockSequence(global::BossSequenceDoor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_IsUnlocked(global::BossSequenceDoor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SaveState(global::BossSequenceDoor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetDisplayState(global::BossSequenceDoor self, global::BossSequenceDoor.Completion data);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ShowLockUI(global::BossSequenceDoor self, bool shake);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::BossSequenceDoor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_StartShake(global::BossSequenceDoor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_StopShake(global::BossSequenceDoor self);
     }
 }
 namespace IL {

@@ -165,6 +165,22 @@ namespace On {
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::BossStatue.StatueSwapEndEvent).GetMethod("EndInvoke", new Type[] { typeof(IAsyncResult) }), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::BossStatue.StatueSwapEndEvent).GetMethod("EndInvoke", new Type[] { typeof(IAsyncResult) }), value);
             }
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::BossStatue.StatueSwapEndEvent self, AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::BossStatue.StatueSwapEndEvent self, AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::BossStatue.StatueSwapEndEvent self, object obj, IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::BossStatue.StatueSwapEndEvent self, object obj, IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::BossStatue.StatueSwapEndEvent self, IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::BossStatue.StatueSwapEndEvent self, IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::BossStatue.StatueSwapEndEvent self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::BossStatue.StatueSwapEndEvent self);
         }
 
         /// <summary>
@@ -193,7 +209,71 @@ namespace On {
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::BossStatue.SeenNewStatueEvent).GetMethod("EndInvoke", new Type[] { typeof(IAsyncResult) }), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::BossStatue.SeenNewStatueEvent).GetMethod("EndInvoke", new Type[] { typeof(IAsyncResult) }), value);
             }
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::BossStatue.SeenNewStatueEvent self, AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::BossStatue.SeenNewStatueEvent self, AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::BossStatue.SeenNewStatueEvent self, object obj, IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::BossStatue.SeenNewStatueEvent self, object obj, IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::BossStatue.SeenNewStatueEvent self, IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::BossStatue.SeenNewStatueEvent self, IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::BossStatue.SeenNewStatueEvent self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::BossStatue.SeenNewStatueEvent self);
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::BossStatue self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::BossStatue self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BossStatue self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BossStatue self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDrawGizmosSelected(global::BossStatue self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDrawGizmosSelected(orig_OnDrawGizmosSelected orig, global::BossStatue self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PlayAnimWait(global::BossStatue self, global::UnityEngine.Animator animator, string str, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PlayAnimWait(orig_PlayAnimWait orig, global::BossStatue self, global::UnityEngine.Animator animator, string str, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PlayAudioEventDelayed(global::BossStatue self, global::AudioEvent audioEvent, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PlayAudioEventDelayed(orig_PlayAudioEventDelayed orig, global::BossStatue self, global::AudioEvent audioEvent, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PlayParticlesDelay(global::BossStatue self, global::UnityEngine.ParticleSystem particleSystem, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PlayParticlesDelay(orig_PlayParticlesDelay orig, global::BossStatue self, global::UnityEngine.ParticleSystem particleSystem, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetDreamVersion(global::BossStatue self, bool flag, bool flag1, bool flag2);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetDreamVersion(orig_SetDreamVersion orig, global::BossStatue self, bool flag, bool flag1, bool flag2);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetPlaqueState(global::BossStatue self, global::BossStatue.Completion completion, global::BossStatueTrophyPlaque bossStatueTrophyPlaque, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetPlaqueState(orig_SetPlaqueState orig, global::BossStatue self, global::BossStatue.Completion completion, global::BossStatueTrophyPlaque bossStatueTrophyPlaque, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetPlaquesVisible(global::BossStatue self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetPlaquesVisible(orig_SetPlaquesVisible orig, global::BossStatue self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::BossStatue self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::BossStatue self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SwapStatues(global::BossStatue self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SwapStatues(orig_SwapStatues orig, global::BossStatue self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateDetails(global::BossStatue self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateDetails(orig_UpdateDetails orig, global::BossStatue self);
     }
 }

@@ -191,6 +191,38 @@ namespace On
                     }), value);
                 }
             }
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_SetActive(global::BossStatueCompletionStates.State self, bool flag);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_SetActive(orig_SetActive orig, global::BossStatueCompletionStates.State self, bool flag);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CountCompletion(global::BossStatueCompletionStates self, global::BossStatueCompletionStates.Tiers tiers, ref int num, ref int num1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CountCompletion(orig_CountCompletion orig, global::BossStatueCompletionStates self, global::BossStatueCompletionStates.Tiers tiers, ref int num, ref int num1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BossStatueCompletionStates self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BossStatueCompletionStates self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetHighestCompletedTier(global::BossStatueCompletionStates self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetHighestCompletedTier(orig_GetHighestCompletedTier orig, global::BossStatueCompletionStates self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetIsTierCompleted(global::BossStatueCompletionStates self, global::BossStatueCompletionStates.Tiers tiers);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetIsTierCompleted(orig_GetIsTierCompleted orig, global::BossStatueCompletionStates self, global::BossStatueCompletionStates.Tiers tiers);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_HasCompletedTier(global::BossStatueCompletionStates self, global::BossStatue.Completion completion, global::BossStatueCompletionStates.Tiers tiers);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_HasCompletedTier(orig_HasCompletedTier orig, global::BossStatueCompletionStates self, global::BossStatue.Completion completion, global::BossStatueCompletionStates.Tiers tiers);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnValidate(global::BossStatueCompletionStates self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnValidate(orig_OnValidate orig, global::BossStatueCompletionStates self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::BossStatueCompletionStates self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::BossStatueCompletionStates self);
     }
 }

@@ -156,6 +156,42 @@ namespace On
                     HookEndpointManager.Remove<hook_Invoke>(typeof(global::BossStatueFlashEffect.FlashCompleteDelegate).GetMethod("Invoke", new Type[0]), value);
                 }
             }
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::BossStatueFlashEffect.FlashCompleteDelegate self, AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::BossStatueFlashEffect.FlashCompleteDelegate self, AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::BossStatueFlashEffect.FlashCompleteDelegate self, object obj, IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::BossStatueFlashEffect.FlashCompleteDelegate self, object obj, IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::BossStatueFlashEffect.FlashCompleteDelegate self, IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::BossStatueFlashEffect.FlashCompleteDelegate self, IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::BossStatueFlashEffect.FlashCompleteDelegate self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::BossStatueFlashEffect.FlashCompleteDelegate self);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::BossStatueFlashEffect self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::BossStatueFlashEffect self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BossStatueFlashEffect self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BossStatueFlashEffect self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FlashApex(global::BossStatueFlashEffect self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FlashApex(orig_FlashApex orig, global::BossStatueFlashEffect self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FlashRoutine(global::BossStatueFlashEffect self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FlashRoutine(orig_FlashRoutine orig, global::BossStatueFlashEffect self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::BossStatueFlashEffect self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::BossStatueFlashEffect self);
     }
 }

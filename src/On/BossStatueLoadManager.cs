@@ -103,5 +103,17 @@ namespace On
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BossStatueLoadManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BossStatueLoadManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::BossStatueLoadManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::BossStatueLoadManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::BossStatueLoadManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::BossStatueLoadManager self);
     }
 }

@@ -120,5 +120,33 @@ namespace On
                 HookEndpointManager.Remove<hook_BounceLarge>(typeof(global::BounceShroom).GetMethod("BounceLarge", new Type[]{ typeof(bool) }), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::BounceShroom self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::BounceShroom self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Bounce(global::BounceShroom self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Bounce(orig_Bounce orig, global::BounceShroom self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_BounceLarge(global::BounceShroom self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_BounceLarge(orig_BounceLarge orig, global::BounceShroom self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_BounceSmall(global::BounceShroom self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_BounceSmall(orig_BounceSmall orig, global::BounceShroom self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BounceShroom self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BounceShroom self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Idle(global::BounceShroom self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Idle(orig_Idle orig, global::BounceShroom self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::BounceShroom self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::BounceShroom self);
     }
 }

@@ -86,14 +86,14 @@ namespace On
 			{
 				HookEndpointManager.Add<Breakable.hook_Hit>(typeof(global::Breakable).GetMethod("Hit", new Type[]
 				{
-					typeof(HitInstance)
+					typeof(global::HitInstance)
 				}), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<Breakable.hook_Hit>(typeof(global::Breakable).GetMethod("Hit", new Type[]
 				{
-					typeof(HitInstance)
+					typeof(global::HitInstance)
 				}), value);
 			}
 		}
@@ -206,6 +206,50 @@ namespace On
 					HookEndpointManager.Remove<Breakable.FlingObject.hook_ctor>(typeof(global::Breakable.FlingObject).GetConstructor(new Type[0]), value);
 				}
 			}
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::Breakable.FlingObject self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::Breakable.FlingObject self);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::Breakable self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::Breakable self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Break(global::Breakable self, float value, float value1, float value2);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Break(orig_Break orig, global::Breakable self, float value, float value1, float value2);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_BreakSelf(global::Breakable self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_BreakSelf(orig_BreakSelf orig, global::Breakable self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::Breakable self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::Breakable self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Hit(global::Breakable self, global::HitInstance hitInstance);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Hit(orig_Hit orig, global::Breakable self, global::HitInstance hitInstance);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Reset(global::Breakable self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Reset(orig_Reset orig, global::Breakable self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_SetStaticPartsActivation(global::Breakable self, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SetStaticPartsActivation(orig_SetStaticPartsActivation orig, global::Breakable self, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::Breakable self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::Breakable self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_xp(global::Breakable self, ref bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void xp(orig_xp orig, global::Breakable self, ref bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_xr(global::Breakable self, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void xr(orig_xr orig, global::Breakable self, bool flag);
 	}
 }

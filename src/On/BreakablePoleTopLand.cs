@@ -18,6 +18,10 @@ namespace On {
 				HookEndpointManager.Remove<BreakablePoleTopLand.hook_ctor>(typeof(global::BreakablePoleTopLand).GetConstructor(new Type[] {}), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::BreakablePoleTopLand self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::BreakablePoleTopLand self);
 	}
 }
 namespace IL {

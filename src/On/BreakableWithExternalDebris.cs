@@ -44,7 +44,15 @@ namespace On {
 					HookEndpointManager.Remove<BreakableWithExternalDebris.WeightedExternalDebrisItem.hook_ctor>(typeof(global::BreakableWithExternalDebris.WeightedExternalDebrisItem).GetConstructor(new Type[] {}), value);
 				}
 			}
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::BreakableWithExternalDebris.WeightedExternalDebrisItem self);
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::BreakableWithExternalDebris.WeightedExternalDebrisItem self);
 		}
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::BreakableWithExternalDebris self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::BreakableWithExternalDebris self);
 	}
 }
 namespace IL {

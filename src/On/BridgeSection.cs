@@ -88,5 +88,25 @@ namespace On
                 HookEndpointManager.Remove<hook_OpenFence>(typeof(global::BridgeSection).GetMethod("OpenFence", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::BridgeSection self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::BridgeSection self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BridgeSection self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BridgeSection self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Open_BridgeLever_bool(global::BridgeSection self, global::BridgeLever bridgeLever, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Open_BridgeLever_bool(orig_Open_BridgeLever_bool orig, global::BridgeSection self, global::BridgeLever bridgeLever, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Open_float(global::BridgeSection self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Open_float(orig_Open_float orig, global::BridgeSection self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OpenFence(global::BridgeSection self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OpenFence(orig_OpenFence orig, global::BridgeSection self);
     }
 }

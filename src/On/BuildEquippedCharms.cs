@@ -79,6 +79,34 @@ namespace On
             add { HookEndpointManager.Add<hook_GetItemName>(GetItemNameMethod, value); }
             remove { HookEndpointManager.Remove<hook_GetItemName>(GetItemNameMethod, value); }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_BuildCharmList(global::BuildEquippedCharms self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_BuildCharmList(orig_BuildCharmList orig, global::BuildEquippedCharms self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::BuildEquippedCharms self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::BuildEquippedCharms self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetItemName(global::BuildEquippedCharms self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetItemName(orig_GetItemName orig, global::BuildEquippedCharms self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetObjectAt(global::BuildEquippedCharms self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetObjectAt(orig_GetObjectAt orig, global::BuildEquippedCharms self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetUICount(global::BuildEquippedCharms self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetUICount(orig_GetUICount orig, global::BuildEquippedCharms self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::BuildEquippedCharms self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::BuildEquippedCharms self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateNotches(global::BuildEquippedCharms self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateNotches(orig_UpdateNotches orig, global::BuildEquippedCharms self);
     }
 }
 

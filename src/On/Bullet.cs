@@ -29,5 +29,21 @@ namespace On {
             add => HookEndpointManager.Add<Bullet.hook_Shoot>(typeof(global::Bullet).GetMethod("Shoot", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<Bullet.hook_Shoot>(typeof(global::Bullet).GetMethod("Shoot", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Bullet self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Bullet self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::Bullet self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::Bullet self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::Bullet self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::Bullet self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Shoot(global::Bullet self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Shoot(orig_Shoot orig, global::Bullet self);
     }
 }

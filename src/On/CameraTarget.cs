@@ -97,5 +97,53 @@ namespace On {
             add => HookEndpointManager.Add<hook_PositionToStart>(typeof(global::CameraTarget).GetMethod("PositionToStart", new Type[] { }), value);
             remove => HookEndpointManager.Remove<hook_PositionToStart>(typeof(global::CameraTarget).GetMethod("PositionToStart", new Type[] { }), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EnterLockZone(global::CameraTarget self, float value, float value1, float value2, float value3);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EnterLockZone(orig_EnterLockZone orig, global::CameraTarget self, float value, float value1, float value2, float value3);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EnterLockZoneInstant(global::CameraTarget self, float value, float value1, float value2, float value3);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EnterLockZoneInstant(orig_EnterLockZoneInstant orig, global::CameraTarget self, float value, float value1, float value2, float value3);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ExitLockZone(global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ExitLockZone(orig_ExitLockZone orig, global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FreezeInPlace(global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FreezeInPlace(orig_FreezeInPlace orig, global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GameInit(global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GameInit(orig_GameInit orig, global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PositionToStart(global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PositionToStart(orig_PositionToStart orig, global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SceneInit(global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SceneInit(orig_SceneInit orig, global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetDampTime(global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetDampTime(orig_SetDampTime orig, global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetQuake(global::CameraTarget self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetQuake(orig_SetQuake orig, global::CameraTarget self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetSuperDash(global::CameraTarget self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetSuperDash(orig_SetSuperDash orig, global::CameraTarget self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::CameraTarget self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::CameraTarget self);
     }
 }

@@ -85,6 +85,14 @@ namespace On
                     }), value);
                 }
             }
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::CollisionEnterEvent.CollisionEvent self, object obj, global::System.IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::CollisionEnterEvent.CollisionEvent self, object obj, global::System.IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::CollisionEnterEvent.CollisionEvent self, global::System.IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::CollisionEnterEvent.CollisionEvent self, global::System.IAsyncResult iAsyncResult);
         }
 
         public static partial class DirectionalCollisionEvent
@@ -134,6 +142,22 @@ namespace On
                     }), value);
                 }
             }
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::CollisionEnterEvent.DirectionalCollisionEvent self, object obj, global::System.IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::CollisionEnterEvent.DirectionalCollisionEvent self, object obj, global::System.IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::CollisionEnterEvent.DirectionalCollisionEvent self, global::System.IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::CollisionEnterEvent.DirectionalCollisionEvent self, global::System.IAsyncResult iAsyncResult);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::CollisionEnterEvent self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::CollisionEnterEvent self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::CollisionEnterEvent self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::CollisionEnterEvent self);
     }
 }

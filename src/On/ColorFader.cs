@@ -68,7 +68,43 @@ namespace On {
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::ColorFader.FadeEndEvent).GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::ColorFader.FadeEndEvent).GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value);
             }
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::ColorFader.FadeEndEvent self, bool flag, AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::ColorFader.FadeEndEvent self, bool flag, AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::ColorFader.FadeEndEvent self, object obj, IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::ColorFader.FadeEndEvent self, object obj, IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::ColorFader.FadeEndEvent self, IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::ColorFader.FadeEndEvent self, IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::ColorFader.FadeEndEvent self, bool flag);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::ColorFader.FadeEndEvent self, bool flag);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::ColorFader self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::ColorFader self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Fade_bool(global::ColorFader self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Fade_bool(orig_Fade_bool orig, global::ColorFader self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Reset(global::ColorFader self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Reset(orig_Reset orig, global::ColorFader self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Setup(global::ColorFader self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Setup(orig_Setup orig, global::ColorFader self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::ColorFader self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::ColorFader self);
     }
 }
 #pragma warning restore IDE1006 // Henkilöiden nimeämistyylit

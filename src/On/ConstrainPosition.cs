@@ -2,7 +2,7 @@ namespace On
 {
     using System;
     using System.Collections.Generic;
-    using UnityEngine;
+    using global::UnityEngine;
     using System.Reflection;
     using Mono.Cecil.Cil;
     using MonoMod.Cil;
@@ -42,5 +42,13 @@ namespace On
                 HookEndpointManager.Remove<hook_Update>(typeof(global::ConstrainPosition).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, new ParameterModifier[]{}), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::ConstrainPosition self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::ConstrainPosition self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::ConstrainPosition self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::ConstrainPosition self);
     }
 }

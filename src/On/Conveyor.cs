@@ -19,6 +19,10 @@ namespace On {
 				HookEndpointManager.Remove<ConveyorBelt.hook_ctor>(typeof(global::ConveyorBelt).GetConstructor(new Type[] {}), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::ConveyorBelt self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::ConveyorBelt self);
 	}
 	public static partial class ConveyorMovement {
 		/// <summary>
@@ -87,6 +91,26 @@ namespace On {
 				HookEndpointManager.Remove<ConveyorMovement.hook_LateUpdate>(typeof(global::ConveyorMovement).GetMethod("LateUpdate", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::ConveyorMovement self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::ConveyorMovement self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_LateUpdate(global::ConveyorMovement self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_LateUpdate(orig_LateUpdate orig, global::ConveyorMovement self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnEnable(global::ConveyorMovement self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnEnable(orig_OnEnable orig, global::ConveyorMovement self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_StartConveyorMove(global::ConveyorMovement self, float value, float value1);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_StartConveyorMove(orig_StartConveyorMove orig, global::ConveyorMovement self, float value, float value1);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_StopConveyorMove(global::ConveyorMovement self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_StopConveyorMove(orig_StopConveyorMove orig, global::ConveyorMovement self);
 	}
 	public static partial class ConveyorMovementHero {
 		/// <summary>
@@ -149,6 +173,26 @@ namespace On {
 				HookEndpointManager.Remove<ConveyorMovementHero.hook_LateUpdate>(typeof(global::ConveyorMovementHero).GetMethod("LateUpdate", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::ConveyorMovementHero self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::ConveyorMovementHero self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_LateUpdate(global::ConveyorMovementHero self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_LateUpdate(orig_LateUpdate orig, global::ConveyorMovementHero self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::ConveyorMovementHero self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::ConveyorMovementHero self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_StartConveyorMove(global::ConveyorMovementHero self, float value, float value1);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_StartConveyorMove(orig_StartConveyorMove orig, global::ConveyorMovementHero self, float value, float value1);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_StopConveyorMove(global::ConveyorMovementHero self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_StopConveyorMove(orig_StopConveyorMove orig, global::ConveyorMovementHero self);
 	}
 	public static partial class ConveyorSpeedZone {
 		/// <summary>
@@ -162,6 +206,10 @@ namespace On {
 				HookEndpointManager.Remove<ConveyorSpeedZone.hook_ctor>(typeof(global::ConveyorSpeedZone).GetConstructor(new Type[] {}), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::ConveyorSpeedZone self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::ConveyorSpeedZone self);
 	}
 	public static partial class ConveyorZone {
 		/// <summary>
@@ -185,6 +233,14 @@ namespace On {
 				HookEndpointManager.Remove<ConveyorZone.hook_Start>(typeof(global::ConveyorZone).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::ConveyorZone self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::ConveyorZone self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::ConveyorZone self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::ConveyorZone self);
 	}
 }
 namespace IL {

@@ -10,6 +10,10 @@ namespace On {
 			add => HookEndpointManager.Add<hook_ctor>(typeof(global::DestructibleProp).GetConstructor(new Type[] {  }), value);
 			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::DestructibleProp).GetConstructor(new Type[] {  }), value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::DestructibleProp self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::DestructibleProp self);
 	}
 }
 namespace IL {

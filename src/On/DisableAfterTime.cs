@@ -31,4 +31,16 @@ public static partial class DisableAfterTime
         add => HookEndpointManager.Add<hook_Update>(typeof(global::DisableAfterTime).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
         remove => HookEndpointManager.Remove<hook_Update>(typeof(global::DisableAfterTime).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::DisableAfterTime self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::DisableAfterTime self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_OnEnable(global::DisableAfterTime self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_OnEnable(orig_OnEnable orig, global::DisableAfterTime self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Update(global::DisableAfterTime self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Update(orig_Update orig, global::DisableAfterTime self);
 }

@@ -24,4 +24,12 @@ public static partial class DisableIfZPos
         add => HookEndpointManager.Add<hook_Start>(typeof(global::DisableIfZPos).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
         remove => HookEndpointManager.Remove<hook_Start>(typeof(global::DisableIfZPos).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::DisableIfZPos self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::DisableIfZPos self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Start(global::DisableIfZPos self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Start(orig_Start orig, global::DisableIfZPos self);
 }

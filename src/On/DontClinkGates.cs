@@ -16,4 +16,8 @@ public static partial class DontClinkGates
         add => HookEndpointManager.Add<hook_ctor>(typeof(global::DontClinkGates).GetConstructor(Type.EmptyTypes), value);
         remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::DontClinkGates).GetConstructor(Type.EmptyTypes), value);
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::DontClinkGates self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::DontClinkGates self);
 }

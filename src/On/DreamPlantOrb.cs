@@ -112,5 +112,33 @@ namespace On
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(DreamPlantOrb.orig_cctor orig);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::DreamPlantOrb self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::DreamPlantOrb self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::DreamPlantOrb self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::DreamPlantOrb self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_Disable(global::DreamPlantOrb self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_Disable(orig_Disable orig, global::DreamPlantOrb self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_SetActive(global::DreamPlantOrb self, bool flag);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_SetActive(orig_SetActive orig, global::DreamPlantOrb self, bool flag);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_Show(global::DreamPlantOrb self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_Show(orig_Show orig, global::DreamPlantOrb self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_Spread(global::DreamPlantOrb self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_Spread(orig_Spread orig, global::DreamPlantOrb self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::DreamPlantOrb self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::DreamPlantOrb self);
 	}
 }

@@ -60,4 +60,32 @@ public static partial class DropCrystal
         add => HookEndpointManager.Add<hook_StopConveyorMove>(typeof(global::DropCrystal).GetMethod("StopConveyorMove", []), value);
         remove => HookEndpointManager.Remove<hook_StopConveyorMove>(typeof(global::DropCrystal).GetMethod("StopConveyorMove", []), value);
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::DropCrystal self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::DropCrystal self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_FixedUpdate(global::DropCrystal self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::DropCrystal self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_LateUpdate(global::DropCrystal self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_LateUpdate(orig_LateUpdate orig, global::DropCrystal self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_OnEnable(global::DropCrystal self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_OnEnable(orig_OnEnable orig, global::DropCrystal self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Start(global::DropCrystal self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Start(orig_Start orig, global::DropCrystal self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_StartConveyorMove(global::DropCrystal self, float value, float value1);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_StartConveyorMove(orig_StartConveyorMove orig, global::DropCrystal self, float value, float value1);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_StopConveyorMove(global::DropCrystal self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_StopConveyorMove(orig_StopConveyorMove orig, global::DropCrystal self);
 }

@@ -126,6 +126,58 @@ namespace On {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EmitEssence>(typeof(global::EnemyDeathEffects).GetMethod("EmitEssence", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EmitEssence>(typeof(global::EnemyDeathEffects).GetMethod("EmitEssence", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EmitCorpse(global::EnemyDeathEffects self, float? value, bool flag, bool flag1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EmitCorpse(orig_EmitCorpse orig, global::EnemyDeathEffects self, float? value, bool flag, bool flag1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EmitEffects(global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EmitEffects(orig_EmitEffects orig, global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EmitEssence(global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EmitEssence(orig_EmitEssence orig, global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EmitInfectedEffects(global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EmitInfectedEffects(orig_EmitInfectedEffects orig, global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EmitLargeInfectedEffects(global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EmitLargeInfectedEffects(orig_EmitLargeInfectedEffects orig, global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EmitSmallInfectedEffects(global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EmitSmallInfectedEffects(orig_EmitSmallInfectedEffects orig, global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EmitSound(global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EmitSound(orig_EmitSound orig, global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PreInstantiate(global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PreInstantiate(orig_PreInstantiate orig, global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RecieveDeathEvent(global::EnemyDeathEffects self, float? value, bool flag, bool flag1, bool flag2);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RecieveDeathEvent(orig_RecieveDeathEvent orig, global::EnemyDeathEffects self, float? value, bool flag, bool flag1, bool flag2);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RecordKillForJournal(global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RecordKillForJournal(orig_RecordKillForJournal orig, global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ShakeCameraIfVisible(global::EnemyDeathEffects self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ShakeCameraIfVisible(orig_ShakeCameraIfVisible orig, global::EnemyDeathEffects self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::EnemyDeathEffects self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::EnemyDeathEffects self);
     }
 }
 namespace IL {

@@ -5,7 +5,6 @@ using On;
 using GlobalEnums;
 using MonoMod;
 using MonoMod.RuntimeDetour.HookGen;
-using Modding;
 using Mono;
 
 namespace On
@@ -69,5 +68,21 @@ namespace On
 				HookEndpointManager.Remove<hook_Update>(typeof(global::EnemyHitEffectsUninfected).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::EnemyHitEffectsUninfected self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::EnemyHitEffectsUninfected self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::EnemyHitEffectsUninfected self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::EnemyHitEffectsUninfected self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_RecieveHitEffect(global::EnemyHitEffectsUninfected self, float value);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_RecieveHitEffect(orig_RecieveHitEffect orig, global::EnemyHitEffectsUninfected self, float value);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Update(global::EnemyHitEffectsUninfected self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Update(orig_Update orig, global::EnemyHitEffectsUninfected self);
 	}
 }

@@ -5,7 +5,6 @@ using On;
 using GlobalEnums;
 using MonoMod;
 using MonoMod.RuntimeDetour.HookGen;
-using Modding;
 using Mono;
 
 namespace On
@@ -28,5 +27,9 @@ namespace On
 				HookEndpointManager.Remove<hook_ctor>(typeof(global::EnemyWakeRegion).GetConstructor(new Type[]{}), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::EnemyWakeRegion self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::EnemyWakeRegion self);
 	}
 }

@@ -23,5 +23,17 @@ namespace On {
             add => HookEndpointManager.Add<Explosion.hook_Shrink>(typeof(global::Explosion).GetMethod("Shrink", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<Explosion.hook_Shrink>(typeof(global::Explosion).GetMethod("Shrink", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Explosion self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Explosion self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::Explosion self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::Explosion self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Shrink(global::Explosion self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Shrink(orig_Shrink orig, global::Explosion self);
     }
 }

@@ -89,8 +89,8 @@ namespace On
 		/// </summary>
 		public static event hook_PlayAnimWait PlayAnimWait
 		{
-			add { HookEndpointManager.Add<hook_PlayAnimWait>(Target("PlayAnimWait", typeof(tk2dSpriteAnimator), typeof(string)), value); }
-			remove { HookEndpointManager.Remove<hook_PlayAnimWait>(Target("PlayAnimWait", typeof(tk2dSpriteAnimator), typeof(string)), value); }
+			add { HookEndpointManager.Add<hook_PlayAnimWait>(Target("PlayAnimWait", typeof(global::tk2dSpriteAnimator), typeof(string)), value); }
+			remove { HookEndpointManager.Remove<hook_PlayAnimWait>(Target("PlayAnimWait", typeof(global::tk2dSpriteAnimator), typeof(string)), value); }
 		}
 		
 		/// <summary>
@@ -99,8 +99,8 @@ namespace On
 		/// </summary>
 		public static event hook_PlayAnimGetTime PlayAnimGetTime
 		{
-			add { HookEndpointManager.Add<hook_PlayAnimGetTime>(Target("PlayAnimGetTime", typeof(tk2dSpriteAnimator), typeof(string)), value); }
-			remove { HookEndpointManager.Remove<hook_PlayAnimGetTime>(Target("PlayAnimGetTime", typeof(tk2dSpriteAnimator), typeof(string)), value); }
+			add { HookEndpointManager.Add<hook_PlayAnimGetTime>(Target("PlayAnimGetTime", typeof(global::tk2dSpriteAnimator), typeof(string)), value); }
+			remove { HookEndpointManager.Remove<hook_PlayAnimGetTime>(Target("PlayAnimGetTime", typeof(global::tk2dSpriteAnimator), typeof(string)), value); }
 		}
 
 		/// <summary>
@@ -383,5 +383,13 @@ namespace On
 		public delegate void orig_SetScaleY(Transform t, float newYScale);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_SetScaleZ(Transform t, float newZScale);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_PlayAnimGetTime(global::Extensions self, global::tk2dSpriteAnimator tk2dSpriteAnimator, string str);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_PlayAnimGetTime(orig_PlayAnimGetTime orig, global::Extensions self, global::tk2dSpriteAnimator tk2dSpriteAnimator, string str);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_PlayAnimWait(global::Extensions self, global::tk2dSpriteAnimator tk2dSpriteAnimator, string str);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_PlayAnimWait(orig_PlayAnimWait orig, global::Extensions self, global::tk2dSpriteAnimator tk2dSpriteAnimator, string str);
 	}
 }

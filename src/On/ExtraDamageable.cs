@@ -78,5 +78,21 @@ namespace On
             // The remove accessor uses the same private instance lookup as the add accessor.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::ExtraDamageable).GetMethod("ApplyExtraDamageToHealthManager", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ApplyExtraDamageToHealthManager(global::ExtraDamageable self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ApplyExtraDamageToHealthManager(orig_ApplyExtraDamageToHealthManager orig, global::ExtraDamageable self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::ExtraDamageable self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::ExtraDamageable self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::ExtraDamageable self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::ExtraDamageable self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RecieveExtraDamage(global::ExtraDamageable self, ExtraDamageTypes extraDamageTypes);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RecieveExtraDamage(orig_RecieveExtraDamage orig, global::ExtraDamageable self, ExtraDamageTypes extraDamageTypes);
     }
 }

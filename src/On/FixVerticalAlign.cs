@@ -71,6 +71,26 @@ namespace On {
             // This mirrors the add lookup for removal.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AlignTextKeymap>(typeof(global::FixVerticalAlign).GetMethod("AlignTextKeymap", new System.Type[]{  }), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_AlignText(global::FixVerticalAlign self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AlignText(orig_AlignText orig, global::FixVerticalAlign self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_AlignTextKeymap(global::FixVerticalAlign self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AlignTextKeymap(orig_AlignTextKeymap orig, global::FixVerticalAlign self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::FixVerticalAlign self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::FixVerticalAlign self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::FixVerticalAlign self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::FixVerticalAlign self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::FixVerticalAlign self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::FixVerticalAlign self);
     }
 }
 namespace IL {

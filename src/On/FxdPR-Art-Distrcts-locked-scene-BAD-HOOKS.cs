@@ -38,6 +38,14 @@ namespace On
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<RegionDebugger.hook_Start>((MethodBase) typeof (global::RegionDebugger).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::RegionDebugger self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::RegionDebugger self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Start(global::RegionDebugger self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Start(orig_Start orig, global::RegionDebugger self);
   }
 }
 namespace IL

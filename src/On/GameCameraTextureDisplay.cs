@@ -58,8 +58,8 @@ namespace On
 				// the original and the instance.
 				HookEndpointManager.Add<global::On.GameCameraTextureDisplay.hook_UpdateDisplay>(typeof(global::GameCameraTextureDisplay).GetMethod("UpdateDisplay", new Type[]
 				{
-					typeof(UnityEngine.RenderTexture),
-					typeof(UnityEngine.Material)
+					typeof(global::UnityEngine.RenderTexture),
+					typeof(global::UnityEngine.Material)
 				}), value);
 			}
 			remove
@@ -68,10 +68,26 @@ namespace On
 				// attached to.
 				HookEndpointManager.Remove<global::On.GameCameraTextureDisplay.hook_UpdateDisplay>(typeof(global::GameCameraTextureDisplay).GetMethod("UpdateDisplay", new Type[]
 				{
-					typeof(UnityEngine.RenderTexture),
-					typeof(UnityEngine.Material)
+					typeof(global::UnityEngine.RenderTexture),
+					typeof(global::UnityEngine.Material)
 				}), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::GameCameraTextureDisplay self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::GameCameraTextureDisplay self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::GameCameraTextureDisplay self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::GameCameraTextureDisplay self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_LateUpdate(global::GameCameraTextureDisplay self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_LateUpdate(orig_LateUpdate orig, global::GameCameraTextureDisplay self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_UpdateDisplay(global::GameCameraTextureDisplay self, global::UnityEngine.RenderTexture renderTexture, global::UnityEngine.Material material);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateDisplay(orig_UpdateDisplay orig, global::GameCameraTextureDisplay self, global::UnityEngine.RenderTexture renderTexture, global::UnityEngine.Material material);
 	}
 }

@@ -14,7 +14,6 @@ namespace On {
     using global::MonoMod.Cil;
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
-    using global::MonoMod.Utils;
 
 
     /// <summary>
@@ -230,5 +229,65 @@ namespace On {
                 HookEndpointManager.Remove<hook_TestParentForPosition>(typeof(global::GameCameras).GetMethod("TestParentForPosition", new Type[] {  }), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DisableHUDCamIfAllowed(global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DisableHUDCamIfAllowed(orig_DisableHUDCamIfAllowed orig, global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DisableImageEffects(global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DisableImageEffects(orig_DisableImageEffects orig, global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_EnableImageEffects(global::GameCameras self, bool flag, bool flag1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_EnableImageEffects(orig_EnableImageEffects orig, global::GameCameras self, bool flag, bool flag1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_MoveMenuToHUDCamera(global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_MoveMenuToHUDCamera(orig_MoveMenuToHUDCamera orig, global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDestroy(global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ResumeCameraShake(global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ResumeCameraShake(orig_ResumeCameraShake orig, global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SceneInit(global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SceneInit(orig_SceneInit orig, global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetOverscan(global::GameCameras self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetOverscan(orig_SetOverscan orig, global::GameCameras self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetupGameRefs(global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetupGameRefs(orig_SetupGameRefs orig, global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StartScene(global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StartScene(orig_StartScene orig, global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StopCameraShake(global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StopCameraShake(orig_StopCameraShake orig, global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_TestParentForPosition(global::GameCameras self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TestParentForPosition(orig_TestParentForPosition orig, global::GameCameras self);
     }
 }

@@ -1268,6 +1268,22 @@ namespace On {
                 add { HookEndpointManager.Add<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
                 remove { HookEndpointManager.Remove<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::GameManager.SavePersistentState self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.SavePersistentState self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::GameManager.SavePersistentState self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.SavePersistentState self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::GameManager.SavePersistentState self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::GameManager.SavePersistentState self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::GameManager.SavePersistentState self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::GameManager.SavePersistentState self);
         }
 
         public static partial class ResetSemiPersistentState
@@ -1297,6 +1313,22 @@ namespace On {
                 add { HookEndpointManager.Add<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
                 remove { HookEndpointManager.Remove<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::GameManager.ResetSemiPersistentState self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.ResetSemiPersistentState self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::GameManager.ResetSemiPersistentState self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.ResetSemiPersistentState self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::GameManager.ResetSemiPersistentState self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::GameManager.ResetSemiPersistentState self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::GameManager.ResetSemiPersistentState self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::GameManager.ResetSemiPersistentState self);
         }
 
         public static partial class DestroyPooledObjects
@@ -1326,6 +1358,22 @@ namespace On {
                 add { HookEndpointManager.Add<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
                 remove { HookEndpointManager.Remove<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::GameManager.DestroyPooledObjects self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.DestroyPooledObjects self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::GameManager.DestroyPooledObjects self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.DestroyPooledObjects self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::GameManager.DestroyPooledObjects self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::GameManager.DestroyPooledObjects self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::GameManager.DestroyPooledObjects self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::GameManager.DestroyPooledObjects self);
         }
 
         public static partial class UnloadLevel
@@ -1355,6 +1403,22 @@ namespace On {
                 add { HookEndpointManager.Add<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
                 remove { HookEndpointManager.Remove<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::GameManager.UnloadLevel self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.UnloadLevel self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::GameManager.UnloadLevel self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.UnloadLevel self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::GameManager.UnloadLevel self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::GameManager.UnloadLevel self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::GameManager.UnloadLevel self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::GameManager.UnloadLevel self);
         }
 
         public static partial class RefreshLanguage
@@ -1384,6 +1448,22 @@ namespace On {
                 add { HookEndpointManager.Add<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
                 remove { HookEndpointManager.Remove<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::GameManager.RefreshLanguage self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.RefreshLanguage self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::GameManager.RefreshLanguage self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.RefreshLanguage self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::GameManager.RefreshLanguage self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::GameManager.RefreshLanguage self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::GameManager.RefreshLanguage self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::GameManager.RefreshLanguage self);
         }
 
         public static partial class RefreshParticles
@@ -1413,6 +1493,22 @@ namespace On {
                 add { HookEndpointManager.Add<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
                 remove { HookEndpointManager.Remove<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::GameManager.RefreshParticles self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.RefreshParticles self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::GameManager.RefreshParticles self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.RefreshParticles self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::GameManager.RefreshParticles self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::GameManager.RefreshParticles self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::GameManager.RefreshParticles self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::GameManager.RefreshParticles self);
         }
 
         public static partial class BossLoad
@@ -1442,6 +1538,22 @@ namespace On {
                 add { HookEndpointManager.Add<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
                 remove { HookEndpointManager.Remove<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::GameManager.BossLoad self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.BossLoad self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::GameManager.BossLoad self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.BossLoad self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::GameManager.BossLoad self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::GameManager.BossLoad self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::GameManager.BossLoad self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::GameManager.BossLoad self);
         }
 
         public static partial class EnterSceneEvent
@@ -1471,6 +1583,22 @@ namespace On {
                 add { HookEndpointManager.Add<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
                 remove { HookEndpointManager.Remove<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::GameManager.EnterSceneEvent self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.EnterSceneEvent self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::GameManager.EnterSceneEvent self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.EnterSceneEvent self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::GameManager.EnterSceneEvent self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::GameManager.EnterSceneEvent self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::GameManager.EnterSceneEvent self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::GameManager.EnterSceneEvent self);
         }
 
         public static partial class SceneTransitionFinishEvent
@@ -1500,6 +1628,22 @@ namespace On {
                 add { HookEndpointManager.Add<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
                 remove { HookEndpointManager.Remove<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::GameManager.SceneTransitionFinishEvent self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.SceneTransitionFinishEvent self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::GameManager.SceneTransitionFinishEvent self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.SceneTransitionFinishEvent self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::GameManager.SceneTransitionFinishEvent self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::GameManager.SceneTransitionFinishEvent self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::GameManager.SceneTransitionFinishEvent self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::GameManager.SceneTransitionFinishEvent self);
         }
 
         public static partial class SceneLoadInfo
@@ -1530,6 +1674,22 @@ namespace On {
                 add { HookEndpointManager.Add<hook_NotifyFinished>(Target.GetMethod("NotifyFinished", Type.EmptyTypes), value); }
                 remove { HookEndpointManager.Remove<hook_NotifyFinished>(Target.GetMethod("NotifyFinished", Type.EmptyTypes), value); }
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::GameManager.SceneLoadInfo self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.SceneLoadInfo self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_IsReadyToActivate(global::GameManager.SceneLoadInfo self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_IsReadyToActivate(orig_IsReadyToActivate orig, global::GameManager.SceneLoadInfo self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_NotifyFetchComplete(global::GameManager.SceneLoadInfo self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_NotifyFetchComplete(orig_NotifyFetchComplete orig, global::GameManager.SceneLoadInfo self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_NotifyFinished(global::GameManager.SceneLoadInfo self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_NotifyFinished(orig_NotifyFinished orig, global::GameManager.SceneLoadInfo self);
         }
 
         public static partial class SceneTransitionBeganDelegate
@@ -1563,6 +1723,22 @@ namespace On {
                 add { HookEndpointManager.Add<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
                 remove { HookEndpointManager.Remove<hook_EndInvoke>(Target.GetMethod("EndInvoke", new[] { typeof(IAsyncResult) }), value); }
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::GameManager.SceneTransitionBeganDelegate self, global::SceneLoad sceneLoad, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.SceneTransitionBeganDelegate self, global::SceneLoad sceneLoad, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::GameManager.SceneTransitionBeganDelegate self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.SceneTransitionBeganDelegate self, object obj, nint intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::GameManager.SceneTransitionBeganDelegate self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::GameManager.SceneTransitionBeganDelegate self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::GameManager.SceneTransitionBeganDelegate self, global::SceneLoad sceneLoad);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::GameManager.SceneTransitionBeganDelegate self, global::SceneLoad sceneLoad);
         }
         #endregion
 
@@ -1615,6 +1791,742 @@ namespace On {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ActivateTestingCheats(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ActivateTestingCheats(orig_ActivateTestingCheats orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AddToBenchList(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_AddToBenchList(orig_AddToBenchList orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AddToCocoonList(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_AddToCocoonList(orig_AddToCocoonList orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AddToDreamPlantCList(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_AddToDreamPlantCList(orig_AddToDreamPlantCList orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AddToDreamPlantList(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_AddToDreamPlantList(orig_AddToDreamPlantList orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AddToFlameList(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_AddToFlameList(orig_AddToFlameList orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AddToGrubList(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_AddToGrubList(orig_AddToGrubList orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AddToScenesVisited(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_AddToScenesVisited(orig_AddToScenesVisited orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ApplyNativeInput(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ApplyNativeInput(orig_ApplyNativeInput orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AwardAchievement(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_AwardAchievement(orig_AwardAchievement orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AwardQueuedAchievements(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_AwardQueuedAchievements(orig_AwardQueuedAchievements orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_BeginScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_BeginScene(orig_BeginScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_BeginSceneTransition(global::GameManager self, global::GameManager.SceneLoadInfo sceneLoadInfo);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_BeginSceneTransition(orig_BeginSceneTransition orig, global::GameManager self, global::GameManager.SceneLoadInfo sceneLoadInfo);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_BeginSceneTransitionRoutine(global::GameManager self, global::GameManager.SceneLoadInfo sceneLoadInfo);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_BeginSceneTransitionRoutine(orig_BeginSceneTransitionRoutine orig, global::GameManager self, global::GameManager.SceneLoadInfo sceneLoadInfo);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CalculateNotchesUsed(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CalculateNotchesUsed(orig_CalculateNotchesUsed orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ChangeToScene(global::GameManager self, string str, string str1, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ChangeToScene(orig_ChangeToScene orig, global::GameManager self, string str, string str1, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CheckAllAchievements(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CheckAllAchievements(orig_CheckAllAchievements orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CheckAllMaps(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CheckAllMaps(orig_CheckAllMaps orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CheckCharmAchievements(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CheckCharmAchievements(orig_CheckCharmAchievements orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CheckGrubAchievements(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CheckGrubAchievements(orig_CheckGrubAchievements orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CheckJournalAchievements(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CheckJournalAchievements(orig_CheckJournalAchievements orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CheckMapAchievement(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CheckMapAchievement(orig_CheckMapAchievement orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CheckStagStationAchievements(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CheckStagStationAchievements(orig_CheckStagStationAchievements orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ClearAllAchievements(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ClearAllAchievements(orig_ClearAllAchievements orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ClearSaveFile(global::GameManager self, int num, Action<bool> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ClearSaveFile(orig_ClearSaveFile orig, global::GameManager self, int num, Action<bool> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ContinueGame(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ContinueGame(orig_ContinueGame orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CountCharms(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CountCharms(orig_CountCharms orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CountGameCompletion(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CountGameCompletion(orig_CountGameCompletion orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CountJournalEntries(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CountJournalEntries(orig_CountJournalEntries orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DecrementPlayerDataInt(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DecrementPlayerDataInt(orig_DecrementPlayerDataInt orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DoDestroyPersonalPools(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DoDestroyPersonalPools(orig_DoDestroyPersonalPools orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_EmergencyReturnToMenu(global::GameManager self, Action action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_EmergencyReturnToMenu(orig_EmergencyReturnToMenu orig, global::GameManager self, Action action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_EnablePermadeathMode(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_EnablePermadeathMode(orig_EnablePermadeathMode orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_EndSoulLimiter(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_EndSoulLimiter(orig_EndSoulLimiter orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_EnsureSaveSlotSpace(global::GameManager self, Action<bool> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_EnsureSaveSlotSpace(orig_EnsureSaveSlotSpace orig, global::GameManager self, Action<bool> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_EnterHero(global::GameManager self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_EnterHero(orig_EnterHero orig, global::GameManager self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_EquipCharm(global::GameManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_EquipCharm(orig_EquipCharm orig, global::GameManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FadeSceneIn(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FadeSceneIn(orig_FadeSceneIn orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FadeSceneInWithDelay(global::GameManager self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FadeSceneInWithDelay(orig_FadeSceneInWithDelay orig, global::GameManager self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FinishedEnteringScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FinishedEnteringScene(orig_FinishedEnteringScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FreezeMoment_float_float_float_bool(global::GameManager self, float value, float value1, float value2, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FreezeMoment_float_float_float_bool(orig_FreezeMoment_float_float_float_bool orig, global::GameManager self, float value, float value1, float value2, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FreezeMoment_float_float_float_float(global::GameManager self, float value, float value1, float value2, float value3);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FreezeMoment_float_float_float_float(orig_FreezeMoment_float_float_float_float orig, global::GameManager self, float value, float value1, float value2, float value3);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FreezeMoment_int(global::GameManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FreezeMoment_int(orig_FreezeMoment_int orig, global::GameManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FreezeMomentGC(global::GameManager self, float value, float value1, float value2, float value3);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FreezeMomentGC(orig_FreezeMomentGC orig, global::GameManager self, float value, float value1, float value2, float value3);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetAllPowerups(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetAllPowerups(orig_GetAllPowerups orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetControllerConnectionState(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetControllerConnectionState(orig_GetControllerConnectionState orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetCurrentMapZone(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetCurrentMapZone(orig_GetCurrentMapZone orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetEntryGateName(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetEntryGateName(orig_GetEntryGateName orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetFormattedMapZoneString(global::GameManager self, MapZone mapZone);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetFormattedMapZoneString(orig_GetFormattedMapZoneString orig, global::GameManager self, MapZone mapZone);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetImplicitCinematicVolume(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetImplicitCinematicVolume(orig_GetImplicitCinematicVolume orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetLanguageAsString(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetLanguageAsString(orig_GetLanguageAsString orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetPlayerDataBool(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetPlayerDataBool(orig_GetPlayerDataBool orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetPlayerDataFloat(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetPlayerDataFloat(orig_GetPlayerDataFloat orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetPlayerDataInt(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetPlayerDataInt(orig_GetPlayerDataInt orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetPlayerDataString(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetPlayerDataString(orig_GetPlayerDataString orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetPlayerDataVector3(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetPlayerDataVector3(orig_GetPlayerDataVector3 orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetSaveStatsForSlot(global::GameManager self, int num, Action<global::SaveStats> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetSaveStatsForSlot(orig_GetSaveStatsForSlot orig, global::GameManager self, int num, Action<global::SaveStats> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetSceneHeight(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetSceneHeight(orig_GetSceneHeight orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetSceneManager(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetSceneManager(orig_GetSceneManager orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetSceneNameString(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetSceneNameString(orig_GetSceneNameString orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetSceneWidth(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetSceneWidth(orig_GetSceneWidth orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetStatusRecordInt(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetStatusRecordInt(orig_GetStatusRecordInt orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_HasSaveFile(global::GameManager self, int num, Action<bool> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_HasSaveFile(orig_HasSaveFile orig, global::GameManager self, int num, Action<bool> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_HazardRespawn(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_HazardRespawn(orig_HazardRespawn orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_HideSaveIcon(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_HideSaveIcon(orig_HideSaveIcon orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IncreaseGameTimer(global::GameManager self, ref float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IncreaseGameTimer(orig_IncreaseGameTimer orig, global::GameManager self, ref float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IncrementPlayerDataInt(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IncrementPlayerDataInt(orig_IncrementPlayerDataInt orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IntAdd(global::GameManager self, string str, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IntAdd(orig_IntAdd orig, global::GameManager self, string str, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsAchievementAwarded(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsAchievementAwarded(orig_IsAchievementAwarded orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsBetaEndScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsBetaEndScene(orig_IsBetaEndScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsBossDoorScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsBossDoorScene(orig_IsBossDoorScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsCinematicScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsCinematicScene(orig_IsCinematicScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsGamePaused(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsGamePaused(orig_IsGamePaused orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsGameplayScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsGameplayScene(orig_IsGameplayScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsMenuScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsMenuScene(orig_IsMenuScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsNonGameplayScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsNonGameplayScene(orig_IsNonGameplayScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsStagTravelScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsStagTravelScene(orig_IsStagTravelScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsTestScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsTestScene(orig_IsTestScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsTitleScreenScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsTitleScreenScene(orig_IsTitleScreenScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsTutorialScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsTutorialScene(orig_IsTutorialScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsUnloadAssetsRequired(global::GameManager self, string str, string str1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsUnloadAssetsRequired(orig_IsUnloadAssetsRequired orig, global::GameManager self, string str, string str1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LeftScene(global::GameManager self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LeftScene(orig_LeftScene orig, global::GameManager self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LoadedBoss(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LoadedBoss(orig_LoadedBoss orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LoadFirstScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LoadFirstScene(orig_LoadFirstScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LoadGame(global::GameManager self, int num, Action<bool> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LoadGame(orig_LoadGame orig, global::GameManager self, int num, Action<bool> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LoadGameFromUI(global::GameManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LoadGameFromUI(orig_LoadGameFromUI orig, global::GameManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LoadGameFromUIRoutine(global::GameManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LoadGameFromUIRoutine(orig_LoadGameFromUIRoutine orig, global::GameManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LoadMrMushromScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LoadMrMushromScene(orig_LoadMrMushromScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LoadOpeningCinematic(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LoadOpeningCinematic(orig_LoadOpeningCinematic orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LoadPermadeathUnlockScene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LoadPermadeathUnlockScene(orig_LoadPermadeathUnlockScene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LoadScene(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LoadScene(orig_LoadScene orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LoadSceneAdditive(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LoadSceneAdditive(orig_LoadSceneAdditive orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_MatchBackerCreditsSetting(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_MatchBackerCreditsSetting(orig_MatchBackerCreditsSetting orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_NoLongerFirstGame(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_NoLongerFirstGame(orig_NoLongerFirstGame orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnApplicationQuit(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnApplicationQuit(orig_OnApplicationQuit orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDisengage(global::GameManager self, Action action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDisengage(orig_OnDisengage orig, global::GameManager self, Action action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnNextLevelReady(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnNextLevelReady(orig_OnNextLevelReady orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnWillActivateFirstLevel(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnWillActivateFirstLevel(orig_OnWillActivateFirstLevel orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PauseGameToggle(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PauseGameToggle(orig_PauseGameToggle orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PauseGameToggleByMenu(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PauseGameToggleByMenu(orig_PauseGameToggleByMenu orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PlayerDead(global::GameManager self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PlayerDead(orig_PlayerDead orig, global::GameManager self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PlayerDeadFromHazard(global::GameManager self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PlayerDeadFromHazard(orig_PlayerDeadFromHazard orig, global::GameManager self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PositionHeroAtSceneEntrance(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PositionHeroAtSceneEntrance(orig_PositionHeroAtSceneEntrance orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_QueueAchievement(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_QueueAchievement(orig_QueueAchievement orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_QuitGame(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_QuitGame(orig_QuitGame orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ReadyForRespawn(global::GameManager self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ReadyForRespawn(orig_ReadyForRespawn orig, global::GameManager self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_RefreshLocalization(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_RefreshLocalization(orig_RefreshLocalization orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_RefreshOvercharm(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_RefreshOvercharm(orig_RefreshOvercharm orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_RefreshParticleSystems(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_RefreshParticleSystems(orig_RefreshParticleSystems orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_RefreshTilemapInfo(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_RefreshTilemapInfo(orig_RefreshTilemapInfo orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ResetGameTimer(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ResetGameTimer(orig_ResetGameTimer orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ResetSemiPersistentItems(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ResetSemiPersistentItems(orig_ResetSemiPersistentItems orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ResetStatusRecords(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ResetStatusRecords(orig_ResetStatusRecords orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ReturnToMainMenu(global::GameManager self, global::GameManager.ReturnToMainMenuSaveModes returnToMainMenuSaveModes, Action<bool> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ReturnToMainMenu(orig_ReturnToMainMenu orig, global::GameManager self, global::GameManager.ReturnToMainMenuSaveModes returnToMainMenuSaveModes, Action<bool> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_RunContinueGame(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_RunContinueGame(orig_RunContinueGame orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_RunStartNewGame(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_RunStartNewGame(orig_RunStartNewGame orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SaveGame(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SaveGame(orig_SaveGame orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SaveGame_Action1(global::GameManager self, Action<bool> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SaveGame_Action1(orig_SaveGame_Action1 orig, global::GameManager self, Action<bool> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SaveGame_int_Action1(global::GameManager self, int num, Action<bool> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SaveGame_int_Action1(orig_SaveGame_int_Action1 orig, global::GameManager self, int num, Action<bool> action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SaveLevelState(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SaveLevelState(orig_SaveLevelState orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SaveStatusRecords(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SaveStatusRecords(orig_SaveStatusRecords orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetCurrentMapZoneAsRespawn(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetCurrentMapZoneAsRespawn(orig_SetCurrentMapZoneAsRespawn orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetHeapSize(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetHeapSize(orig_SetHeapSize orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetMapZoneToSpecific(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetMapZoneToSpecific(orig_SetMapZoneToSpecific orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetPlayerDataBool(global::GameManager self, string str, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetPlayerDataBool(orig_SetPlayerDataBool orig, global::GameManager self, string str, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetPlayerDataFloat(global::GameManager self, string str, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetPlayerDataFloat(orig_SetPlayerDataFloat orig, global::GameManager self, string str, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetPlayerDataInt(global::GameManager self, string str, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetPlayerDataInt(orig_SetPlayerDataInt orig, global::GameManager self, string str, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetPlayerDataString(global::GameManager self, string str, string str1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetPlayerDataString(orig_SetPlayerDataString orig, global::GameManager self, string str, string str1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetState(global::GameManager self, GameState gameState);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetState(orig_SetState orig, global::GameManager self, GameState gameState);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetStatusRecordInt(global::GameManager self, string str, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetStatusRecordInt(orig_SetStatusRecordInt orig, global::GameManager self, string str, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetTimeScale_float(global::GameManager self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetTimeScale_float(orig_SetTimeScale_float orig, global::GameManager self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetTimeScale_float_float(global::GameManager self, float value, float value1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetTimeScale_float_float(orig_SetTimeScale_float_float orig, global::GameManager self, float value, float value1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetupGameRefs(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetupGameRefs(orig_SetupGameRefs orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetupHeroRefs(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetupHeroRefs(orig_SetupHeroRefs orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetupSceneRefs(global::GameManager self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetupSceneRefs(orig_SetupSceneRefs orig, global::GameManager self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetupStatusModifiers(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetupStatusModifiers(orig_SetupStatusModifiers orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ShouldKeepHUDCameraActive(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ShouldKeepHUDCameraActive(orig_ShouldKeepHUDCameraActive orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ShowSaveIcon(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ShowSaveIcon(orig_ShowSaveIcon orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SkipCutscene(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SkipCutscene(orig_SkipCutscene orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SkipCutsceneNoMash(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SkipCutsceneNoMash(orig_SkipCutsceneNoMash orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StartNewGame(global::GameManager self, bool flag, bool flag1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StartNewGame(orig_StartNewGame orig, global::GameManager self, bool flag, bool flag1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StartSoulLimiter(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StartSoulLimiter(orig_StartSoulLimiter orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_acquired(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_acquired(orig_StoryRecord_acquired orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_bankDeposit(global::GameManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_bankDeposit(orig_StoryRecord_bankDeposit orig, global::GameManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_bankWithdraw(global::GameManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_bankWithdraw(orig_StoryRecord_bankWithdraw orig, global::GameManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_bought(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_bought(orig_StoryRecord_bought orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_boughtCorniferMap(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_boughtCorniferMap(orig_StoryRecord_boughtCorniferMap orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_charmEquipped(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_charmEquipped(orig_StoryRecord_charmEquipped orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_charmsChanged(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_charmsChanged(orig_StoryRecord_charmsChanged orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_death(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_death(orig_StoryRecord_death orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_defeated(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_defeated(orig_StoryRecord_defeated orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_defeatedShade(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_defeatedShade(orig_StoryRecord_defeatedShade orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_discoveredArea(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_discoveredArea(orig_StoryRecord_discoveredArea orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_heartPiece(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_heartPiece(orig_StoryRecord_heartPiece orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_jiji(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_jiji(orig_StoryRecord_jiji orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_maxHealthUp(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_maxHealthUp(orig_StoryRecord_maxHealthUp orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_maxSoulUp(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_maxSoulUp(orig_StoryRecord_maxSoulUp orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_quit(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_quit(orig_StoryRecord_quit orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_rescueGrub(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_rescueGrub(orig_StoryRecord_rescueGrub orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_rest(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_rest(orig_StoryRecord_rest orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_rodeStag(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_rodeStag(orig_StoryRecord_rodeStag orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_soulPiece(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_soulPiece(orig_StoryRecord_soulPiece orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_start(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_start(orig_StoryRecord_start orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_travelledToArea(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_travelledToArea(orig_StoryRecord_travelledToArea orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_upgradeNail(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_upgradeNail(orig_StoryRecord_upgradeNail orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StoryRecord_visited(global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StoryRecord_visited(orig_StoryRecord_visited orig, global::GameManager self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_TimePasses(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TimePasses(orig_TimePasses orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_TransitionScene(global::GameManager self, global::TransitionPoint transitionPoint);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TransitionScene(orig_TransitionScene orig, global::GameManager self, global::TransitionPoint transitionPoint);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_UnequipCharm(global::GameManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UnequipCharm(orig_UnequipCharm orig, global::GameManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_UpdateBlueHealth(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UpdateBlueHealth(orig_UpdateBlueHealth orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_UpdateEngagement(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UpdateEngagement(orig_UpdateEngagement orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_UpdateGameMap(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UpdateGameMap(orig_UpdateGameMap orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_UpdateSceneName(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UpdateSceneName(orig_UpdateSceneName orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_UpdateUIStateFromGameState(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UpdateUIStateFromGameState(orig_UpdateUIStateFromGameState orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_WarpToDreamGate(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_WarpToDreamGate(orig_WarpToDreamGate orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_WillTerminateInBackground(global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_WillTerminateInBackground(orig_WillTerminateInBackground orig, global::GameManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_wu(global::GameManager self, global::System.Action action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void wu(orig_wu orig, global::GameManager self, global::System.Action action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ww();
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void ww(orig_ww orig);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_wy(bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void wy(orig_wy orig, bool flag);
     }
 }
 

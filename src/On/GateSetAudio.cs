@@ -11,7 +11,6 @@ namespace On {
         /// <summary>
         /// Use HookEndpointManager.Add&lt;global::On.GateSetAudio.hook_ctor&gt;(constructor, hook_ctor) instead.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static event hook_ctor ctor {
@@ -26,5 +25,9 @@ namespace On {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::GateSetAudio).GetConstructor(new System.Type[0]), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::GateSetAudio self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::GateSetAudio self);
     }
 }

@@ -24,6 +24,14 @@ namespace On
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GeneratePortraitFrame.hook_Start>(typeof(global::GeneratePortraitFrame).GetMethod("Start", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GeneratePortraitFrame.hook_Start>(typeof(global::GeneratePortraitFrame).GetMethod("Start", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::GeneratePortraitFrame self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::GeneratePortraitFrame self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::GeneratePortraitFrame self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::GeneratePortraitFrame self);
     }
 }
 

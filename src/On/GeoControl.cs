@@ -5,13 +5,11 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
 using GlobalEnums;
-using Modding;
 using On;
 using On.HutongGames.PlayMaker.Actions;
 using TMProOld;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using On.UInput;
 using UObject = UnityEngine.Object;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
@@ -19,7 +17,7 @@ using Mono.Cecil.Cil;
 
 namespace On;
 
-using UnityEngine;
+using global::UnityEngine;
 
 public static partial class GeoControl
 {
@@ -125,5 +123,53 @@ public static partial class GeoControl
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::GeoControl.Size).GetConstructor([typeof(string), typeof(string), typeof(int)]), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::GeoControl.Size).GetConstructor([typeof(string), typeof(string), typeof(int)]), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::GeoControl.Size self, string str, string str1, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::GeoControl.Size self, string str, string str1, int num);
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Awake(global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Awake(orig_Awake orig, global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Disable(global::GeoControl self, float value);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Disable(orig_Disable orig, global::GeoControl self, float value);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_DisableAfterTime(global::GeoControl self, float value);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_DisableAfterTime(orig_DisableAfterTime orig, global::GeoControl self, float value);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_FixedUpdate(global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Getter(global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Getter(orig_Getter orig, global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_OnEnable(global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_OnEnable(orig_OnEnable orig, global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_PlayCollectSound(global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_PlayCollectSound(orig_PlayCollectSound orig, global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_SetFlashing(global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_SetFlashing(orig_SetFlashing orig, global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_SetSize(global::GeoControl self, int num);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_SetSize(orig_SetSize orig, global::GeoControl self, int num);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Start(global::GeoControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Start(orig_Start orig, global::GeoControl self);
 }

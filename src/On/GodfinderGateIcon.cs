@@ -83,5 +83,25 @@ namespace On
 				HookEndpointManager.Remove<GodfinderGateIcon.hook_Evaluate>(typeof(global::GodfinderGateIcon).GetMethod("Evaluate", Type.EmptyTypes), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::GodfinderGateIcon self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::GodfinderGateIcon self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Evaluate(global::GodfinderGateIcon self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Evaluate(orig_Evaluate orig, global::GodfinderGateIcon self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnValidate(global::GodfinderGateIcon self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnValidate(orig_OnValidate orig, global::GodfinderGateIcon self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Reset(global::GodfinderGateIcon self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Reset(orig_Reset orig, global::GodfinderGateIcon self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_SetIcon(global::GodfinderGateIcon self, global::GodfinderGateIcon.IconType iconType);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SetIcon(orig_SetIcon orig, global::GodfinderGateIcon self, global::GodfinderGateIcon.IconType iconType);
 	}
 }

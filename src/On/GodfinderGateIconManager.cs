@@ -66,5 +66,21 @@ namespace On
 				HookEndpointManager.Remove<GodfinderGateIconManager.hook_DoLayout>(typeof(global::GodfinderGateIconManager).GetMethod("DoLayout", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::GodfinderGateIconManager self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::GodfinderGateIconManager self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_DoLayout(global::GodfinderGateIconManager self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_DoLayout(orig_DoLayout orig, global::GodfinderGateIconManager self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnEnable(global::GodfinderGateIconManager self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnEnable(orig_OnEnable orig, global::GodfinderGateIconManager self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnValidate(global::GodfinderGateIconManager self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnValidate(orig_OnValidate orig, global::GodfinderGateIconManager self);
 	}
 }

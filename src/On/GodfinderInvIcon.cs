@@ -81,6 +81,26 @@ namespace On
 					HookEndpointManager.Remove<GodfinderInvIcon.BossSceneExtra.hook_IsUnlocked>(typeof(global::GodfinderInvIcon.BossSceneExtra).GetMethod("IsUnlocked", new Type[0]), value);
 				}
 			}
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::GodfinderInvIcon.BossSceneExtra self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::GodfinderInvIcon.BossSceneExtra self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_IsUnlocked(global::GodfinderInvIcon.BossSceneExtra self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_IsUnlocked(orig_IsUnlocked orig, global::GodfinderInvIcon.BossSceneExtra self);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::GodfinderInvIcon self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::GodfinderInvIcon self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::GodfinderInvIcon self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::GodfinderInvIcon self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnEnable(global::GodfinderInvIcon self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnEnable(orig_OnEnable orig, global::GodfinderInvIcon self);
 	}
 }

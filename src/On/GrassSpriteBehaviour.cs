@@ -122,5 +122,37 @@ namespace On
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_SetNotWindy>((global::System.Reflection.MethodBase)typeof(global::GrassSpriteBehaviour).GetMethod("SetNotWindy", new global::System.Type[0]), (global::System.Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Init(global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Init(orig_Init orig, global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnBecameInvisible(global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnBecameInvisible(orig_OnBecameInvisible orig, global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnBecameVisible(global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnBecameVisible(orig_OnBecameVisible orig, global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetNotWindy(global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetNotWindy(orig_SetNotWindy orig, global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetWindy(global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetWindy(orig_SetWindy orig, global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::GrassSpriteBehaviour self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::GrassSpriteBehaviour self);
     }
 }

@@ -49,6 +49,26 @@ namespace On
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GrimmEnemyRange.hook_ClearEnemyList>(typeof(global::GrimmEnemyRange).GetMethod("ClearEnemyList", new Type[] { }), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GrimmEnemyRange.hook_ClearEnemyList>(typeof(global::GrimmEnemyRange).GetMethod("ClearEnemyList", new Type[] { }), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ClearEnemyList(global::GrimmEnemyRange self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ClearEnemyList(orig_ClearEnemyList orig, global::GrimmEnemyRange self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::GrimmEnemyRange self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::GrimmEnemyRange self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetTarget(global::GrimmEnemyRange self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetTarget(orig_GetTarget orig, global::GrimmEnemyRange self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_IsEnemyInRange(global::GrimmEnemyRange self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_IsEnemyInRange(orig_IsEnemyInRange orig, global::GrimmEnemyRange self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::GrimmEnemyRange self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::GrimmEnemyRange self);
     }
 }
 namespace IL

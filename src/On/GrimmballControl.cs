@@ -4,15 +4,13 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
 using GlobalEnums;
-using Modding;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using On.UInput;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace On;
 
-using UnityEngine;
+using global::UnityEngine;
 
 public static partial class GrimmballControl
 {
@@ -76,4 +74,36 @@ public static partial class GrimmballControl
         add => HookEndpointManager.Add<hook_Shrink>(typeof(global::GrimmballControl).GetMethod("Shrink", BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
         remove => HookEndpointManager.Remove<hook_Shrink>(typeof(global::GrimmballControl).GetMethod("Shrink", BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Awake(global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Awake(orig_Awake orig, global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_DoFire(global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_DoFire(orig_DoFire orig, global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_DoHit(global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_DoHit(orig_DoHit orig, global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Fire(global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Fire(orig_Fire orig, global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_OnDisable(global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_OnDisable(orig_OnDisable orig, global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_OnEnable(global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_OnEnable(orig_OnEnable orig, global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Shrink(global::GrimmballControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Shrink(orig_Shrink orig, global::GrimmballControl self);
 }

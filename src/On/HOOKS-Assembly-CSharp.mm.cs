@@ -84,6 +84,30 @@ namespace On {
             add => HookEndpointManager.Add<hook_CheckForGround>(typeof(global::GlobControl).GetMethod("CheckForGround", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_CheckForGround>(typeof(global::GlobControl).GetMethod("CheckForGround", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::GlobControl self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::GlobControl self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Break(global::GlobControl self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Break(orig_Break orig, global::GlobControl self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CheckForGround(global::GlobControl self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CheckForGround(orig_CheckForGround orig, global::GlobControl self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::GlobControl self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::GlobControl self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::GlobControl self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::GlobControl self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::GlobControl self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::GlobControl self);
     }
 }
 namespace IL {
@@ -164,6 +188,38 @@ namespace On {
             add => HookEndpointManager.Add<hook_FadeEnd>(typeof(global::GlowResponse).GetMethod("FadeEnd", new Type[] {  }), value);
             remove => HookEndpointManager.Remove<hook_FadeEnd>(typeof(global::GlowResponse).GetMethod("FadeEnd", new Type[] {  }), value);
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::GlowResponse self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::GlowResponse self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::GlowResponse self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::GlowResponse self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Fade(global::GlowResponse self, float value, global::UnityEngine.SpriteRenderer spriteRenderer);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Fade(orig_Fade orig, global::GlowResponse self, float value, global::UnityEngine.SpriteRenderer spriteRenderer);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FadeEnd(global::GlowResponse self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FadeEnd(orig_FadeEnd orig, global::GlowResponse self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FadeTo(global::GlowResponse self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FadeTo(orig_FadeTo orig, global::GlowResponse self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_HandleUpgrade(global::GlowResponse self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_HandleUpgrade(orig_HandleUpgrade orig, global::GlowResponse self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnValidate(global::GlowResponse self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnValidate(orig_OnValidate orig, global::GlowResponse self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::GlowResponse self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::GlowResponse self);
     }
 }
 namespace IL {

@@ -14,7 +14,6 @@ namespace On {
     using global::MonoMod.Cil;
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
-    using global::MonoMod.Utils;
 
 
     /// <summary>
@@ -65,5 +64,17 @@ namespace On {
                 HookEndpointManager.Remove<hook_MoveMenuToHUDCamera>(typeof(global::HUDCamera).GetMethod("MoveMenuToHUDCamera", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HUDCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::HUDCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_MoveMenuToHUDCamera(global::HUDCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_MoveMenuToHUDCamera(orig_MoveMenuToHUDCamera orig, global::HUDCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::HUDCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::HUDCamera self);
     }
 }

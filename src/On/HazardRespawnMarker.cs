@@ -1,6 +1,6 @@
 namespace On {
     using global::System;
-    using UnityEngine;
+    using global::UnityEngine;
     using global::System.Collections;
     using global::System.Reflection;
     using global::System.Runtime.Serialization;
@@ -81,5 +81,17 @@ namespace On {
             }
         }
         #endregion
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::HazardRespawnMarker self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::HazardRespawnMarker self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HazardRespawnMarker self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::HazardRespawnMarker self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::HazardRespawnMarker self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::HazardRespawnMarker self);
     }
 }

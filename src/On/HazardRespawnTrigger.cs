@@ -1,6 +1,6 @@
 namespace On {
     using global::System;
-    using UnityEngine;
+    using global::UnityEngine;
     using global::System.Collections;
     using global::System.Reflection;
     using global::System.Runtime.Serialization;
@@ -79,5 +79,17 @@ namespace On {
             }
         }
         #endregion
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::HazardRespawnTrigger self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::HazardRespawnTrigger self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HazardRespawnTrigger self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::HazardRespawnTrigger self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::HazardRespawnTrigger self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::HazardRespawnTrigger self);
     }
 }

@@ -11,7 +11,6 @@ namespace On {
         /// <summary>
         /// Use HookEndpointManager.Add&lt;global::On.HeroAudioController.hook_ctor&gt;(constructor, hook_ctor) instead.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static event hook_ctor ctor {
@@ -29,7 +28,6 @@ namespace On {
         /// <summary>
         /// Use HookEndpointManager.Add&lt;global::On.HeroAudioController.hook_Awake&gt;(method, hook_Awake) instead.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static event hook_Awake Awake {
@@ -45,7 +43,6 @@ namespace On {
         /// <summary>
         /// Use HookEndpointManager.Add&lt;global::On.HeroAudioController.hook_PlaySound&gt;(method, hook_PlaySound) instead.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static event hook_PlaySound PlaySound {
@@ -64,7 +61,6 @@ namespace On {
         /// <summary>
         /// Use HookEndpointManager.Add&lt;global::On.HeroAudioController.hook_StopSound&gt;(method, hook_StopSound) instead.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static event hook_StopSound StopSound {
@@ -83,7 +79,6 @@ namespace On {
         /// <summary>
         /// Use HookEndpointManager.Add&lt;global::On.HeroAudioController.hook_StopAllSounds&gt;(method, hook_StopAllSounds) instead.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static event hook_StopAllSounds StopAllSounds {
@@ -99,7 +94,6 @@ namespace On {
         /// <summary>
         /// Use HookEndpointManager.Add&lt;global::On.HeroAudioController.hook_PauseAllSounds&gt;(method, hook_PauseAllSounds) instead.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static event hook_PauseAllSounds PauseAllSounds {
@@ -116,7 +110,6 @@ namespace On {
         /// <summary>
         /// Use HookEndpointManager.Add&lt;global::On.HeroAudioController.hook_UnPauseAllSounds&gt;(method, hook_UnPauseAllSounds) instead.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static event hook_UnPauseAllSounds UnPauseAllSounds {
@@ -133,7 +126,6 @@ namespace On {
         /// <summary>
         /// Use HookEndpointManager.Add&lt;global::On.HeroAudioController.hook_RandomizePitch&gt;(method, hook_RandomizePitch) instead.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static event hook_RandomizePitch RandomizePitch {
@@ -141,13 +133,13 @@ namespace On {
                 // RandomizePitch is private and takes an AudioSource plus two floats, in that
                 // order. All three types and both flags are needed for GetMethod to resolve it.
                 HookEndpointManager.Add<hook_RandomizePitch>(typeof(global::HeroAudioController).GetMethod("RandomizePitch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-                            typeof(UnityEngine.AudioSource),
+                            typeof(global::UnityEngine.AudioSource),
                             typeof(float),
                             typeof(float)}, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_RandomizePitch>(typeof(global::HeroAudioController).GetMethod("RandomizePitch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-                            typeof(UnityEngine.AudioSource),
+                            typeof(global::UnityEngine.AudioSource),
                             typeof(float),
                             typeof(float)}, null), value);
             }
@@ -156,7 +148,6 @@ namespace On {
         /// <summary>
         /// Use HookEndpointManager.Add&lt;global::On.HeroAudioController.hook_ResetPitch&gt;(method, hook_ResetPitch) instead.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static event hook_ResetPitch ResetPitch {
@@ -164,18 +155,17 @@ namespace On {
                 // ResetPitch is private with a single AudioSource argument. It is looked up with
                 // the same flags as RandomizePitch.
                 HookEndpointManager.Add<hook_ResetPitch>(typeof(global::HeroAudioController).GetMethod("ResetPitch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-                            typeof(UnityEngine.AudioSource)}, null), value);
+                            typeof(global::UnityEngine.AudioSource)}, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_ResetPitch>(typeof(global::HeroAudioController).GetMethod("ResetPitch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-                            typeof(UnityEngine.AudioSource)}, null), value);
+                            typeof(global::UnityEngine.AudioSource)}, null), value);
             }
         }
 
         /// <summary>
         /// Use HookEndpointManager.Add&lt;global::On.HeroAudioController.hook_FadeInVolume&gt;(method, hook_FadeInVolume) instead.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static event hook_FadeInVolume FadeInVolume {
@@ -183,14 +173,54 @@ namespace On {
                 // FadeInVolume is private and takes (AudioSource, float). Changing either type
                 // resolves to no method.
                 HookEndpointManager.Add<hook_FadeInVolume>(typeof(global::HeroAudioController).GetMethod("FadeInVolume", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-                            typeof(UnityEngine.AudioSource),
+                            typeof(global::UnityEngine.AudioSource),
                             typeof(float)}, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_FadeInVolume>(typeof(global::HeroAudioController).GetMethod("FadeInVolume", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {
-                            typeof(UnityEngine.AudioSource),
+                            typeof(global::UnityEngine.AudioSource),
                             typeof(float)}, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::HeroAudioController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::HeroAudioController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HeroAudioController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::HeroAudioController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FadeInVolume(global::HeroAudioController self, global::UnityEngine.AudioSource audioSource, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FadeInVolume(orig_FadeInVolume orig, global::HeroAudioController self, global::UnityEngine.AudioSource audioSource, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PauseAllSounds(global::HeroAudioController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PauseAllSounds(orig_PauseAllSounds orig, global::HeroAudioController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PlaySound(global::HeroAudioController self, global::GlobalEnums.HeroSounds heroSounds);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PlaySound(orig_PlaySound orig, global::HeroAudioController self, global::GlobalEnums.HeroSounds heroSounds);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RandomizePitch(global::HeroAudioController self, global::UnityEngine.AudioSource audioSource, float value, float value1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RandomizePitch(orig_RandomizePitch orig, global::HeroAudioController self, global::UnityEngine.AudioSource audioSource, float value, float value1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ResetPitch(global::HeroAudioController self, global::UnityEngine.AudioSource audioSource);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ResetPitch(orig_ResetPitch orig, global::HeroAudioController self, global::UnityEngine.AudioSource audioSource);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_StopAllSounds(global::HeroAudioController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_StopAllSounds(orig_StopAllSounds orig, global::HeroAudioController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_StopSound(global::HeroAudioController self, global::GlobalEnums.HeroSounds heroSounds);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_StopSound(orig_StopSound orig, global::HeroAudioController self, global::GlobalEnums.HeroSounds heroSounds);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UnPauseAllSounds(global::HeroAudioController self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UnPauseAllSounds(orig_UnPauseAllSounds orig, global::HeroAudioController self);
     }
 }

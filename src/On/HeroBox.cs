@@ -72,4 +72,20 @@ public static partial class HeroBox {
             HookEndpointManager.Remove<hook_ApplyBufferedHit>(typeof(global::HeroBox).GetMethod("ApplyBufferedHit", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
     }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ApplyBufferedHit(global::HeroBox self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ApplyBufferedHit(orig_ApplyBufferedHit orig, global::HeroBox self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::HeroBox self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::HeroBox self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_LateUpdate(global::HeroBox self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_LateUpdate(orig_LateUpdate orig, global::HeroBox self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_Start(global::HeroBox self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_Start(orig_Start orig, global::HeroBox self);
 }

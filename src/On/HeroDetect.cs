@@ -65,6 +65,18 @@ namespace On
 					}), value);
 				}
 			}
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HeroDetect.ColliderEvent self, object obj, IntPtr intPtr);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::HeroDetect.ColliderEvent self, object obj, IntPtr intPtr);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_EndInvoke(global::HeroDetect.ColliderEvent self, IAsyncResult iAsyncResult);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HeroDetect.ColliderEvent self, IAsyncResult iAsyncResult);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::HeroDetect self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::HeroDetect self);
 	}
 }

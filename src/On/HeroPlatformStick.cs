@@ -14,6 +14,10 @@ namespace On
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroPlatformStick.hook_ctor>(typeof(global::HeroPlatformStick).GetConstructor(new Type[] { }), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroPlatformStick.hook_ctor>(typeof(global::HeroPlatformStick).GetConstructor(new Type[] { }), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HeroPlatformStick self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::HeroPlatformStick self);
     }
 }
 namespace IL

@@ -27,5 +27,9 @@ namespace On
                 }), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetActualDirection(global::HitInstance self, Transform transform);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetActualDirection(orig_GetActualDirection orig, global::HitInstance self, Transform transform);
     }
 }

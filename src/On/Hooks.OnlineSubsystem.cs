@@ -162,4 +162,12 @@ public static partial class SteamOnlineSubsystem {
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_ResetAchievements(orig_ResetAchievements orig, global::SteamOnlineSubsystem self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::SteamOnlineSubsystem self, global::DesktopPlatform desktopPlatform);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::SteamOnlineSubsystem self, global::DesktopPlatform desktopPlatform);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_IsPackaged(global::SteamOnlineSubsystem self, global::DesktopPlatform desktopPlatform);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_IsPackaged(orig_IsPackaged orig, global::SteamOnlineSubsystem self, global::DesktopPlatform desktopPlatform);
 }

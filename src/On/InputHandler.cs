@@ -48,6 +48,22 @@ namespace On {
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::InputHandler.CursorVisibilityChange).GetMethod("EndInvoke", new System.Type[]{typeof(global::System.IAsyncResult)}), value);
             }
 
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::InputHandler.CursorVisibilityChange self, bool flag, global::System.AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::InputHandler.CursorVisibilityChange self, bool flag, global::System.AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::InputHandler.CursorVisibilityChange self, object obj, global::System.IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::InputHandler.CursorVisibilityChange self, object obj, global::System.IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::InputHandler.CursorVisibilityChange self, global::System.IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::InputHandler.CursorVisibilityChange self, global::System.IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::InputHandler.CursorVisibilityChange self, bool flag);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::InputHandler.CursorVisibilityChange self, bool flag);
         }
 
         /// <summary>
@@ -80,6 +96,22 @@ namespace On {
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::InputHandler.ActiveControllerSwitch).GetMethod("EndInvoke", new System.Type[]{typeof(global::System.IAsyncResult)}), value);
             }
 
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::InputHandler.ActiveControllerSwitch self, global::System.AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::InputHandler.ActiveControllerSwitch self, global::System.AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::InputHandler.ActiveControllerSwitch self, object obj, global::System.IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::InputHandler.ActiveControllerSwitch self, object obj, global::System.IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::InputHandler.ActiveControllerSwitch self, global::System.IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::InputHandler.ActiveControllerSwitch self, global::System.IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::InputHandler.ActiveControllerSwitch self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::InputHandler.ActiveControllerSwitch self);
         }
 
         public static event hook_Awake Awake {
@@ -435,5 +467,213 @@ namespace On {
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AddKeyBinding(orig_AddKeyBinding orig, global::InControl.PlayerAction action, global::InControl.Key key);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ActionButtonLocalizedKey_PlayerAction(global::InputHandler self, global::InControl.PlayerAction playerAction);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ActionButtonLocalizedKey_PlayerAction(orig_ActionButtonLocalizedKey_PlayerAction orig, global::InputHandler self, global::InControl.PlayerAction playerAction);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ActionButtonLocalizedKey_string(global::InputHandler self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ActionButtonLocalizedKey_string(orig_ActionButtonLocalizedKey_string orig, global::InputHandler self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ActionButtonToPlayerAction(global::InputHandler self, global::GlobalEnums.HeroActionButton heroActionButton);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ActionButtonToPlayerAction(orig_ActionButtonToPlayerAction orig, global::InputHandler self, global::GlobalEnums.HeroActionButton heroActionButton);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_AllowPause(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AllowPause(orig_AllowPause orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_AttachHeroController(global::InputHandler self, global::HeroController heroController);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AttachHeroController(orig_AttachHeroController orig, global::InputHandler self, global::HeroController heroController);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_BetaEndInput(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_BetaEndInput(orig_BetaEndInput orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ControllerActivated(global::InputHandler self, global::InControl.InputDevice inputDevice);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ControllerActivated(orig_ControllerActivated orig, global::InputHandler self, global::InControl.InputDevice inputDevice);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ControllerAttached(global::InputHandler self, global::InControl.InputDevice inputDevice);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ControllerAttached(orig_ControllerAttached orig, global::InputHandler self, global::InControl.InputDevice inputDevice);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ControllerDetached(global::InputHandler self, global::InControl.InputDevice inputDevice);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ControllerDetached(orig_ControllerDetached orig, global::InputHandler self, global::InControl.InputDevice inputDevice);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CutsceneInput(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CutsceneInput(orig_CutsceneInput orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DestroyCurrentActionSet(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DestroyCurrentActionSet(orig_DestroyCurrentActionSet orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EnableMouseInput(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EnableMouseInput(orig_EnableMouseInput orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetActionForDefaultControllerButton(global::InputHandler self, global::InControl.InputControlType inputControlType);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetActionForDefaultControllerButton(orig_GetActionForDefaultControllerButton orig, global::InputHandler self, global::InControl.InputControlType inputControlType);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetActionForMappableControllerButton(global::InputHandler self, global::InControl.InputControlType inputControlType);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetActionForMappableControllerButton(orig_GetActionForMappableControllerButton orig, global::InputHandler self, global::InControl.InputControlType inputControlType);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetButtonBindingForAction(global::InputHandler self, global::InControl.PlayerAction playerAction);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetButtonBindingForAction(orig_GetButtonBindingForAction orig, global::InputHandler self, global::InControl.PlayerAction playerAction);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetKeyBindingForAction(global::InputHandler self, global::InControl.PlayerAction playerAction);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetKeyBindingForAction(orig_GetKeyBindingForAction orig, global::InputHandler self, global::InControl.PlayerAction playerAction);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_MapControllerButtons(global::InputHandler self, global::GlobalEnums.GamepadType gamepadType);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_MapControllerButtons(orig_MapControllerButtons orig, global::InputHandler self, global::GlobalEnums.GamepadType gamepadType);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_MapDefaultKeyboardLayout(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_MapDefaultKeyboardLayout(orig_MapDefaultKeyboardLayout orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_MapKeyboardLayoutFromGameSettings(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_MapKeyboardLayoutFromGameSettings(orig_MapKeyboardLayoutFromGameSettings orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDestroy(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnGUI(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnGUI(orig_OnGUI orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PlayingInput(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PlayingInput(orig_PlayingInput orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PreventPause(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PreventPause(orig_PreventPause orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PrintMappings(global::InputHandler self, global::InControl.PlayerAction playerAction);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PrintMappings(orig_PrintMappings orig, global::InputHandler self, global::InControl.PlayerAction playerAction);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RefreshPlayerData(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RefreshPlayerData(orig_RefreshPlayerData orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RemapUIButtons(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RemapUIButtons(orig_RemapUIButtons orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RemoveGamepadUIInputActions(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RemoveGamepadUIInputActions(orig_RemoveGamepadUIInputActions orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ResetAllControllerButtonBindings(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ResetAllControllerButtonBindings(orig_ResetAllControllerButtonBindings orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ResetDefaultControllerButtonBindings(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ResetDefaultControllerButtonBindings(orig_ResetDefaultControllerButtonBindings orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ResetDefaultKeyBindings(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ResetDefaultKeyBindings(orig_ResetDefaultKeyBindings orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SceneInit(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SceneInit(orig_SceneInit orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SendButtonBindingsToGameSettings(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SendButtonBindingsToGameSettings(orig_SendButtonBindingsToGameSettings orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SendKeyBindingsToGameSettings(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SendKeyBindingsToGameSettings(orig_SendKeyBindingsToGameSettings orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetActiveGamepadType(global::InputHandler self, global::InControl.InputDevice inputDevice);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetActiveGamepadType(orig_SetActiveGamepadType orig, global::InputHandler self, global::InControl.InputDevice inputDevice);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetCursorVisible(global::InputHandler self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetCursorVisible(orig_SetCursorVisible orig, global::InputHandler self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetSkipMode(global::InputHandler self, global::GlobalEnums.SkipPromptMode skipPromptMode);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetSkipMode(orig_SetSkipMode orig, global::InputHandler self, global::GlobalEnums.SkipPromptMode skipPromptMode);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetupGamepadUIInputActions(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetupGamepadUIInputActions(orig_SetupGamepadUIInputActions orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetupMappableControllerBindingsList(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetupMappableControllerBindingsList(orig_SetupMappableControllerBindingsList orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetupNonMappableBindings(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetupNonMappableBindings(orig_SetupNonMappableBindings orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_StagCutsceneInput(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_StagCutsceneInput(orig_StagCutsceneInput orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_StartAcceptingInput(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_StartAcceptingInput(orig_StartAcceptingInput orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_StartUIInput(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_StartUIInput(orig_StartUIInput orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_StopAcceptingInput(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_StopAcceptingInput(orig_StopAcceptingInput orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_StopCutsceneInput(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_StopCutsceneInput(orig_StopCutsceneInput orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_StopMouseInput(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_StopMouseInput(orig_StopMouseInput orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_StopUIInput(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_StopUIInput(orig_StopUIInput orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UnlockStagInput(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UnlockStagInput(orig_UnlockStagInput orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateActiveController(global::InputHandler self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateActiveController(orig_UpdateActiveController orig, global::InputHandler self);
     }
 }

@@ -167,7 +167,7 @@ namespace On
                 // then Texture. Reordering them or dropping one makes GetMethod find no match.
                 HookEndpointManager.Add<tk2dSpriteCollectionData.hook_CreateFromTexturePacker>(typeof(global::tk2dSpriteCollectionData).GetMethod("CreateFromTexturePacker", new Type[]
 				{
-					typeof(tk2dSpriteCollectionSize),
+					typeof(global::tk2dSpriteCollectionSize),
 					typeof(string),
 					typeof(Texture)
 				}), value);
@@ -176,7 +176,7 @@ namespace On
             {
                 HookEndpointManager.Remove<tk2dSpriteCollectionData.hook_CreateFromTexturePacker>(typeof(global::tk2dSpriteCollectionData).GetMethod("CreateFromTexturePacker", new Type[]
 				{
-					typeof(tk2dSpriteCollectionSize),
+					typeof(global::tk2dSpriteCollectionSize),
 					typeof(string),
 					typeof(Texture)
 				}), value);
@@ -260,6 +260,66 @@ namespace On
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(tk2dSpriteCollectionData.orig_cctor orig);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ClearDictionary(global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ClearDictionary(orig_ClearDictionary orig, global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CreateFromTexturePacker(global::tk2dSpriteCollectionData self, global::tk2dSpriteCollectionSize tk2dSpriteCollectionSize, string str, Texture texture);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CreateFromTexturePacker(orig_CreateFromTexturePacker orig, global::tk2dSpriteCollectionData self, global::tk2dSpriteCollectionSize tk2dSpriteCollectionSize, string str, Texture texture);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DestroyMaterialInsts(global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DestroyMaterialInsts(orig_DestroyMaterialInsts orig, global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DestroyTextureInsts(global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DestroyTextureInsts(orig_DestroyTextureInsts orig, global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetSpriteDefinition(global::tk2dSpriteCollectionData self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetSpriteDefinition(orig_GetSpriteDefinition orig, global::tk2dSpriteCollectionData self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetSpriteIdByName_string(global::tk2dSpriteCollectionData self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetSpriteIdByName_string(orig_GetSpriteIdByName_string orig, global::tk2dSpriteCollectionData self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetSpriteIdByName_string_int(global::tk2dSpriteCollectionData self, string str, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetSpriteIdByName_string_int(orig_GetSpriteIdByName_string_int orig, global::tk2dSpriteCollectionData self, string str, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Init(global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Init(orig_Init orig, global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_InitDictionary(global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_InitDictionary(orig_InitDictionary orig, global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_InitMaterialIds(global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_InitMaterialIds(orig_InitMaterialIds orig, global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsValidSpriteId(global::tk2dSpriteCollectionData self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsValidSpriteId(orig_IsValidSpriteId orig, global::tk2dSpriteCollectionData self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDestroy(global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ResetPlatformData(global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ResetPlatformData(orig_ResetPlatformData orig, global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_UnloadTextures(global::tk2dSpriteCollectionData self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UnloadTextures(orig_UnloadTextures orig, global::tk2dSpriteCollectionData self);
     }
 }
 
@@ -411,7 +471,7 @@ namespace IL
                 // The parameter order must match the On event and the method's declaration.
                 HookEndpointManager.Modify<On.tk2dSpriteCollectionData.hook_CreateFromTexturePacker>(typeof(global::tk2dSpriteCollectionData).GetMethod("CreateFromTexturePacker", new Type[]
 				{
-					typeof(tk2dSpriteCollectionSize),
+					typeof(global::tk2dSpriteCollectionSize),
 					typeof(string),
 					typeof(Texture)
 				}), value);
@@ -420,7 +480,7 @@ namespace IL
             {
                 HookEndpointManager.Unmodify<On.tk2dSpriteCollectionData.hook_CreateFromTexturePacker>(typeof(global::tk2dSpriteCollectionData).GetMethod("CreateFromTexturePacker", new Type[]
 				{
-					typeof(tk2dSpriteCollectionSize),
+					typeof(global::tk2dSpriteCollectionSize),
 					typeof(string),
 					typeof(Texture)
 				}), value);

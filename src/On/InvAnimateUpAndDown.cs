@@ -98,6 +98,30 @@ namespace On
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<InvAnimateUpAndDown.hook_ReplayUpAnim>(typeof(global::InvAnimateUpAndDown).GetMethod("ReplayUpAnim", new Type[] { }), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_AnimateDown(global::InvAnimateUpAndDown self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_AnimateDown(orig_AnimateDown orig, global::InvAnimateUpAndDown self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_AnimateUp(global::InvAnimateUpAndDown self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_AnimateUp(orig_AnimateUp orig, global::InvAnimateUpAndDown self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::InvAnimateUpAndDown self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::InvAnimateUpAndDown self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::InvAnimateUpAndDown self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::InvAnimateUpAndDown self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ReplayUpAnim(global::InvAnimateUpAndDown self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ReplayUpAnim(orig_ReplayUpAnim orig, global::InvAnimateUpAndDown self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Update(global::InvAnimateUpAndDown self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Update(orig_Update orig, global::InvAnimateUpAndDown self);
 	}
 #pragma warning restore CS0252
 }

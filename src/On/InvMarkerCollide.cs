@@ -14,5 +14,9 @@ namespace On
             remove {HookEndpointManager.Remove<hook_ctor>(typeof(global::InvMarkerCollide).GetConstructor(new Type[]{}), value);}
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::InvMarkerCollide self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::InvMarkerCollide self);
     }
 }

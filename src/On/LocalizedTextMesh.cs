@@ -38,6 +38,18 @@ namespace On {
 				HookEndpointManager.Remove<hook_LocalizeTextMesh>(typeof(global::LocalizedTextMesh).GetMethod("LocalizeTextMesh", new Type[] { typeof(string) }), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::LocalizedTextMesh self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::LocalizedTextMesh self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::LocalizedTextMesh self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::LocalizedTextMesh self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_LocalizeTextMesh(global::LocalizedTextMesh self, string str);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_LocalizeTextMesh(orig_LocalizeTextMesh orig, global::LocalizedTextMesh self, string str);
 	}
 }
 

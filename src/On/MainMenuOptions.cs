@@ -32,6 +32,14 @@ namespace On {
 			}
 		}
         #pragma warning restore CS8632
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ConfigureNavigation(global::MainMenuOptions self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ConfigureNavigation(orig_ConfigureNavigation orig, global::MainMenuOptions self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::MainMenuOptions self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::MainMenuOptions self);
     }
 }
 namespace IL {

@@ -17,5 +17,9 @@ namespace On
             add => HookEndpointManager.Add(typeof(global::MenuAchievement).GetConstructor(Type.EmptyTypes), value);
             remove => HookEndpointManager.Remove(typeof(global::MenuAchievement).GetConstructor(Type.EmptyTypes), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::MenuAchievement self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::MenuAchievement self);
     }
 }

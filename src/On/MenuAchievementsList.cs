@@ -69,5 +69,21 @@ namespace On
                 HookEndpointManager.Remove(typeof(global::MenuAchievementsList).GetMethod("MarkInit", Type.EmptyTypes), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_AddMenuAchievement(global::MenuAchievementsList self, global::MenuAchievement menuAchievement);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AddMenuAchievement(orig_AddMenuAchievement orig, global::MenuAchievementsList self, global::MenuAchievement menuAchievement);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::MenuAchievementsList self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::MenuAchievementsList self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FindAchievement(global::MenuAchievementsList self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FindAchievement(orig_FindAchievement orig, global::MenuAchievementsList self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_MarkInit(global::MenuAchievementsList self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_MarkInit(orig_MarkInit orig, global::MenuAchievementsList self);
     }
 }

@@ -4,7 +4,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using System.Collections.Generic;
 using GlobalEnums;
 using UnityEngine.Audio;
-using Modding.Patches;
 using UnityEngine;
 using System.Reflection;
 

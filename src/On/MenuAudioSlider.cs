@@ -77,5 +77,41 @@ namespace On
             add => HookEndpointManager.Add(typeof(global::MenuAudioSlider).GetMethod("GetVolumeLevel", BindingFlags.NonPublic | BindingFlags.Instance, null, new [] {typeof(float)}, null), value);
             remove => HookEndpointManager.Remove(typeof(global::MenuAudioSlider).GetMethod("GetVolumeLevel", BindingFlags.NonPublic | BindingFlags.Instance, null, new [] {typeof(float)}, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::MenuAudioSlider self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::MenuAudioSlider self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetVolumeLevel(global::MenuAudioSlider self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetVolumeLevel(orig_GetVolumeLevel orig, global::MenuAudioSlider self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RefreshValueFromSettings(global::MenuAudioSlider self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RefreshValueFromSettings(orig_RefreshValueFromSettings orig, global::MenuAudioSlider self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetMasterLevel(global::MenuAudioSlider self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetMasterLevel(orig_SetMasterLevel orig, global::MenuAudioSlider self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetMusicLevel(global::MenuAudioSlider self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetMusicLevel(orig_SetMusicLevel orig, global::MenuAudioSlider self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetSoundLevel(global::MenuAudioSlider self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetSoundLevel(orig_SetSoundLevel orig, global::MenuAudioSlider self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::MenuAudioSlider self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::MenuAudioSlider self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateTextValue(global::MenuAudioSlider self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateTextValue(orig_UpdateTextValue orig, global::MenuAudioSlider self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateValue(global::MenuAudioSlider self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateValue(orig_UpdateValue orig, global::MenuAudioSlider self);
     }
 }

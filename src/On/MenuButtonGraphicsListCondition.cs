@@ -23,5 +23,13 @@ namespace On {
             add => HookEndpointManager.Add<hook_IsFulfilled>(typeof(global::MenuButtonGraphicsListCondition).GetMethod("IsFulfilled", new System.Type[]{ }), value);
             remove => HookEndpointManager.Remove<hook_IsFulfilled>(typeof(global::MenuButtonGraphicsListCondition).GetMethod("IsFulfilled", new System.Type[]{ }), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::MenuButtonGraphicsListCondition self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::MenuButtonGraphicsListCondition self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_IsFulfilled(global::MenuButtonGraphicsListCondition self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_IsFulfilled(orig_IsFulfilled orig, global::MenuButtonGraphicsListCondition self);
     }
 }

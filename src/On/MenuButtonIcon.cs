@@ -16,5 +16,9 @@ namespace On {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::MenuButtonIcon).GetConstructor(new System.Type[]{ }), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MenuButtonIcon).GetConstructor(new System.Type[]{ }), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::MenuButtonIcon self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::MenuButtonIcon self);
     }
 }

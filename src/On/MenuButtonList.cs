@@ -207,5 +207,37 @@ namespace On
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::MenuButtonList self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::MenuButtonList self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ClearLastSelected(global::MenuButtonList self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ClearLastSelected(orig_ClearLastSelected orig, global::MenuButtonList self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::MenuButtonList self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::MenuButtonList self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DoSelect(global::MenuButtonList self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DoSelect(orig_DoSelect orig, global::MenuButtonList self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDestroy(global::MenuButtonList self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::MenuButtonList self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::MenuButtonList self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::MenuButtonList self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SelectDelayed(global::MenuButtonList self, global::UnityEngine.UI.Selectable selectable);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SelectDelayed(orig_SelectDelayed orig, global::MenuButtonList self, global::UnityEngine.UI.Selectable selectable);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::MenuButtonList self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::MenuButtonList self);
     }
 }

@@ -34,6 +34,14 @@ namespace On
                 HookEndpointManager.Remove<MenuStyleTitle.hook_SetTitle>(typeof(global::MenuStyleTitle).GetMethod("SetTitle", new Type[] { typeof(int) }), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::MenuStyleTitle self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::MenuStyleTitle self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetTitle(global::MenuStyleTitle self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetTitle(orig_SetTitle orig, global::MenuStyleTitle self, int num);
     }
 }
 

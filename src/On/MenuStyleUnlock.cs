@@ -63,6 +63,14 @@ namespace On
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Unlock(string key);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::MenuStyleUnlock self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::MenuStyleUnlock self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::MenuStyleUnlock self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::MenuStyleUnlock self);
     }
 }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using UnityEngine;
 
 #pragma warning disable CS0067, CS0414, CS1591
@@ -131,7 +130,63 @@ namespace On
 					add => HookEndpointManager.Add<hook_ctor>(typeof(global::MenuStyles.MenuStyle.CameraCurves).GetConstructor(Type.EmptyTypes), value);
 					remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MenuStyles.MenuStyle.CameraCurves).GetConstructor(Type.EmptyTypes), value);
 				}
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::MenuStyles.MenuStyle.CameraCurves self);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(orig_ctor orig, global::MenuStyles.MenuStyle.CameraCurves self);
 			}
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::MenuStyles.MenuStyle self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::MenuStyles.MenuStyle self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_SetInitialAudioVolumes(global::MenuStyles.MenuStyle self, AudioSource[] audioSourceArray);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_SetInitialAudioVolumes(orig_SetInitialAudioVolumes orig, global::MenuStyles.MenuStyle self, AudioSource[] audioSourceArray);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::MenuStyles self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::MenuStyles self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::MenuStyles self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::MenuStyles self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_FadeOutAudio(global::MenuStyles self, AudioSource[] audioSourceArray);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_FadeOutAudio(orig_FadeOutAudio orig, global::MenuStyles self, AudioSource[] audioSourceArray);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_LoadStyle(global::MenuStyles self, bool flag, bool flag1);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_LoadStyle(orig_LoadStyle orig, global::MenuStyles self, bool flag, bool flag1);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnDestroy(global::MenuStyles self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnDestroy(orig_OnDestroy orig, global::MenuStyles self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_SetStyle(global::MenuStyles self, int num, bool flag, bool flag1);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SetStyle(orig_SetStyle orig, global::MenuStyles self, int num, bool flag, bool flag1);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::MenuStyles self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::MenuStyles self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_StopAudio(global::MenuStyles self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_StopAudio(orig_StopAudio orig, global::MenuStyles self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_SwitchStyle(global::MenuStyles self, int num, bool flag, int num1);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SwitchStyle(orig_SwitchStyle orig, global::MenuStyles self, int num, bool flag, int num1);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_UnlockFromAchievements(global::MenuStyles self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UnlockFromAchievements(orig_UnlockFromAchievements orig, global::MenuStyles self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_UpdateTitle(global::MenuStyles self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateTitle(orig_UpdateTitle orig, global::MenuStyles self);
 	}
 }

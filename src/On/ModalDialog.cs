@@ -34,6 +34,14 @@ namespace On
                 HookEndpointManager.Remove<ModalDialog.hook_HighlightDefault>(typeof(global::ModalDialog).GetMethod("HighlightDefault", new Type[] { }), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::ModalDialog self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::ModalDialog self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_HighlightDefault(global::ModalDialog self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_HighlightDefault(orig_HighlightDefault orig, global::ModalDialog self);
     }
 }
 

@@ -395,5 +395,77 @@ namespace On
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<DesktopPlatform.hook_PrivateHelper>((global::System.Reflection.MethodBase)typeof(global::DesktopPlatform).GetMethod("bzz", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ClearSaveSlot(global::DesktopPlatform self, int num, global::System.Action<bool> action);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ClearSaveSlot(orig_ClearSaveSlot orig, global::DesktopPlatform self, int num, global::System.Action<bool> action);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateOnlineSubsystem(global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateOnlineSubsystem(orig_CreateOnlineSubsystem orig, global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EnsureSaveSlotSpace(global::DesktopPlatform self, int num, global::System.Action<bool> action);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EnsureSaveSlotSpace(orig_EnsureSaveSlotSpace orig, global::DesktopPlatform self, int num, global::System.Action<bool> action);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetBackupNumber(global::DesktopPlatform self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetBackupNumber(orig_GetBackupNumber orig, global::DesktopPlatform self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_IncludesPlugin(global::DesktopPlatform self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_IncludesPlugin(orig_IncludesPlugin orig, global::DesktopPlatform self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_IsAchievementUnlocked(global::DesktopPlatform self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_IsAchievementUnlocked(orig_IsAchievementUnlocked orig, global::DesktopPlatform self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_IsSaveSlotInUse(global::DesktopPlatform self, int num, global::System.Action<bool> action);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_IsSaveSlotInUse(orig_IsSaveSlotInUse orig, global::DesktopPlatform self, int num, global::System.Action<bool> action);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDestroy(global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnOnlineSubsystemAchievementsFetched(global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnOnlineSubsystemAchievementsFetched(orig_OnOnlineSubsystemAchievementsFetched orig, global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PrivateHelper(global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PrivateHelper(orig_PrivateHelper orig, global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PushAchievementUnlock(global::DesktopPlatform self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PushAchievementUnlock(orig_PushAchievementUnlock orig, global::DesktopPlatform self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ReadSaveSlot(global::DesktopPlatform self, int num, global::System.Action<byte[]> action);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ReadSaveSlot(orig_ReadSaveSlot orig, global::DesktopPlatform self, int num, global::System.Action<byte[]> action);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ResetAchievements(global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ResetAchievements(orig_ResetAchievements orig, global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_WriteSaveSlot(global::DesktopPlatform self, int num, byte[] bArray, global::System.Action<bool> action);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_WriteSaveSlot(orig_WriteSaveSlot orig, global::DesktopPlatform self, int num, byte[] bArray, global::System.Action<bool> action);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_xl(global::DesktopPlatform self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void xl(orig_xl orig, global::DesktopPlatform self);
     }
 }

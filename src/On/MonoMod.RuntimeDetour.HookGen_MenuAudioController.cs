@@ -1,4 +1,3 @@
-using Modding.Patches;
 using System.ComponentModel;
 using UnityEngine.Audio;
 

@@ -105,6 +105,22 @@ namespace On {
             
         }
 #pragma warning restore CS0067 // The event is never used
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::NativeInputModuleManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::NativeInputModuleManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::NativeInputModuleManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::NativeInputModuleManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDestroy(global::NativeInputModuleManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::NativeInputModuleManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::NativeInputModuleManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::NativeInputModuleManager self);
     }
 }
 namespace IL {

@@ -13,5 +13,9 @@ namespace On {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NoHardLanding.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::NoHardLanding).GetConstructor(new global::System.Type[] { }), (global::System.Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::NoHardLanding self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::NoHardLanding self);
     }
 }

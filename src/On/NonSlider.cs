@@ -13,5 +13,9 @@ namespace On {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NonSlider.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::NonSlider).GetConstructor(new global::System.Type[] { }), (global::System.Delegate)value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::NonSlider self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::NonSlider self);
     }
 }

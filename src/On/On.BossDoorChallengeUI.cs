@@ -262,6 +262,22 @@ namespace On
 					}), value);
 				}
 			}
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult orig_BeginInvoke(global::BossDoorChallengeUI.HideEvent self, AsyncCallback asyncCallback, object obj);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::BossDoorChallengeUI.HideEvent self, AsyncCallback asyncCallback, object obj);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::BossDoorChallengeUI.HideEvent self, object obj, IntPtr intPtr);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::BossDoorChallengeUI.HideEvent self, object obj, IntPtr intPtr);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_EndInvoke(global::BossDoorChallengeUI.HideEvent self, IAsyncResult iAsyncResult);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::BossDoorChallengeUI.HideEvent self, IAsyncResult iAsyncResult);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_Invoke(global::BossDoorChallengeUI.HideEvent self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_Invoke(orig_Invoke orig, global::BossDoorChallengeUI.HideEvent self);
 		}
 
 		public static partial class BeginEvent
@@ -335,6 +351,66 @@ namespace On
 					}), value);
 				}
 			}
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult orig_BeginInvoke(global::BossDoorChallengeUI.BeginEvent self, AsyncCallback asyncCallback, object obj);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::BossDoorChallengeUI.BeginEvent self, AsyncCallback asyncCallback, object obj);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::BossDoorChallengeUI.BeginEvent self, object obj, IntPtr intPtr);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::BossDoorChallengeUI.BeginEvent self, object obj, IntPtr intPtr);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_EndInvoke(global::BossDoorChallengeUI.BeginEvent self, IAsyncResult iAsyncResult);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::BossDoorChallengeUI.BeginEvent self, IAsyncResult iAsyncResult);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_Invoke(global::BossDoorChallengeUI.BeginEvent self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_Invoke(orig_Invoke orig, global::BossDoorChallengeUI.BeginEvent self);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Begin(global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Begin(orig_Begin orig, global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Hide(global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Hide(orig_Hide orig, global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_HideSequence(global::BossDoorChallengeUI self, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_HideSequence(orig_HideSequence orig, global::BossDoorChallengeUI self, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnEnable(global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnEnable(orig_OnEnable orig, global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Setup(global::BossDoorChallengeUI self, global::BossSequenceDoor bossSequenceDoor);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Setup(orig_Setup orig, global::BossDoorChallengeUI self, global::BossSequenceDoor bossSequenceDoor);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Show(global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Show(orig_Show orig, global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ShowSequence(global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ShowSequence(orig_ShowSequence orig, global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_UpdateAllButtons(global::BossDoorChallengeUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateAllButtons(orig_UpdateAllButtons orig, global::BossDoorChallengeUI self);
 	}
 }

@@ -23,5 +23,13 @@ namespace On
             add => HookEndpointManager.Add<hook_Smash>(typeof(global::CorpseHatcher).GetMethod("Smash", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             remove => HookEndpointManager.Remove<hook_Smash>(typeof(global::CorpseHatcher).GetMethod("Smash", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::CorpseHatcher self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::CorpseHatcher self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Smash(global::CorpseHatcher self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Smash(orig_Smash orig, global::CorpseHatcher self);
     }
 }

@@ -31,5 +31,17 @@ namespace On
             add => HookEndpointManager.Add<hook_DoLandEffects>(typeof(global::CorpseSpineBurst).GetMethod("DoLandEffects", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             remove => HookEndpointManager.Remove<hook_DoLandEffects>(typeof(global::CorpseSpineBurst).GetMethod("DoLandEffects", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::CorpseSpineBurst self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::CorpseSpineBurst self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DoLandEffects(global::CorpseSpineBurst self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DoLandEffects(orig_DoLandEffects orig, global::CorpseSpineBurst self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_LandEffects(global::CorpseSpineBurst self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_LandEffects(orig_LandEffects orig, global::CorpseSpineBurst self);
     }
 }

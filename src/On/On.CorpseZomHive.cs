@@ -22,5 +22,13 @@ namespace On
             add => HookEndpointManager.Add<hook_LandEffects>(typeof(global::CorpseZomHive).GetMethod("LandEffects", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             remove => HookEndpointManager.Remove<hook_LandEffects>(typeof(global::CorpseZomHive).GetMethod("LandEffects", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::CorpseZomHive self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::CorpseZomHive self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_LandEffects(global::CorpseZomHive self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_LandEffects(orig_LandEffects orig, global::CorpseZomHive self);
     }
 }

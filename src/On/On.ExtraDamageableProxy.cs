@@ -40,5 +40,13 @@ namespace On
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RecieveExtraDamage>(t_ExtraDamageableProxy.GetMethod("IExtraDamageable.RecieveExtraDamage", BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] {typeof(ExtraDamageTypes) }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::ExtraDamageableProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::ExtraDamageableProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RecieveExtraDamage(global::ExtraDamageableProxy self, ExtraDamageTypes extraDamageTypes);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RecieveExtraDamage(orig_RecieveExtraDamage orig, global::ExtraDamageableProxy self, ExtraDamageTypes extraDamageTypes);
     }
 }

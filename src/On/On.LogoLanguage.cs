@@ -3,7 +3,7 @@ namespace On {
     /// Holds only the delegate shapes for LogoLanguage. The IL.LogoLanguage events below use them
     /// as type arguments, and no On-style events are declared here.
     /// </summary>
-    public static class LogoLanguage {
+    public static partial class LogoLanguage {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::LogoLanguage self);
 

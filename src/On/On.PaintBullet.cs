@@ -1,8 +1,7 @@
 namespace On {
     using System;
     using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
-    using UnityEngine;
+    using global::UnityEngine;
     
     
     /// <summary>

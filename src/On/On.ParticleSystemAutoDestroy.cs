@@ -1,7 +1,6 @@
 namespace On {
     using System;
     using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
     
     
     /// <summary>

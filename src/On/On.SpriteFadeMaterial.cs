@@ -38,4 +38,24 @@ public static partial class SpriteFadeMaterial {
         add => HookEndpointManager.Add<hook_FadeBackRoutine>(typeof(global::SpriteFadeMaterial).GetMethod("FadeBackRoutine", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0]{  }, null), value);
         remove => HookEndpointManager.Remove<hook_FadeBackRoutine>(typeof(global::SpriteFadeMaterial).GetMethod("FadeBackRoutine", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0]{  }, null), value);
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Awake(global::SpriteFadeMaterial self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Awake(orig_Awake orig, global::SpriteFadeMaterial self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::SpriteFadeMaterial self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::SpriteFadeMaterial self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_FadeBack(global::SpriteFadeMaterial self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_FadeBack(orig_FadeBack orig, global::SpriteFadeMaterial self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_FadeBackRoutine(global::SpriteFadeMaterial self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_FadeBackRoutine(orig_FadeBackRoutine orig, global::SpriteFadeMaterial self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Start(global::SpriteFadeMaterial self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Start(orig_Start orig, global::SpriteFadeMaterial self);
 }

@@ -78,5 +78,9 @@ namespace On{
             add { HookEndpointManager.Add(typeof(global::StopWalker).GetMethod("Apply", BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] { typeof(global::Walker) }, null), value); }
             remove { HookEndpointManager.Remove(typeof(global::StopWalker).GetMethod("Apply", BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] { typeof(global::Walker) }, null), value); }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Apply(global::StopWalker self, global::Walker walker);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Apply(orig_Apply orig, global::StopWalker self, global::Walker walker);
     }
 }

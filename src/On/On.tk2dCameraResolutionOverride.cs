@@ -6,7 +6,6 @@ using MonoMod.Cil;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using MonoMod.Utils;
 using System.ComponentModel;
 #pragma warning disable CS0626
 #pragma warning disable CS0108

@@ -6,7 +6,6 @@ using MonoMod.Cil;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using MonoMod.Utils;
 using System.ComponentModel;
 #pragma warning disable CS0626
 #pragma warning disable CS0108
@@ -32,6 +31,14 @@ namespace On {
 		public delegate void orig_cctor();
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::tk2dFont self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::tk2dFont self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_Upgrade(global::tk2dFont self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_Upgrade(orig_Upgrade orig, global::tk2dFont self);
 	}
 }
 namespace IL {

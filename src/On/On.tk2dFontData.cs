@@ -6,7 +6,6 @@ using MonoMod.Cil;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using MonoMod.Utils;
 #pragma warning disable CS0626
 #pragma warning disable CS0108
 #pragma warning disable CS0169
@@ -49,6 +48,30 @@ namespace On {
 			add => HookEndpointManager.Add<tk2dFontData.hook_SetDictionary>(typeof(global::tk2dFontData).GetMethod("SetDictionary", new Type[] { typeof(System.Collections.Generic.Dictionary<int, global::tk2dFontChar>) }), value);
 			remove => HookEndpointManager.Remove<tk2dFontData.hook_SetDictionary>(typeof(global::tk2dFontData).GetMethod("SetDictionary", new Type[] { typeof(System.Collections.Generic.Dictionary<int, global::tk2dFontChar>) }), value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::tk2dFontData self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::tk2dFontData self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Init(global::tk2dFontData self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Init(orig_Init orig, global::tk2dFontData self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_InitDictionary(global::tk2dFontData self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_InitDictionary(orig_InitDictionary orig, global::tk2dFontData self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnDestroy(global::tk2dFontData self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnDestroy(orig_OnDestroy orig, global::tk2dFontData self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ResetPlatformData(global::tk2dFontData self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ResetPlatformData(orig_ResetPlatformData orig, global::tk2dFontData self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_SetDictionary(global::tk2dFontData self, global::System.Collections.Generic.Dictionary<int, global::tk2dFontChar> dictionary);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SetDictionary(orig_SetDictionary orig, global::tk2dFontData self, global::System.Collections.Generic.Dictionary<int, global::tk2dFontChar> dictionary);
 	}
 }
 namespace IL {

@@ -68,11 +68,11 @@ namespace On
             {
                 // FillMesh takes the Mesh to populate; the hook gets the same argument and can
                 // change it before or after calling orig.
-                HookEndpointManager.Add<tk2dUIMask.hook_FillMesh>(typeof(global::tk2dUIMask).GetMethod("FillMesh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Mesh) }, null), value);
+                HookEndpointManager.Add<tk2dUIMask.hook_FillMesh>(typeof(global::tk2dUIMask).GetMethod("FillMesh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Mesh) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<tk2dUIMask.hook_FillMesh>(typeof(global::tk2dUIMask).GetMethod("FillMesh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Mesh) }, null), value);
+                HookEndpointManager.Remove<tk2dUIMask.hook_FillMesh>(typeof(global::tk2dUIMask).GetMethod("FillMesh", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Mesh) }, null), value);
             }
         }
 
@@ -101,5 +101,29 @@ namespace On
                 HookEndpointManager.Remove<tk2dUIMask.hook_Build>(typeof(global::tk2dUIMask).GetMethod("Build", new System.Type[] { }), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::tk2dUIMask self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::tk2dUIMask self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Build(global::tk2dUIMask self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Build(orig_Build orig, global::tk2dUIMask self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dUIMask self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dUIMask self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FillMesh(global::tk2dUIMask self, global::UnityEngine.Mesh mesh);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FillMesh(orig_FillMesh orig, global::tk2dUIMask self, global::UnityEngine.Mesh mesh);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDestroy(global::tk2dUIMask self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::tk2dUIMask self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDrawGizmosSelected(global::tk2dUIMask self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDrawGizmosSelected(orig_OnDrawGizmosSelected orig, global::tk2dUIMask self);
     }
 }

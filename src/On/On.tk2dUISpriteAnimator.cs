@@ -44,5 +44,13 @@ namespace On
                 HookEndpointManager.Remove<tk2dUISpriteAnimator.hook_LateUpdate>(typeof(global::tk2dUISpriteAnimator).GetMethod("LateUpdate", new System.Type[] { }), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dUISpriteAnimator self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dUISpriteAnimator self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_LateUpdate(global::tk2dUISpriteAnimator self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_LateUpdate(orig_LateUpdate orig, global::tk2dUISpriteAnimator self);
     }
 }

@@ -92,5 +92,37 @@ namespace On
             add => HookEndpointManager.Add<hook_SetState>(typeof(global::tk2dUIToggleButton).GetMethod("SetState", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             remove => HookEndpointManager.Remove<hook_SetState>(typeof(global::tk2dUIToggleButton).GetMethod("SetState", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ButtonClick(global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ButtonClick(orig_ButtonClick orig, global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ButtonDown(global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ButtonDown(orig_ButtonDown orig, global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ButtonToggle(global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ButtonToggle(orig_ButtonToggle orig, global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetState(global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetState(orig_SetState orig, global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::tk2dUIToggleButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::tk2dUIToggleButton self);
     }
 }

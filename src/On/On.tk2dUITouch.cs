@@ -20,11 +20,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<tk2dUITouch.hook_ctor_Touch>(typeof(global::tk2dUITouch).GetConstructor(new System.Type[] { typeof(UnityEngine.Touch) }), value);
+                HookEndpointManager.Add<tk2dUITouch.hook_ctor_Touch>(typeof(global::tk2dUITouch).GetConstructor(new System.Type[] { typeof(global::UnityEngine.Touch) }), value);
             }
             remove
             {
-                HookEndpointManager.Remove<tk2dUITouch.hook_ctor_Touch>(typeof(global::tk2dUITouch).GetConstructor(new System.Type[] { typeof(UnityEngine.Touch) }), value);
+                HookEndpointManager.Remove<tk2dUITouch.hook_ctor_Touch>(typeof(global::tk2dUITouch).GetConstructor(new System.Type[] { typeof(global::UnityEngine.Touch) }), value);
             }
         }
 
@@ -43,5 +43,13 @@ namespace On
                 HookEndpointManager.Remove<tk2dUITouch.hook_ToString>(typeof(global::tk2dUITouch).GetMethod("ToString", new System.Type[] { }), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor_Touch(global::tk2dUITouch self, global::UnityEngine.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor_Touch(orig_ctor_Touch orig, global::tk2dUITouch self, global::UnityEngine.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ToString(global::tk2dUITouch self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ToString(orig_ToString orig, global::tk2dUITouch self);
     }
 }

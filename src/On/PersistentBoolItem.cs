@@ -265,6 +265,22 @@ namespace On
 					}), value);
 				}
 			}
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult orig_BeginInvoke(global::PersistentBoolItem.BoolEvent self, bool flag, AsyncCallback asyncCallback, object obj);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::PersistentBoolItem.BoolEvent self, bool flag, AsyncCallback asyncCallback, object obj);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::PersistentBoolItem.BoolEvent self, object obj, IntPtr intPtr);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::PersistentBoolItem.BoolEvent self, object obj, IntPtr intPtr);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_EndInvoke(global::PersistentBoolItem.BoolEvent self, IAsyncResult iAsyncResult);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::PersistentBoolItem.BoolEvent self, IAsyncResult iAsyncResult);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_Invoke(global::PersistentBoolItem.BoolEvent self, bool flag);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_Invoke(orig_Invoke orig, global::PersistentBoolItem.BoolEvent self, bool flag);
 		}
 
 		public static partial class BoolRefEvent
@@ -358,6 +374,66 @@ namespace On
 					}), value);
 				}
 			}
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult orig_BeginInvoke(global::PersistentBoolItem.BoolRefEvent self, ref bool flag, AsyncCallback asyncCallback, object obj);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::PersistentBoolItem.BoolRefEvent self, ref bool flag, AsyncCallback asyncCallback, object obj);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::PersistentBoolItem.BoolRefEvent self, object obj, IntPtr intPtr);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::PersistentBoolItem.BoolRefEvent self, object obj, IntPtr intPtr);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_EndInvoke(global::PersistentBoolItem.BoolRefEvent self, ref bool flag, IAsyncResult iAsyncResult);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::PersistentBoolItem.BoolRefEvent self, ref bool flag, IAsyncResult iAsyncResult);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_Invoke(global::PersistentBoolItem.BoolRefEvent self, ref bool flag);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_Invoke(orig_Invoke orig, global::PersistentBoolItem.BoolRefEvent self, ref bool flag);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_LookForMyFSM(global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_LookForMyFSM(orig_LookForMyFSM orig, global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnDisable(global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnDisable(orig_OnDisable orig, global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnEnable(global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnEnable(orig_OnEnable orig, global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_PreSetup(global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_PreSetup(orig_PreSetup orig, global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ResetState(global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ResetState(orig_ResetState orig, global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_SaveState(global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SaveState(orig_SaveState orig, global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_SetMyID(global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SetMyID(orig_SetMyID orig, global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_UpdateActivatedFromFSM(global::PersistentBoolItem self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateActivatedFromFSM(orig_UpdateActivatedFromFSM orig, global::PersistentBoolItem self);
 	}
 }

@@ -135,5 +135,25 @@ namespace On
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float hook_sgn(PlanarRealtimeReflection.orig_sgn orig, float a);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_CreateSurfaceObjects(global::PlanarRealtimeReflection self, Camera camera, ref Camera camera1);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_CreateSurfaceObjects(orig_CreateSurfaceObjects orig, global::PlanarRealtimeReflection self, Camera camera, ref Camera camera1);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::PlanarRealtimeReflection self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::PlanarRealtimeReflection self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_OnDisable(global::PlanarRealtimeReflection self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_OnDisable(orig_OnDisable orig, global::PlanarRealtimeReflection self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_OnWillRenderObject(global::PlanarRealtimeReflection self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_OnWillRenderObject(orig_OnWillRenderObject orig, global::PlanarRealtimeReflection self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_UpdateCameraModes(global::PlanarRealtimeReflection self, Camera camera, Camera camera1);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_UpdateCameraModes(orig_UpdateCameraModes orig, global::PlanarRealtimeReflection self, Camera camera, Camera camera1);
 	}
 }

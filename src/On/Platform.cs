@@ -47,6 +47,22 @@ namespace On {
                 add => HookEndpointManager.Add(typeof(global::Platform.AchievementsFetchedDelegate).GetMethod("EndInvoke", new Type[] { typeof(IAsyncResult) }), value);
                 remove => HookEndpointManager.Remove(typeof(global::Platform.AchievementsFetchedDelegate).GetMethod("EndInvoke", new Type[] { typeof(IAsyncResult) }), value);
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::Platform.AchievementsFetchedDelegate self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Platform.AchievementsFetchedDelegate self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::Platform.AchievementsFetchedDelegate self, object obj, IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::Platform.AchievementsFetchedDelegate self, object obj, IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::Platform.AchievementsFetchedDelegate self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Platform.AchievementsFetchedDelegate self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::Platform.AchievementsFetchedDelegate self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::Platform.AchievementsFetchedDelegate self);
         }
 
         public static partial class GraphicsTierChangedDelegate {
@@ -73,6 +89,22 @@ namespace On {
                 add => HookEndpointManager.Add(typeof(global::Platform.GraphicsTierChangedDelegate).GetMethod("EndInvoke", new Type[] { typeof(IAsyncResult) }), value);
                 remove => HookEndpointManager.Remove(typeof(global::Platform.GraphicsTierChangedDelegate).GetMethod("EndInvoke", new Type[] { typeof(IAsyncResult) }), value);
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::Platform.GraphicsTierChangedDelegate self, global::Platform.GraphicsTiers graphicsTiers, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Platform.GraphicsTierChangedDelegate self, global::Platform.GraphicsTiers graphicsTiers, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::Platform.GraphicsTierChangedDelegate self, object obj, IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::Platform.GraphicsTierChangedDelegate self, object obj, IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::Platform.GraphicsTierChangedDelegate self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Platform.GraphicsTierChangedDelegate self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::Platform.GraphicsTierChangedDelegate self, global::Platform.GraphicsTiers graphicsTiers);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::Platform.GraphicsTierChangedDelegate self, global::Platform.GraphicsTiers graphicsTiers);
         }
 
         public static event hook_GetSystemLanguage GetSystemLanguage {
@@ -200,6 +232,22 @@ namespace On {
                 add => HookEndpointManager.Add(typeof(global::Platform.AcceptRejectInputStyleChangedDelegate).GetMethod("EndInvoke", new Type[] { typeof(IAsyncResult) }), value);
                 remove => HookEndpointManager.Remove(typeof(global::Platform.AcceptRejectInputStyleChangedDelegate).GetMethod("EndInvoke", new Type[] { typeof(IAsyncResult) }), value);
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::Platform.AcceptRejectInputStyleChangedDelegate self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Platform.AcceptRejectInputStyleChangedDelegate self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::Platform.AcceptRejectInputStyleChangedDelegate self, object obj, IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::Platform.AcceptRejectInputStyleChangedDelegate self, object obj, IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::Platform.AcceptRejectInputStyleChangedDelegate self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Platform.AcceptRejectInputStyleChangedDelegate self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::Platform.AcceptRejectInputStyleChangedDelegate self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::Platform.AcceptRejectInputStyleChangedDelegate self);
         }
 
         public static partial class OnEngagedDisplayInfoChanged {
@@ -222,6 +270,22 @@ namespace On {
                 add => HookEndpointManager.Add(typeof(global::Platform.OnEngagedDisplayInfoChanged).GetMethod("EndInvoke", new Type[] { typeof(IAsyncResult) }), value);
                 remove => HookEndpointManager.Remove(typeof(global::Platform.OnEngagedDisplayInfoChanged).GetMethod("EndInvoke", new Type[] { typeof(IAsyncResult) }), value);
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::Platform.OnEngagedDisplayInfoChanged self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Platform.OnEngagedDisplayInfoChanged self, AsyncCallback asyncCallback, object obj);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::Platform.OnEngagedDisplayInfoChanged self, object obj, IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::Platform.OnEngagedDisplayInfoChanged self, object obj, IntPtr intPtr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::Platform.OnEngagedDisplayInfoChanged self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Platform.OnEngagedDisplayInfoChanged self, IAsyncResult iAsyncResult);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::Platform.OnEngagedDisplayInfoChanged self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::Platform.OnEngagedDisplayInfoChanged self);
         }
 
         /// <summary>
@@ -290,5 +354,93 @@ namespace On {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_cctor();
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_cctor(orig_cctor orig);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AddSocialStat(global::Platform self, String @string, Int32 int32);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_AddSocialStat(orig_AddSocialStat orig, global::Platform self, String @string, Int32 int32);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AdjustGameSettings(global::Platform self, global::GameSettings gameSettings);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_AdjustGameSettings(orig_AdjustGameSettings orig, global::Platform self, global::GameSettings gameSettings);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AdjustGraphicsSettings(global::Platform self, global::GameSettings gameSettings);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_AdjustGraphicsSettings(orig_AdjustGraphicsSettings orig, global::Platform self, global::GameSettings gameSettings);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_BecomeCurrent(global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_BecomeCurrent(orig_BecomeCurrent orig, global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ChangeGraphicsTier(global::Platform self, global::Platform.GraphicsTiers graphicsTiers, Boolean boolean);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ChangeGraphicsTier(orig_ChangeGraphicsTier orig, global::Platform self, global::Platform.GraphicsTiers graphicsTiers, Boolean boolean);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ClearEngagement(global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ClearEngagement(orig_ClearEngagement orig, global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FlushSocialEvents(global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FlushSocialEvents(orig_FlushSocialEvents orig, global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetMaximumShaderLOD(global::Platform self, global::Platform.GraphicsTiers graphicsTiers);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetMaximumShaderLOD(orig_GetMaximumShaderLOD orig, global::Platform self, global::Platform.GraphicsTiers graphicsTiers);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetMenuAction(global::Platform self, Boolean boolean, Boolean boolean1, Boolean boolean2, Boolean boolean3, Boolean boolean4);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetMenuAction(orig_GetMenuAction orig, global::Platform self, Boolean boolean, Boolean boolean1, Boolean boolean2, Boolean boolean3, Boolean boolean4);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetSystemLanguage(global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetSystemLanguage(orig_GetSystemLanguage orig, global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_MountSaveStore(global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_MountSaveStore(orig_MountSaveStore orig, global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_NotifyEngagedDisplayInfoChanged(global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_NotifyEngagedDisplayInfoChanged(orig_NotifyEngagedDisplayInfoChanged orig, global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnAchievementsFetched(global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnAchievementsFetched(orig_OnAchievementsFetched orig, global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDestroy(global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnGraphicsTierChanged(global::Platform self, global::Platform.GraphicsTiers graphicsTiers);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnGraphicsTierChanged(orig_OnGraphicsTierChanged orig, global::Platform self, global::Platform.GraphicsTiers graphicsTiers);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetDisengageHandler(global::Platform self, global::Platform.IDisengageHandler iDisengageHandler);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetDisengageHandler(orig_SetDisengageHandler orig, global::Platform self, global::Platform.IDisengageHandler iDisengageHandler);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetSocialPresence(global::Platform self, String @string, Boolean boolean);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetSocialPresence(orig_SetSocialPresence orig, global::Platform self, String @string, Boolean boolean);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ShowNativeAchievementsDialog(global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ShowNativeAchievementsDialog(orig_ShowNativeAchievementsDialog orig, global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_UpdateWaitingForEngagement(global::Platform self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UpdateWaitingForEngagement(orig_UpdateWaitingForEngagement orig, global::Platform self);
     }
 }

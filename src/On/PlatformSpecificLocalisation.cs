@@ -24,5 +24,13 @@ namespace On {
             add => HookEndpointManager.Add<hook_Awake>(typeof(global::PlatformSpecificLocalisation).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
             remove => HookEndpointManager.Remove<hook_Awake>(typeof(global::PlatformSpecificLocalisation).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::PlatformSpecificLocalisation self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::PlatformSpecificLocalisation self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::PlatformSpecificLocalisation self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::PlatformSpecificLocalisation self);
     }
 }

@@ -26,5 +26,17 @@ public static partial class PlayMakerRPCProxy
         add => HookEndpointManager.Add(typeof(global::PlayMakerRPCProxy).GetMethod("ForwardEvent", new Type[1] { typeof(string) }), (Delegate)value);
         remove => HookEndpointManager.Remove(typeof(global::PlayMakerRPCProxy).GetMethod("ForwardEvent", new Type[1] { typeof(string) }), (Delegate)value);
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::PlayMakerRPCProxy self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::PlayMakerRPCProxy self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ForwardEvent(global::PlayMakerRPCProxy self, string str);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ForwardEvent(orig_ForwardEvent orig, global::PlayMakerRPCProxy self, string str);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Reset(global::PlayMakerRPCProxy self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Reset(orig_Reset orig, global::PlayMakerRPCProxy self);
 }
 #pragma warning restore CS0067 // The event is never used

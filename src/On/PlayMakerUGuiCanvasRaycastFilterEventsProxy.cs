@@ -22,6 +22,10 @@ namespace On
             add { HookEndpointManager.Add<hook_ctor>(Constructor, value); }
             remove { HookEndpointManager.Remove<hook_ctor>(Constructor, value); }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::PlayMakerUGuiCanvasRaycastFilterEventsProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::PlayMakerUGuiCanvasRaycastFilterEventsProxy self);
     }
 }
 

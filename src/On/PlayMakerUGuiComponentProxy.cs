@@ -146,5 +146,69 @@ namespace On
             add { HookEndpointManager.Add<hook_GetEventString>(PrivateMethod("GetEventString"), value); }
             remove { HookEndpointManager.Remove<hook_GetEventString>(PrivateMethod("GetEventString"), value); }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DoesTargetImplementsEvent(global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DoesTargetImplementsEvent(orig_DoesTargetImplementsEvent orig, global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FirePlayMakerEvent(global::PlayMakerUGuiComponentProxy self, FsmEventData fsmEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FirePlayMakerEvent(orig_FirePlayMakerEvent orig, global::PlayMakerUGuiComponentProxy self, FsmEventData fsmEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetEventString(global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetEventString(orig_GetEventString orig, global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnClick(global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnClick(orig_OnClick orig, global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_onEndEdit(global::PlayMakerUGuiComponentProxy self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_onEndEdit(orig_onEndEdit orig, global::PlayMakerUGuiComponentProxy self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnValueChanged_bool(global::PlayMakerUGuiComponentProxy self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnValueChanged_bool(orig_OnValueChanged_bool orig, global::PlayMakerUGuiComponentProxy self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnValueChanged_float(global::PlayMakerUGuiComponentProxy self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnValueChanged_float(orig_OnValueChanged_float orig, global::PlayMakerUGuiComponentProxy self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetFsmVariable_bool(global::PlayMakerUGuiComponentProxy self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetFsmVariable_bool(orig_SetFsmVariable_bool orig, global::PlayMakerUGuiComponentProxy self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetFsmVariable_float(global::PlayMakerUGuiComponentProxy self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetFsmVariable_float(orig_SetFsmVariable_float orig, global::PlayMakerUGuiComponentProxy self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetFsmVariable_string(global::PlayMakerUGuiComponentProxy self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetFsmVariable_string(orig_SetFsmVariable_string orig, global::PlayMakerUGuiComponentProxy self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetupEventTarget(global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetupEventTarget(orig_SetupEventTarget orig, global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetupUiListeners(global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetupUiListeners(orig_SetupUiListeners orig, global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetupVariableTarget(global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetupVariableTarget(orig_SetupVariableTarget orig, global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::PlayMakerUGuiComponentProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::PlayMakerUGuiComponentProxy self);
     }
 }

@@ -18,9 +18,17 @@ namespace On
         {
             // Add and Remove resolve the same public OnDrop overload, so one handler detaches only
             // what it attached.
-            add => HookEndpointManager.Add<hook_OnDrop>(typeof(global::PlayMakerUGuiDropEventsProxy).GetMethod("OnDrop", new Type[] {typeof(UnityEngine.EventSystems.PointerEventData)}), value);
-            remove => HookEndpointManager.Remove<hook_OnDrop>(typeof(global::PlayMakerUGuiDropEventsProxy).GetMethod("OnDrop", new Type[] {typeof(UnityEngine.EventSystems.PointerEventData)}), value);
+            add => HookEndpointManager.Add<hook_OnDrop>(typeof(global::PlayMakerUGuiDropEventsProxy).GetMethod("OnDrop", new Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}), value);
+            remove => HookEndpointManager.Remove<hook_OnDrop>(typeof(global::PlayMakerUGuiDropEventsProxy).GetMethod("OnDrop", new Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}), value);
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::PlayMakerUGuiDropEventsProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::PlayMakerUGuiDropEventsProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDrop(global::PlayMakerUGuiDropEventsProxy self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDrop(orig_OnDrop orig, global::PlayMakerUGuiDropEventsProxy self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
     }
 }

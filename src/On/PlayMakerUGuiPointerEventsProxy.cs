@@ -115,6 +115,30 @@ namespace On
                 {typeof(global::UnityEngine.EventSystems.PointerEventData)}), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::PlayMakerUGuiPointerEventsProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::PlayMakerUGuiPointerEventsProxy self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnPointerClick(global::PlayMakerUGuiPointerEventsProxy self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnPointerClick(orig_OnPointerClick orig, global::PlayMakerUGuiPointerEventsProxy self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnPointerDown(global::PlayMakerUGuiPointerEventsProxy self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnPointerDown(orig_OnPointerDown orig, global::PlayMakerUGuiPointerEventsProxy self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnPointerEnter(global::PlayMakerUGuiPointerEventsProxy self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnPointerEnter(orig_OnPointerEnter orig, global::PlayMakerUGuiPointerEventsProxy self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnPointerExit(global::PlayMakerUGuiPointerEventsProxy self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnPointerExit(orig_OnPointerExit orig, global::PlayMakerUGuiPointerEventsProxy self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnPointerUp(global::PlayMakerUGuiPointerEventsProxy self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnPointerUp(orig_OnPointerUp orig, global::PlayMakerUGuiPointerEventsProxy self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
     }
 } //namespace On
 namespace IL

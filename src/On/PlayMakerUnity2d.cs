@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using MonoMod.RuntimeDetour.HookGen;
-using ReflectionHelper = MonoMod.Utils.ReflectionHelper;
 namespace On {
     public static partial class PlayMakerUnity2d {
         /// <summary>
@@ -54,6 +53,22 @@ namespace On {
         /// that value through.
         /// </summary>
         public static event hook_isAvailable isAvailable { add => HookEndpointManager.Add<hook_isAvailable>(typeof(global::PlayMakerUnity2d).GetMethod("isAvailable", new Type[] { }), (Delegate)value); remove => HookEndpointManager.Remove<hook_isAvailable>(typeof(global::PlayMakerUnity2d).GetMethod("isAvailable", new Type[] { }), (Delegate)value); }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::PlayMakerUnity2d self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::PlayMakerUnity2d self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::PlayMakerUnity2d self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::PlayMakerUnity2d self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetLastRaycastHitInfo(global::PlayMakerUnity2d self, global::HutongGames.PlayMaker.Fsm fsm);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetLastRaycastHitInfo(orig_GetLastRaycastHitInfo orig, global::PlayMakerUnity2d self, global::HutongGames.PlayMaker.Fsm fsm);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnLevelWasLoaded(global::PlayMakerUnity2d self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnLevelWasLoaded(orig_OnLevelWasLoaded orig, global::PlayMakerUnity2d self, int num);
     }
 }
 namespace IL {
@@ -61,7 +76,6 @@ namespace IL {
     using global::System.Collections.Generic;
     using global::System.Linq;
     using global::System.Text;
-    using ReflectionHelper = global::MonoMod.Utils.ReflectionHelper;
     using global::MonoMod.RuntimeDetour.HookGen;
     /// <summary>
     /// Each event re-resolves its target through reflection on both add and remove, so a

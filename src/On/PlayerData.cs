@@ -411,12 +411,12 @@ namespace On {
 		///<summary>A delegate which is equivalent to the PlayerData method GetVector3.</summary>
         /// <param name="self">The <see cref="PlayerData"/> instance to use for this method.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_GetVector3(global::PlayerData self, string stringName);
+        public delegate global::UnityEngine.Vector3 orig_GetVector3(global::PlayerData self, string stringName);
         ///<summary>A detour delegate which is equivalent to the PlayerData method GetVector3.</summary>
         /// <param name="orig">The original method.</param>
         /// <param name="self">The <see cref="PlayerData"/> instance to use for this method.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_GetVector3(orig_GetVector3 orig, global::PlayerData self, string stringName);
+        public delegate global::UnityEngine.Vector3 hook_GetVector3(orig_GetVector3 orig, global::PlayerData self, string stringName);
         ///<summary>An event which is equivalent to the PlayerData method GetVector3.</summary>
         public static event hook_GetVector3 GetVector3 {
             // GetVector3 returns UnityEngine.Vector3, a value type. The handler returns its own

@@ -294,4 +294,64 @@ public static partial class PlayerPrefsSharedData
 			HookEndpointManager.Remove<hook_Save>(typeof(global::PlayerPrefsSharedData).GetMethod("Save", new Type[0]), (Delegate)value);
 		}
 	}
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_ctor(global::PlayerPrefsSharedData self, byte[] bArray);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_ctor(orig_ctor orig, global::PlayerPrefsSharedData self, byte[] bArray);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_DeleteAll(global::PlayerPrefsSharedData self);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_DeleteAll(orig_DeleteAll orig, global::PlayerPrefsSharedData self);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_DeleteKey(global::PlayerPrefsSharedData self, string str);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_DeleteKey(orig_DeleteKey orig, global::PlayerPrefsSharedData self, string str);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_GetBool(global::PlayerPrefsSharedData self, string str, bool flag);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_GetBool(orig_GetBool orig, global::PlayerPrefsSharedData self, string str, bool flag);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_GetFloat(global::PlayerPrefsSharedData self, string str, float value);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_GetFloat(orig_GetFloat orig, global::PlayerPrefsSharedData self, string str, float value);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_GetInt(global::PlayerPrefsSharedData self, string str, int num);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_GetInt(orig_GetInt orig, global::PlayerPrefsSharedData self, string str, int num);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_GetString(global::PlayerPrefsSharedData self, string str, string str1);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_GetString(orig_GetString orig, global::PlayerPrefsSharedData self, string str, string str1);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_HasKey(global::PlayerPrefsSharedData self, string str);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_HasKey(orig_HasKey orig, global::PlayerPrefsSharedData self, string str);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_ReadEncrypted(global::PlayerPrefsSharedData self, string str);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_ReadEncrypted(orig_ReadEncrypted orig, global::PlayerPrefsSharedData self, string str);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_Save(global::PlayerPrefsSharedData self);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_Save(orig_Save orig, global::PlayerPrefsSharedData self);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_SetBool(global::PlayerPrefsSharedData self, string str, bool flag);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_SetBool(orig_SetBool orig, global::PlayerPrefsSharedData self, string str, bool flag);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_SetFloat(global::PlayerPrefsSharedData self, string str, float value);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_SetFloat(orig_SetFloat orig, global::PlayerPrefsSharedData self, string str, float value);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_SetInt(global::PlayerPrefsSharedData self, string str, int num);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_SetInt(orig_SetInt orig, global::PlayerPrefsSharedData self, string str, int num);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_SetString(global::PlayerPrefsSharedData self, string str, string str1);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_SetString(orig_SetString orig, global::PlayerPrefsSharedData self, string str, string str1);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void orig_WriteEncrypted(global::PlayerPrefsSharedData self, string str, string str1);
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public delegate void hook_WriteEncrypted(orig_WriteEncrypted orig, global::PlayerPrefsSharedData self, string str, string str1);
 }

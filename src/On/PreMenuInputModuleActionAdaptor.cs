@@ -24,6 +24,10 @@ namespace On {
 					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::PreMenuInputModuleActionAdaptor.PreMenuInputModuleActions).GetConstructor(new global::System.Type[] {  }), value);
                 }
             }
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::PreMenuInputModuleActionAdaptor.PreMenuInputModuleActions self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::PreMenuInputModuleActionAdaptor.PreMenuInputModuleActions self);
         }
 
         /// <summary>
@@ -102,5 +106,25 @@ namespace On {
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DestroyActions>(typeof(global::PreMenuInputModuleActionAdaptor).GetMethod("DestroyActions", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateActions(global::PreMenuInputModuleActionAdaptor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateActions(orig_CreateActions orig, global::PreMenuInputModuleActionAdaptor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::PreMenuInputModuleActionAdaptor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::PreMenuInputModuleActionAdaptor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DestroyActions(global::PreMenuInputModuleActionAdaptor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DestroyActions(orig_DestroyActions orig, global::PreMenuInputModuleActionAdaptor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::PreMenuInputModuleActionAdaptor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::PreMenuInputModuleActionAdaptor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::PreMenuInputModuleActionAdaptor self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::PreMenuInputModuleActionAdaptor self);
     }
 }

@@ -38,11 +38,11 @@ namespace On
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDefaultHighlight>((System.Reflection.MethodBase)typeof(global::PreselectOption).GetMethod("SetDefaultHighlight", new System.Type[] { typeof(UnityEngine.UI.Button) }), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDefaultHighlight>((System.Reflection.MethodBase)typeof(global::PreselectOption).GetMethod("SetDefaultHighlight", new System.Type[] { typeof(global::UnityEngine.UI.Button) }), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDefaultHighlight>((System.Reflection.MethodBase)typeof(global::PreselectOption).GetMethod("SetDefaultHighlight", new System.Type[] { typeof(UnityEngine.UI.Button) }), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDefaultHighlight>((System.Reflection.MethodBase)typeof(global::PreselectOption).GetMethod("SetDefaultHighlight", new System.Type[] { typeof(global::UnityEngine.UI.Button) }), value);
 			}
 		}
 		public static event hook_DeselectAll DeselectAll
@@ -71,5 +71,25 @@ namespace On
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ForceDeselect>((System.Reflection.MethodBase)typeof(global::PreselectOption).GetMethod("ForceDeselect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::PreselectOption self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::PreselectOption self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_DeselectAll(global::PreselectOption self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_DeselectAll(orig_DeselectAll orig, global::PreselectOption self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ForceDeselect(global::PreselectOption self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ForceDeselect(orig_ForceDeselect orig, global::PreselectOption self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_HighlightDefault(global::PreselectOption self, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_HighlightDefault(orig_HighlightDefault orig, global::PreselectOption self, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_SetDefaultHighlight(global::PreselectOption self, global::UnityEngine.UI.Button button);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SetDefaultHighlight(orig_SetDefaultHighlight orig, global::PreselectOption self, global::UnityEngine.UI.Button button);
 	}
 }

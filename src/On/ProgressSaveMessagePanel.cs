@@ -32,5 +32,13 @@ namespace On
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnable>((System.Reflection.MethodBase)typeof(global::ProgressSaveMessagePanel).GetMethod("OnEnable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::ProgressSaveMessagePanel self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::ProgressSaveMessagePanel self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnEnable(global::ProgressSaveMessagePanel self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnEnable(orig_OnEnable orig, global::ProgressSaveMessagePanel self);
 	}
 }

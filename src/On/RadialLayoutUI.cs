@@ -76,5 +76,25 @@ namespace On
 				HookEndpointManager.Remove<RadialLayoutUI.hook_UpdateUI>(typeof(global::RadialLayoutUI).GetMethod("UpdateUI", new Type[0]), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::RadialLayoutUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::RadialLayoutUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_HasValueChanged(global::RadialLayoutUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_HasValueChanged(orig_HasValueChanged orig, global::RadialLayoutUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnTransformChildrenChanged(global::RadialLayoutUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnTransformChildrenChanged(orig_OnTransformChildrenChanged orig, global::RadialLayoutUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Update(global::RadialLayoutUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Update(orig_Update orig, global::RadialLayoutUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_UpdateUI(global::RadialLayoutUI self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateUI(orig_UpdateUI orig, global::RadialLayoutUI self);
 	}
 }

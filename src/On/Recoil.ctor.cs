@@ -253,6 +253,22 @@ namespace On
 					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.FreezeEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Recoil.FreezeEvent).GetMethod("EndInvoke", new global::System.Type[1] { typeof(global::System.IAsyncResult) }), (global::System.Delegate)value);
 				}
 			}
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult orig_BeginInvoke(global::Recoil.FreezeEvent self, global::System.AsyncCallback asyncCallback, object obj);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Recoil.FreezeEvent self, global::System.AsyncCallback asyncCallback, object obj);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::Recoil.FreezeEvent self, object obj, global::System.IntPtr intPtr);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::Recoil.FreezeEvent self, object obj, global::System.IntPtr intPtr);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_EndInvoke(global::Recoil.FreezeEvent self, global::System.IAsyncResult iAsyncResult);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Recoil.FreezeEvent self, global::System.IAsyncResult iAsyncResult);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_Invoke(global::Recoil.FreezeEvent self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_Invoke(orig_Invoke orig, global::Recoil.FreezeEvent self);
 		}
 
 		public static partial class CancelRecoilEvent
@@ -330,6 +346,70 @@ namespace On
 					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.CancelRecoilEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Recoil.CancelRecoilEvent).GetMethod("EndInvoke", new global::System.Type[1] { typeof(global::System.IAsyncResult) }), (global::System.Delegate)value);
 				}
 			}
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult orig_BeginInvoke(global::Recoil.CancelRecoilEvent self, global::System.AsyncCallback asyncCallback, object obj);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Recoil.CancelRecoilEvent self, global::System.AsyncCallback asyncCallback, object obj);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::Recoil.CancelRecoilEvent self, object obj, global::System.IntPtr intPtr);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::Recoil.CancelRecoilEvent self, object obj, global::System.IntPtr intPtr);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_EndInvoke(global::Recoil.CancelRecoilEvent self, global::System.IAsyncResult iAsyncResult);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Recoil.CancelRecoilEvent self, global::System.IAsyncResult iAsyncResult);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_Invoke(global::Recoil.CancelRecoilEvent self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_Invoke(orig_Invoke orig, global::Recoil.CancelRecoilEvent self);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_CancelRecoil(global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_CancelRecoil(orig_CancelRecoil orig, global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_FixedUpdate(global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Freeze(global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Freeze(orig_Freeze orig, global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnEnable(global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnEnable(orig_OnEnable orig, global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_RecoilByDamage(global::Recoil self, global::HitInstance hitInstance);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_RecoilByDamage(orig_RecoilByDamage orig, global::Recoil self, global::HitInstance hitInstance);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_RecoilByDirection(global::Recoil self, int num, float value);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_RecoilByDirection(orig_RecoilByDirection orig, global::Recoil self, int num, float value);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_RecoilByHealthManagerFSMParameters(global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_RecoilByHealthManagerFSMParameters(orig_RecoilByHealthManagerFSMParameters orig, global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Reset(global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Reset(orig_Reset orig, global::Recoil self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_SetRecoilSpeed(global::Recoil self, float value);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SetRecoilSpeed(orig_SetRecoilSpeed orig, global::Recoil self, float value);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_UpdatePhysics(global::Recoil self, float value);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdatePhysics(orig_UpdatePhysics orig, global::Recoil self, float value);
 	}
 }

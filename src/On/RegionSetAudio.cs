@@ -18,5 +18,9 @@ namespace On{
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::RegionSetAudio).GetConstructor(new Type[] {}), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::RegionSetAudio self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::RegionSetAudio self);
     }
 }

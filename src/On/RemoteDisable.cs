@@ -29,5 +29,13 @@ namespace On
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoteDisableObject>((System.Reflection.MethodBase)typeof(global::RemoteDisable).GetMethod("RemoteDisableObject", new System.Type[] {  }), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::RemoteDisable self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::RemoteDisable self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_RemoteDisableObject(global::RemoteDisable self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_RemoteDisableObject(orig_RemoteDisableObject orig, global::RemoteDisable self);
 	}
 }

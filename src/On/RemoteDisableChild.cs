@@ -47,5 +47,17 @@ namespace On
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoteEnableObject>((System.Reflection.MethodBase)typeof(global::RemoteDisableChild).GetMethod("RemoteEnableObject", new System.Type[] {  }), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::RemoteDisableChild self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::RemoteDisableChild self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_RemoteDisableObject(global::RemoteDisableChild self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_RemoteDisableObject(orig_RemoteDisableObject orig, global::RemoteDisableChild self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_RemoteEnableObject(global::RemoteDisableChild self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_RemoteEnableObject(orig_RemoteEnableObject orig, global::RemoteDisableChild self);
 	}
 }

@@ -14,7 +14,6 @@ namespace On {
     using global::MonoMod.Cil;
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
-    using global::MonoMod.Utils;
 
 
     /// <summary>
@@ -51,5 +50,13 @@ namespace On {
                 HookEndpointManager.Remove<hook_Start>(typeof(global::RequestFadeSceneIn).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::RequestFadeSceneIn self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::RequestFadeSceneIn self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::RequestFadeSceneIn self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::RequestFadeSceneIn self);
     }
 }

@@ -1,5 +1,5 @@
 namespace On {
-    using UnityEngine;
+    using global::UnityEngine;
     using global::System;
     using global::System.Collections;
     using global::System.Reflection;
@@ -34,5 +34,9 @@ namespace On {
             }
         }
         #endregion
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::RespawnMarker self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::RespawnMarker self);
     }
 }

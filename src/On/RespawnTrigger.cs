@@ -1,6 +1,6 @@
 namespace On {
     using global::System;
-    using UnityEngine;
+    using global::UnityEngine;
     using global::System.Collections;
     using global::System.Reflection;
     using global::System.Runtime.Serialization;
@@ -77,5 +77,17 @@ namespace On {
             }
         }
         #endregion
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::RespawnTrigger self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::RespawnTrigger self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::RespawnTrigger self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::RespawnTrigger self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::RespawnTrigger self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::RespawnTrigger self);
     }
 }

@@ -144,5 +144,9 @@ namespace On
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(SaveDataUpgradeHandler.orig_cctor orig);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_wb(object obj);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void wb(orig_wb orig, object obj);
     }
 }

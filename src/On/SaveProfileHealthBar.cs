@@ -27,5 +27,17 @@ namespace On {
 			add => HookEndpointManager.Add<hook_showHealth>(typeof(global::SaveProfileHealthBar).GetMethod("showHealth", new Type[] {typeof(System.Int32), typeof(System.Boolean)}), value);
 			remove => HookEndpointManager.Remove<hook_showHealth>(typeof(global::SaveProfileHealthBar).GetMethod("showHealth", new Type[] {typeof(System.Int32), typeof(System.Boolean)}), value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::SaveProfileHealthBar self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::SaveProfileHealthBar self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::SaveProfileHealthBar self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::SaveProfileHealthBar self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_showHealth(global::SaveProfileHealthBar self, int num, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_showHealth(orig_showHealth orig, global::SaveProfileHealthBar self, int num, bool flag);
 	}
 }

@@ -28,5 +28,17 @@ namespace On {
 			add => HookEndpointManager.Add<hook_showMPSlots>(typeof(global::SaveProfileMPSlots).GetMethod("showMPSlots", new Type[] {typeof(System.Int32), typeof(System.Boolean)}), value);
 			remove => HookEndpointManager.Remove<hook_showMPSlots>(typeof(global::SaveProfileMPSlots).GetMethod("showMPSlots", new Type[] {typeof(System.Int32), typeof(System.Boolean)}), value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::SaveProfileMPSlots self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::SaveProfileMPSlots self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::SaveProfileMPSlots self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::SaveProfileMPSlots self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_showMPSlots(global::SaveProfileMPSlots self, int num, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_showMPSlots(orig_showMPSlots orig, global::SaveProfileMPSlots self, int num, bool flag);
 	}
 }

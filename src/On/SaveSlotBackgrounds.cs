@@ -27,5 +27,17 @@ namespace On {
 			add => HookEndpointManager.Add<hook_GetBackground_MapZone>(typeof(global::SaveSlotBackgrounds).GetMethod("GetBackground", new Type[] {typeof(global::GlobalEnums.MapZone)}), value);
 			remove => HookEndpointManager.Remove<hook_GetBackground_MapZone>(typeof(global::SaveSlotBackgrounds).GetMethod("GetBackground", new Type[] {typeof(global::GlobalEnums.MapZone)}), value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::SaveSlotBackgrounds self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::SaveSlotBackgrounds self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_GetBackground_MapZone(global::SaveSlotBackgrounds self, global::GlobalEnums.MapZone mapZone);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_GetBackground_MapZone(orig_GetBackground_MapZone orig, global::SaveSlotBackgrounds self, global::GlobalEnums.MapZone mapZone);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_GetBackground_string(global::SaveSlotBackgrounds self, string str);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_GetBackground_string(orig_GetBackground_string orig, global::SaveSlotBackgrounds self, string str);
 	}
 }

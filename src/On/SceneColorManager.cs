@@ -164,19 +164,19 @@ namespace On {
         /// runtime.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Keyframe orig_AverageKeyframe(UnityEngine.Keyframe a, UnityEngine.Keyframe b, float factor);
+        public delegate global::UnityEngine.Keyframe orig_AverageKeyframe(global::UnityEngine.Keyframe a, global::UnityEngine.Keyframe b, float factor);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate AnimationCurve orig_CreateCurveFromKeyframes(System.Collections.Generic.IList<UnityEngine.Keyframe[]> keyframePairs, float factor);
+        public delegate AnimationCurve orig_CreateCurveFromKeyframes(System.Collections.Generic.IList<global::UnityEngine.Keyframe[]> keyframePairs, float factor);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Keyframe orig_CreatePair(UnityEngine.Keyframe kf, AnimationCurve curve);
+        public delegate global::UnityEngine.Keyframe orig_CreatePair(global::UnityEngine.Keyframe kf, AnimationCurve curve);
         /// <summary>
         /// Instance methods are absent from this group. Static targets have no self parameter, so
         /// their orig signature is the method signature unchanged.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<UnityEngine.Keyframe[]> orig_PairKeyframes(AnimationCurve curveA, AnimationCurve curveB);
+        public delegate System.Collections.Generic.List<global::UnityEngine.Keyframe[]> orig_PairKeyframes(AnimationCurve curveA, AnimationCurve curveB);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<UnityEngine.Keyframe[]> orig_SimplePairKeyframes(AnimationCurve curveA, AnimationCurve curveB);
+        public delegate System.Collections.Generic.List<global::UnityEngine.Keyframe[]> orig_SimplePairKeyframes(AnimationCurve curveA, AnimationCurve curveB);
 
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace On {
         /// without calling orig skips the original method entirely.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Keyframe hook_AverageKeyframe(orig_AverageKeyframe orig, Keyframe a, Keyframe b, float factor);
+        public delegate global::UnityEngine.Keyframe hook_AverageKeyframe(orig_AverageKeyframe orig, Keyframe a, Keyframe b, float factor);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate AnimationCurve hook_CreateCurveFromKeyframes(orig_CreateCurveFromKeyframes orig, IList<Keyframe[]> keyframePairs, float factor);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -197,5 +197,77 @@ namespace On {
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate List<Keyframe[]> hook_SimplePairKeyframes(orig_SimplePairKeyframes orig, AnimationCurve curveA, AnimationCurve curveB);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EditorHasChanged(global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EditorHasChanged(orig_EditorHasChanged orig, global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FinishBufferPeriod(global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FinishBufferPeriod(orig_FinishBufferPeriod orig, global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ForceRefresh(global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ForceRefresh(orig_ForceRefresh orig, global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GameInit(global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GameInit(orig_GameInit orig, global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_MarkerActive(global::SceneColorManager self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_MarkerActive(orig_MarkerActive orig, global::SceneColorManager self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnLevelUnload(global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnLevelUnload(orig_OnLevelUnload orig, global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PairCurvesKeyframes(global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PairCurvesKeyframes(orig_PairCurvesKeyframes orig, global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PairedListsInitiated(global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PairedListsInitiated(orig_PairedListsInitiated orig, global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SceneInit(global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SceneInit(orig_SceneInit orig, global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetFactor(global::SceneColorManager self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetFactor(orig_SetFactor orig, global::SceneColorManager self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetSaturationA(global::SceneColorManager self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetSaturationA(orig_SetSaturationA orig, global::SceneColorManager self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetSaturationB(global::SceneColorManager self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetSaturationB(orig_SetSaturationB orig, global::SceneColorManager self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateSceneType(global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateSceneType(orig_UpdateSceneType orig, global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateScript(global::SceneColorManager self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateScript(orig_UpdateScript orig, global::SceneColorManager self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateScriptParameters(global::SceneColorManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateScriptParameters(orig_UpdateScriptParameters orig, global::SceneColorManager self);
     }
 }

@@ -104,8 +104,48 @@ namespace On {
         /// UpdateSceneSettings is matched by its single SceneManagerSettings parameter.
         /// </summary>
         public static event hook_UpdateSceneSettings UpdateSceneSettings {
-            add => HookEndpointManager.Add<hook_UpdateSceneSettings>(typeof(global::SceneManager).GetMethod("UpdateSceneSettings", new Type[] { typeof(SceneManagerSettings) }), value);
-            remove => HookEndpointManager.Remove<hook_UpdateSceneSettings>(typeof(global::SceneManager).GetMethod("UpdateSceneSettings", new Type[] { typeof(SceneManagerSettings) }), value);
+            add => HookEndpointManager.Add<hook_UpdateSceneSettings>(typeof(global::SceneManager).GetMethod("UpdateSceneSettings", new Type[] { typeof(global::SceneManagerSettings) }), value);
+            remove => HookEndpointManager.Remove<hook_UpdateSceneSettings>(typeof(global::SceneManager).GetMethod("UpdateSceneSettings", new Type[] { typeof(global::SceneManagerSettings) }), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_AddSceneMapped(global::SceneManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AddSceneMapped(orig_AddSceneMapped orig, global::SceneManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_AdjustSaturation(global::SceneManager self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AdjustSaturation(orig_AdjustSaturation orig, global::SceneManager self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::SceneManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::SceneManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DrawBlackBorders(global::SceneManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DrawBlackBorders(orig_DrawBlackBorders orig, global::SceneManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetDarknessLevel(global::SceneManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetDarknessLevel(orig_GetDarknessLevel orig, global::SceneManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PrintDebugInfo(global::SceneManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PrintDebugInfo(orig_PrintDebugInfo orig, global::SceneManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetWindy(global::SceneManager self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetWindy(orig_SetWindy orig, global::SceneManager self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::SceneManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::SceneManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::SceneManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::SceneManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateSceneSettings(global::SceneManager self, global::SceneManagerSettings sceneManagerSettings);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateSceneSettings(orig_UpdateSceneSettings orig, global::SceneManager self, global::SceneManagerSettings sceneManagerSettings);
     }
 }

@@ -30,6 +30,10 @@ namespace On
                     typeof(AsyncOperation)
                 }), value);
             }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::ScenePreloader.SceneLoadOp self, string str, AsyncOperation asyncOperation);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::ScenePreloader.SceneLoadOp self, string str, AsyncOperation asyncOperation);
         }
 
         /// <summary>
@@ -143,6 +147,22 @@ namespace On
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::ScenePreloader self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::ScenePreloader self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LoadRoutine(global::ScenePreloader self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LoadRoutine(orig_LoadRoutine orig, global::ScenePreloader self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnGUI(global::ScenePreloader self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnGUI(orig_OnGUI orig, global::ScenePreloader self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::ScenePreloader self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::ScenePreloader self);
     }
 }
 

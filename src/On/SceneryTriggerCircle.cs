@@ -100,5 +100,21 @@ namespace On
                         }, null), value);
                     }
                 }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::SceneryTriggerCircle self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::SceneryTriggerCircle self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::SceneryTriggerCircle self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::SceneryTriggerCircle self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RandomizePitch(global::SceneryTriggerCircle self, AudioSource audioSource, Single single, Single single1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RandomizePitch(orig_RandomizePitch orig, global::SceneryTriggerCircle self, AudioSource audioSource, Single single, Single single1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ResetPitch(global::SceneryTriggerCircle self, AudioSource audioSource);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ResetPitch(orig_ResetPitch orig, global::SceneryTriggerCircle self, AudioSource audioSource);
     }
 }

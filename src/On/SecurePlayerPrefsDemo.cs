@@ -25,4 +25,12 @@ public static partial class SecurePlayerPrefsDemo {
         add => HookEndpointManager.Add<hook_Start>(typeof(global::SecurePlayerPrefsDemo).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         remove => HookEndpointManager.Remove<hook_Start>(typeof(global::SecurePlayerPrefsDemo).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::SecurePlayerPrefsDemo self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::SecurePlayerPrefsDemo self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Start(global::SecurePlayerPrefsDemo self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Start(orig_Start orig, global::SecurePlayerPrefsDemo self);
 }

@@ -57,6 +57,18 @@ namespace On
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SendEnemyMessageTrigger.hook_FixedUpdate>(typeof(global::SendEnemyMessageTrigger).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::SendEnemyMessageTrigger self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::SendEnemyMessageTrigger self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_FixedUpdate(global::SendEnemyMessageTrigger self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::SendEnemyMessageTrigger self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::SendEnemyMessageTrigger self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::SendEnemyMessageTrigger self);
 	}
 }
 

@@ -20,6 +20,10 @@ namespace On
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SendFSMEventOnEntry.hook_ctor>(typeof(global::SendFSMEventOnEntry).GetConstructor(new global::System.Type[0]), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::SendFSMEventOnEntry self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::SendFSMEventOnEntry self);
 	}
 }
 

@@ -7,8 +7,6 @@ using HutongGames.PlayMaker.Actions;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using Modding.Patches;
-using Modding.Patches.FSMEdits;
 using UnityEngine;
 using ILSetDamageOverride = IL.SetDamageOverride;
 namespace On {

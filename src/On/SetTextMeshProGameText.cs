@@ -38,5 +38,21 @@ namespace On {
             add => HookEndpointManager.Add<SetTextMeshProGameText.hook_UpdateText>(typeof(global::SetTextMeshProGameText).GetMethod("UpdateText", new Type[] {}), value);
             remove => HookEndpointManager.Remove<SetTextMeshProGameText.hook_UpdateText>(typeof(global::SetTextMeshProGameText).GetMethod("UpdateText", new Type[] {}), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::SetTextMeshProGameText self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::SetTextMeshProGameText self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::SetTextMeshProGameText self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::SetTextMeshProGameText self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::SetTextMeshProGameText self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::SetTextMeshProGameText self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateText(global::SetTextMeshProGameText self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateText(orig_UpdateText orig, global::SetTextMeshProGameText self);
     }
 }

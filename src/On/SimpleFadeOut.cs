@@ -1,6 +1,6 @@
 namespace On {
     using global::System;
-    using UnityEngine;
+    using global::UnityEngine;
     using global::System.Collections;
     using global::System.Reflection;
     using global::System.Runtime.Serialization;
@@ -123,5 +123,25 @@ namespace On {
             }
         }
         #endregion
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::SimpleFadeOut self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::SimpleFadeOut self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::SimpleFadeOut self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::SimpleFadeOut self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FadeOut(global::SimpleFadeOut self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FadeOut(orig_FadeOut orig, global::SimpleFadeOut self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::SimpleFadeOut self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::SimpleFadeOut self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::SimpleFadeOut self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::SimpleFadeOut self);
     }
 }

@@ -41,5 +41,25 @@ namespace On
             add => HookEndpointManager.Add<hook_FlingObjects>(typeof(global::StalactiteControl).GetMethod("FlingObjects", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             remove => HookEndpointManager.Remove<hook_FlingObjects>(typeof(global::StalactiteControl).GetMethod("FlingObjects", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::StalactiteControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::StalactiteControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::StalactiteControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::StalactiteControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Fall(global::StalactiteControl self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Fall(orig_Fall orig, global::StalactiteControl self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FlingObjects(global::StalactiteControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FlingObjects(orig_FlingObjects orig, global::StalactiteControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::StalactiteControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::StalactiteControl self);
     }
 }

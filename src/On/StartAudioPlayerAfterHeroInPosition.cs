@@ -17,4 +17,12 @@ public static partial class StartAudioPlayerAfterHeroInPosition {
         add => HookEndpointManager.Add<hook_Start>(typeof(global::StartAudioPlayerAfterHeroInPosition).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         remove => HookEndpointManager.Remove<hook_Start>(typeof(global::StartAudioPlayerAfterHeroInPosition).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::StartAudioPlayerAfterHeroInPosition self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::StartAudioPlayerAfterHeroInPosition self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Start(global::StartAudioPlayerAfterHeroInPosition self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Start(orig_Start orig, global::StartAudioPlayerAfterHeroInPosition self);
 }

@@ -77,5 +77,21 @@ namespace On
 				HookEndpointManager.Remove<StartGameEventTrigger.hook_IsFulfilled>(typeof(global::StartGameEventTrigger).GetMethod("IsFulfilled", new Type[0]), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::StartGameEventTrigger self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::StartGameEventTrigger self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_IsFulfilled(global::StartGameEventTrigger self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_IsFulfilled(orig_IsFulfilled orig, global::StartGameEventTrigger self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnPointerClick(global::StartGameEventTrigger self, PointerEventData pointerEventData);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnPointerClick(orig_OnPointerClick orig, global::StartGameEventTrigger self, PointerEventData pointerEventData);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnSubmit(global::StartGameEventTrigger self, BaseEventData baseEventData);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnSubmit(orig_OnSubmit orig, global::StartGameEventTrigger self, BaseEventData baseEventData);
 	}
 }

@@ -45,6 +45,10 @@ namespace On
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::StopLiftChain self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_Apply(global::StopLiftChain self, global::LiftChain liftChain);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_Apply(orig_Apply orig, global::StopLiftChain self, global::LiftChain liftChain);
 	}
 }
 

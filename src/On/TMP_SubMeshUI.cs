@@ -795,6 +795,10 @@ namespace On
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate int orig_ITextElement_GetInstanceID(global::TMPro.TMP_SubMeshUI self);
 
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_aaj(global::TMPro.TMP_SubMeshUI self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void aaj(orig_aaj orig, global::TMPro.TMP_SubMeshUI self);
         }
     }
 }

@@ -19,5 +19,13 @@ namespace On {
 			add => HookEndpointManager.Add<hook_AnimationFinished>(typeof(global::TitleLogo).GetMethod("AnimationFinished", new Type[] { }), value);
 			remove => HookEndpointManager.Remove<hook_AnimationFinished>(typeof(global::TitleLogo).GetMethod("AnimationFinished", new Type[] { }), value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_AnimationFinished(global::TitleLogo self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_AnimationFinished(orig_AnimationFinished orig, global::TitleLogo self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::TitleLogo self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::TitleLogo self);
 	}
 }

@@ -7,7 +7,6 @@ using Mono.Cecil;
 using Mono.Cecil.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System.Reflection;
 namespace On {
     public static partial class TouchShake {
@@ -80,6 +79,26 @@ public static event TouchShake.hook_tk2dAnimation tk2dAnimation {
     }
 }
 
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_ctor(global::TouchShake self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_ctor(orig_ctor orig, global::TouchShake self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_DoAnimation(global::TouchShake self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_DoAnimation(orig_DoAnimation orig, global::TouchShake self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_SpriteAnimation(global::TouchShake self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_SpriteAnimation(orig_SpriteAnimation orig, global::TouchShake self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_Start(global::TouchShake self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_Start(orig_Start orig, global::TouchShake self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_tk2dAnimation(global::TouchShake self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_tk2dAnimation(orig_tk2dAnimation orig, global::TouchShake self);
     }
 }
 namespace IL {

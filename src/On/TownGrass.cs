@@ -7,7 +7,6 @@ using Mono.Cecil;
 using Mono.Cecil.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System.Reflection;
 namespace On {
     public static partial class TownGrass {
@@ -26,6 +25,10 @@ public static event TownGrass.hook_ctor ctor {
     }
 }
 
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_ctor(global::TownGrass self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_ctor(orig_ctor orig, global::TownGrass self);
     }
 }
 namespace IL {

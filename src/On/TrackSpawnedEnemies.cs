@@ -50,6 +50,18 @@ namespace On
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TrackSpawnedEnemies.vx>(typeof(global::TrackSpawnedEnemies).GetMethod("ayv", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::HealthManager) }, null), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Add(global::TrackSpawnedEnemies self, global::HealthManager healthManager);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Add(orig_Add orig, global::TrackSpawnedEnemies self, global::HealthManager healthManager);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::TrackSpawnedEnemies self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::TrackSpawnedEnemies self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_vx(global::HealthManager healthManager);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void vx(orig_vx orig, global::HealthManager healthManager);
 	}
 }
 

@@ -27,5 +27,17 @@ namespace On {
 			add => HookEndpointManager.Add<hook_DisableTimer>(typeof(global::TriggerActivateComponent).GetMethod("DisableTimer", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			remove => HookEndpointManager.Remove<hook_DisableTimer>(typeof(global::TriggerActivateComponent).GetMethod("DisableTimer", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::TriggerActivateComponent self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::TriggerActivateComponent self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_DisableTimer(global::TriggerActivateComponent self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_DisableTimer(orig_DisableTimer orig, global::TriggerActivateComponent self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::TriggerActivateComponent self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::TriggerActivateComponent self);
 	}
 }

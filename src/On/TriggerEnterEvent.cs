@@ -50,8 +50,24 @@ namespace On
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TriggerEnterEvent.CollisionEvent.hook_EndInvoke>(typeof(global::TriggerEnterEvent.CollisionEvent).GetMethod("EndInvoke", new global::System.Type[]{ typeof(global::System.IAsyncResult) }), value);
             }
             #pragma warning restore 067
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::TriggerEnterEvent.CollisionEvent self, object obj, global::System.IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::TriggerEnterEvent.CollisionEvent self, object obj, global::System.IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::TriggerEnterEvent.CollisionEvent self, global::System.IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::TriggerEnterEvent.CollisionEvent self, global::System.IAsyncResult iAsyncResult);
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::TriggerEnterEvent self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::TriggerEnterEvent self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::TriggerEnterEvent self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::TriggerEnterEvent self);
     }
 }
 namespace IL

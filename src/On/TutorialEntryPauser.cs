@@ -26,5 +26,17 @@ namespace On {
 			add => HookEndpointManager.Add<hook_EnableControl>(typeof(global::TutorialEntryPauser).GetMethod("EnableControl", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			remove => HookEndpointManager.Remove<hook_EnableControl>(typeof(global::TutorialEntryPauser).GetMethod("EnableControl", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::TutorialEntryPauser self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::TutorialEntryPauser self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_EnableControl(global::TutorialEntryPauser self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_EnableControl(orig_EnableControl orig, global::TutorialEntryPauser self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::TutorialEntryPauser self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::TutorialEntryPauser self);
 	}
 }

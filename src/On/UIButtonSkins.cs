@@ -50,8 +50,8 @@ namespace On {
         /// No self parameter: the lookup does not restrict to instance methods, and the delegate
         /// shape means GetButtonSkinFor(PlayerAction) is treated as static.
         /// </summary>
-        public delegate UnityEngine.Sprite orig_GetButtonSkinFor_PlayerAction(PlayerAction buttonAction);
-        public delegate UnityEngine.Sprite hook_GetButtonSkinFor_PlayerAction(
+        public delegate global::UnityEngine.Sprite orig_GetButtonSkinFor_PlayerAction(PlayerAction buttonAction);
+        public delegate global::UnityEngine.Sprite hook_GetButtonSkinFor_PlayerAction(
             orig_GetButtonSkinFor_PlayerAction orig,
             PlayerAction buttonAction
         );
@@ -93,8 +93,8 @@ namespace On {
         /// Public overload keyed by the game's HeroActionButton enum; selection relies on the exact
         /// parameter type.
         /// </summary>
-        public delegate UnityEngine.Sprite orig_GetButtonSkinFor_HeroActionButton(GlobalEnums.HeroActionButton heroActionButton);
-        public delegate UnityEngine.Sprite hook_GetButtonSkinFor_HeroActionButton(
+        public delegate global::UnityEngine.Sprite orig_GetButtonSkinFor_HeroActionButton(GlobalEnums.HeroActionButton heroActionButton);
+        public delegate global::UnityEngine.Sprite hook_GetButtonSkinFor_HeroActionButton(
             orig_GetButtonSkinFor_HeroActionButton orig,
             GlobalEnums.HeroActionButton heroActionButton
         );
@@ -147,28 +147,28 @@ namespace On {
         /// The argument is the key being rebound; a hook that skips orig stops the game from
         /// entering its listening state for that key.
         /// </summary>
-        public delegate void orig_ListeningForKeyRebind(MappableKey rebindkey);
+        public delegate void orig_ListeningForKeyRebind(global::MappableKey rebindkey);
         public delegate void hook_ListeningForKeyRebind(
             orig_ListeningForKeyRebind orig,
-            MappableKey rebindkey
+            global::MappableKey rebindkey
         );
         public static event hook_ListeningForKeyRebind ListeningForKeyRebind {
-            add => HookEndpointManager.Add<hook_ListeningForKeyRebind>(typeof(global::UIButtonSkins).GetMethod("ListeningForKeyRebind", new Type[] { typeof(MappableKey) }), value);
-            remove => HookEndpointManager.Remove<hook_ListeningForKeyRebind>(typeof(global::UIButtonSkins).GetMethod("ListeningForKeyRebind", new Type[] { typeof(MappableKey) }), value);
+            add => HookEndpointManager.Add<hook_ListeningForKeyRebind>(typeof(global::UIButtonSkins).GetMethod("ListeningForKeyRebind", new Type[] { typeof(global::MappableKey) }), value);
+            remove => HookEndpointManager.Remove<hook_ListeningForKeyRebind>(typeof(global::UIButtonSkins).GetMethod("ListeningForKeyRebind", new Type[] { typeof(global::MappableKey) }), value);
         }
 
         /// <summary>
         /// Counterpart of ListeningForKeyRebind for controller buttons; the lookup requires exactly
         /// one MappableControllerButton parameter.
         /// </summary>
-        public delegate void orig_ListeningForButtonRebind(MappableControllerButton rebindbutton);
+        public delegate void orig_ListeningForButtonRebind(global::MappableControllerButton rebindbutton);
         public delegate void hook_ListeningForButtonRebind(
             orig_ListeningForButtonRebind orig,
-            MappableControllerButton rebindbutton
+            global::MappableControllerButton rebindbutton
         );
         public static event hook_ListeningForButtonRebind ListeningForButtonRebind {
-            add => HookEndpointManager.Add<hook_ListeningForButtonRebind>(typeof(global::UIButtonSkins).GetMethod("ListeningForButtonRebind", new Type[] { typeof(MappableControllerButton) }), value);
-            remove => HookEndpointManager.Remove<hook_ListeningForButtonRebind>(typeof(global::UIButtonSkins).GetMethod("ListeningForButtonRebind", new Type[] { typeof(MappableControllerButton) }), value);
+            add => HookEndpointManager.Add<hook_ListeningForButtonRebind>(typeof(global::UIButtonSkins).GetMethod("ListeningForButtonRebind", new Type[] { typeof(global::MappableControllerButton) }), value);
+            remove => HookEndpointManager.Remove<hook_ListeningForButtonRebind>(typeof(global::UIButtonSkins).GetMethod("ListeningForButtonRebind", new Type[] { typeof(global::MappableControllerButton) }), value);
         }
 
         /// <summary>
@@ -197,8 +197,8 @@ namespace On {
         /// Unlike the public overloads, this one is a non-public instance method, so the delegate
         /// carries self and must pass it on to orig.
         /// </summary>
-        public delegate UnityEngine.Sprite orig_GetButtonSkinFor_InputControlType(global::UIButtonSkins self, InputControlType inputControlType);
-        public delegate UnityEngine.Sprite hook_GetButtonSkinFor_InputControlType(
+        public delegate global::UnityEngine.Sprite orig_GetButtonSkinFor_InputControlType(global::UIButtonSkins self, InputControlType inputControlType);
+        public delegate global::UnityEngine.Sprite hook_GetButtonSkinFor_InputControlType(
             orig_GetButtonSkinFor_InputControlType orig,
             global::UIButtonSkins self,
             InputControlType inputControlType
@@ -212,8 +212,8 @@ namespace On {
         /// Non-public instance overload keyed by a button name string; it is distinguished from the
         /// other GetButtonSkinFor overloads only by the string parameter type.
         /// </summary>
-        public delegate UnityEngine.Sprite orig_GetButtonSkinFor_string(global::UIButtonSkins self, string buttonName);
-        public delegate UnityEngine.Sprite hook_GetButtonSkinFor_string(
+        public delegate global::UnityEngine.Sprite orig_GetButtonSkinFor_string(global::UIButtonSkins self, string buttonName);
+        public delegate global::UnityEngine.Sprite hook_GetButtonSkinFor_string(
             orig_GetButtonSkinFor_string orig,
             global::UIButtonSkins self,
             string buttonName

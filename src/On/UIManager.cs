@@ -988,5 +988,13 @@ namespace On {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UnnamedPredicate>(typeof(global::UIManager).GetMethod("bsu", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[] { typeof(bool) }, modifiers: null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnnamedPredicate>(typeof(global::UIManager).GetMethod("bsu", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[] { typeof(bool) }, modifiers: null), value);
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_xh(global::UIManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void xh(orig_xh orig, global::UIManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_xj(global::UIManager self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void xj(orig_xj orig, global::UIManager self, bool flag);
     }
 }

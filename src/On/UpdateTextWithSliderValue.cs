@@ -49,5 +49,17 @@ namespace On
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UpdateTextWithSliderValue.hook_UpdateValue>(typeof(global::UpdateTextWithSliderValue).GetMethod("UpdateValue", new Type[0]), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::UpdateTextWithSliderValue self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::UpdateTextWithSliderValue self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::UpdateTextWithSliderValue self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::UpdateTextWithSliderValue self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_UpdateValue(global::UpdateTextWithSliderValue self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateValue(orig_UpdateValue orig, global::UpdateTextWithSliderValue self);
 	}
 }

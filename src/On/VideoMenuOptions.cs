@@ -33,5 +33,13 @@ namespace On
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<VideoMenuOptions.hook_ConfigureNavigation>(typeof(global::VideoMenuOptions).GetMethod("ConfigureNavigation", new Type[0]), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ConfigureNavigation(global::VideoMenuOptions self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ConfigureNavigation(orig_ConfigureNavigation orig, global::VideoMenuOptions self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::VideoMenuOptions self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::VideoMenuOptions self);
 	}
 }

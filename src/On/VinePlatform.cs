@@ -7,7 +7,6 @@ using Mono.Cecil;
 using Mono.Cecil.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System.Reflection;
 using UnityEngine;
 namespace On {
@@ -134,6 +133,46 @@ public static event VinePlatform.zf FlagMethod {
     }
 }
 
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_Awake(global::VinePlatform self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_Awake(orig_Awake orig, global::VinePlatform self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_ctor(global::VinePlatform self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_ctor(orig_ctor orig, global::VinePlatform self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_Land(global::VinePlatform self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_Land(orig_Land orig, global::VinePlatform self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_OnDrawGizmosSelected(global::VinePlatform self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_OnDrawGizmosSelected(orig_OnDrawGizmosSelected orig, global::VinePlatform self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_PlayerLand(global::VinePlatform self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_PlayerLand(orig_PlayerLand orig, global::VinePlatform self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_PlaySound(global::VinePlatform self, AudioClip audioClip);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_PlaySound(orig_PlaySound orig, global::VinePlatform self, AudioClip audioClip);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_Start(global::VinePlatform self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_Start(orig_Start orig, global::VinePlatform self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_Update(global::VinePlatform self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_Update(orig_Update orig, global::VinePlatform self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_zd(global::VinePlatform self, ref bool flag);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void zd(orig_zd orig, global::VinePlatform self, ref bool flag);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_zf(global::VinePlatform self, bool flag);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void zf(orig_zf orig, global::VinePlatform self, bool flag);
     }
 }
 namespace IL {

@@ -56,6 +56,18 @@ namespace On
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::WeaverlingEnemyList.GetEnemyTarget).GetMethod("OnEnter", new global::System.Type[0]), value);
 				}
 			}
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::WeaverlingEnemyList.GetEnemyTarget self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::WeaverlingEnemyList.GetEnemyTarget self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_OnEnter(global::WeaverlingEnemyList.GetEnemyTarget self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_OnEnter(orig_OnEnter orig, global::WeaverlingEnemyList.GetEnemyTarget self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_Reset(global::WeaverlingEnemyList.GetEnemyTarget self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_Reset(orig_Reset orig, global::WeaverlingEnemyList.GetEnemyTarget self);
 		}
 
 		/// <summary>
@@ -104,5 +116,17 @@ namespace On
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTarget>(typeof(global::WeaverlingEnemyList).GetMethod("GetTarget", new global::System.Type[0]), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::WeaverlingEnemyList self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::WeaverlingEnemyList self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_GetTarget(global::WeaverlingEnemyList self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_GetTarget(orig_GetTarget orig, global::WeaverlingEnemyList self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnEnable(global::WeaverlingEnemyList self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnEnable(orig_OnEnable orig, global::WeaverlingEnemyList self);
 	}
 }

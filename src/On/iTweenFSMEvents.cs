@@ -77,5 +77,17 @@ namespace On
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(iTweenFSMEvents.orig_cctor orig);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::iTweenFSMEvents self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::iTweenFSMEvents self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_iTweenOnComplete(global::iTweenFSMEvents self, int num);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_iTweenOnComplete(orig_iTweenOnComplete orig, global::iTweenFSMEvents self, int num);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_iTweenOnStart(global::iTweenFSMEvents self, int num);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_iTweenOnStart(orig_iTweenOnStart orig, global::iTweenFSMEvents self, int num);
 	}
 }

@@ -200,6 +200,22 @@ namespace On {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::tk2dAnimatedSprite.AnimationCompleteDelegate).GetMethod("EndInvoke", new global::System.Type[] { typeof(global::System.IAsyncResult) }), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::tk2dAnimatedSprite.AnimationCompleteDelegate).GetMethod("EndInvoke", new global::System.Type[] { typeof(global::System.IAsyncResult) }), value);
             }
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::tk2dAnimatedSprite.AnimationCompleteDelegate self, global::tk2dAnimatedSprite tk2dAnimatedSprite, int num, global::System.AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::tk2dAnimatedSprite.AnimationCompleteDelegate self, global::tk2dAnimatedSprite tk2dAnimatedSprite, int num, global::System.AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::tk2dAnimatedSprite.AnimationCompleteDelegate self, object obj, global::System.IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::tk2dAnimatedSprite.AnimationCompleteDelegate self, object obj, global::System.IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::tk2dAnimatedSprite.AnimationCompleteDelegate self, global::System.IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::tk2dAnimatedSprite.AnimationCompleteDelegate self, global::System.IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::tk2dAnimatedSprite.AnimationCompleteDelegate self, global::tk2dAnimatedSprite tk2dAnimatedSprite, int num);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::tk2dAnimatedSprite.AnimationCompleteDelegate self, global::tk2dAnimatedSprite tk2dAnimatedSprite, int num);
         }
     
         public static partial class AnimationEventDelegate {
@@ -227,6 +243,134 @@ namespace On {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::tk2dAnimatedSprite.AnimationEventDelegate).GetMethod("EndInvoke", new global::System.Type[] { typeof(global::System.IAsyncResult) }), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::tk2dAnimatedSprite.AnimationEventDelegate).GetMethod("EndInvoke", new global::System.Type[] { typeof(global::System.IAsyncResult) }), value);
             }
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::tk2dAnimatedSprite.AnimationEventDelegate self, global::tk2dAnimatedSprite tk2dAnimatedSprite, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, global::tk2dSpriteAnimationFrame tk2dSpriteAnimationFrame, int num, global::System.AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::tk2dAnimatedSprite.AnimationEventDelegate self, global::tk2dAnimatedSprite tk2dAnimatedSprite, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, global::tk2dSpriteAnimationFrame tk2dSpriteAnimationFrame, int num, global::System.AsyncCallback asyncCallback, object obj);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::tk2dAnimatedSprite.AnimationEventDelegate self, object obj, global::System.IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::tk2dAnimatedSprite.AnimationEventDelegate self, object obj, global::System.IntPtr intPtr);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::tk2dAnimatedSprite.AnimationEventDelegate self, global::System.IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::tk2dAnimatedSprite.AnimationEventDelegate self, global::System.IAsyncResult iAsyncResult);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::tk2dAnimatedSprite.AnimationEventDelegate self, global::tk2dAnimatedSprite tk2dAnimatedSprite, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, global::tk2dSpriteAnimationFrame tk2dSpriteAnimationFrame, int num);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::tk2dAnimatedSprite.AnimationEventDelegate self, global::tk2dAnimatedSprite tk2dAnimatedSprite, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, global::tk2dSpriteAnimationFrame tk2dSpriteAnimationFrame, int num);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CheckAddAnimatorInternal(global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CheckAddAnimatorInternal(orig_CheckAddAnimatorInternal orig, global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetClipByName(global::tk2dAnimatedSprite self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetClipByName(orig_GetClipByName orig, global::tk2dAnimatedSprite self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetClipIdByName(global::tk2dAnimatedSprite self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetClipIdByName(orig_GetClipIdByName orig, global::tk2dAnimatedSprite self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_isPlaying(global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_isPlaying(orig_isPlaying orig, global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_IsPlaying_string(global::tk2dAnimatedSprite self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_IsPlaying_string(orig_IsPlaying_string orig, global::tk2dAnimatedSprite self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_IsPlaying_tk2dSpriteAnimationClip(global::tk2dAnimatedSprite self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_IsPlaying_tk2dSpriteAnimationClip(orig_IsPlaying_tk2dSpriteAnimationClip orig, global::tk2dAnimatedSprite self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_NeedBoxCollider(global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_NeedBoxCollider(orig_NeedBoxCollider orig, global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Pause(global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Pause(orig_Pause orig, global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Play(global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Play(orig_Play orig, global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Play_float(global::tk2dAnimatedSprite self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Play_float(orig_Play_float orig, global::tk2dAnimatedSprite self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Play_string(global::tk2dAnimatedSprite self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Play_string(orig_Play_string orig, global::tk2dAnimatedSprite self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Play_string_float(global::tk2dAnimatedSprite self, string str, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Play_string_float(orig_Play_string_float orig, global::tk2dAnimatedSprite self, string str, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Play_tk2dSpriteAnimationClip_float(global::tk2dAnimatedSprite self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Play_tk2dSpriteAnimationClip_float(orig_Play_tk2dSpriteAnimationClip_float orig, global::tk2dAnimatedSprite self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Play_tk2dSpriteAnimationClip_float_float(global::tk2dAnimatedSprite self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, float value, float value1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Play_tk2dSpriteAnimationClip_float_float(orig_Play_tk2dSpriteAnimationClip_float_float orig, global::tk2dAnimatedSprite self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, float value, float value1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PlayFromFrame_int(global::tk2dAnimatedSprite self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PlayFromFrame_int(orig_PlayFromFrame_int orig, global::tk2dAnimatedSprite self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_PlayFromFrame_string_int(global::tk2dAnimatedSprite self, string str, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PlayFromFrame_string_int(orig_PlayFromFrame_string_int orig, global::tk2dAnimatedSprite self, string str, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ProxyCompletedHandler(global::tk2dAnimatedSprite self, global::tk2dSpriteAnimator tk2dSpriteAnimator, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ProxyCompletedHandler(orig_ProxyCompletedHandler orig, global::tk2dAnimatedSprite self, global::tk2dSpriteAnimator tk2dSpriteAnimator, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ProxyEventTriggeredHandler(global::tk2dAnimatedSprite self, global::tk2dSpriteAnimator tk2dSpriteAnimator, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ProxyEventTriggeredHandler(orig_ProxyEventTriggeredHandler orig, global::tk2dAnimatedSprite self, global::tk2dSpriteAnimator tk2dSpriteAnimator, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Resume(global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Resume(orig_Resume orig, global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetFrame_int(global::tk2dAnimatedSprite self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetFrame_int(orig_SetFrame_int orig, global::tk2dAnimatedSprite self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetFrame_int_bool(global::tk2dAnimatedSprite self, int num, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetFrame_int_bool(orig_SetFrame_int_bool orig, global::tk2dAnimatedSprite self, int num, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Stop(global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Stop(orig_Stop orig, global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_StopAndResetFrame(global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_StopAndResetFrame(orig_StopAndResetFrame orig, global::tk2dAnimatedSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateAnimation(global::tk2dAnimatedSprite self, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateAnimation(orig_UpdateAnimation orig, global::tk2dAnimatedSprite self, float value);
     }
 }

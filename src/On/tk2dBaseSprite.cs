@@ -357,5 +357,85 @@ namespace On {
             }
         }
         #pragma warning restore CS0067
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateCollider(global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateCollider(orig_CreateCollider orig, global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateSimpleBoxCollider(global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateSimpleBoxCollider(orig_CreateSimpleBoxCollider orig, global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ForceBuild(global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ForceBuild(orig_ForceBuild orig, global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetBounds(global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetBounds(orig_GetBounds orig, global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetCurrentSpriteDef(global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetCurrentSpriteDef(orig_GetCurrentSpriteDef orig, global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetNumIndices(global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetNumIndices(orig_GetNumIndices orig, global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetNumVertices(global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetNumVertices(orig_GetNumVertices orig, global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetSpriteIdByName(global::tk2dBaseSprite self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetSpriteIdByName(orig_GetSpriteIdByName orig, global::tk2dBaseSprite self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetUntrimmedBounds(global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetUntrimmedBounds(orig_GetUntrimmedBounds orig, global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_InitInstance(global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_InitInstance(orig_InitInstance orig, global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_MakePixelPerfect(global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_MakePixelPerfect(orig_MakePixelPerfect orig, global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_NeedBoxCollider(global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_NeedBoxCollider(orig_NeedBoxCollider orig, global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetSprite_int(global::tk2dBaseSprite self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetSprite_int(orig_SetSprite_int orig, global::tk2dBaseSprite self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetSprite_string(global::tk2dBaseSprite self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetSprite_string(orig_SetSprite_string orig, global::tk2dBaseSprite self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetSprite_tk2dSpriteCollectionData_int(global::tk2dBaseSprite self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetSprite_tk2dSpriteCollectionData_int(orig_SetSprite_tk2dSpriteCollectionData_int orig, global::tk2dBaseSprite self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetSprite_tk2dSpriteCollectionData_string(global::tk2dBaseSprite self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetSprite_tk2dSpriteCollectionData_string(orig_SetSprite_tk2dSpriteCollectionData_string orig, global::tk2dBaseSprite self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateCollider(global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateCollider(orig_UpdateCollider orig, global::tk2dBaseSprite self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UsesSpriteCollection(global::tk2dBaseSprite self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UsesSpriteCollection(orig_UsesSpriteCollection orig, global::tk2dBaseSprite self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData);
     }
 }

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
-using MonoMod.Utils;
 namespace On {
     /// <summary>
     /// <para>Contains events to alter or extend the behavior of <see cref="T:tk2dBatchedSprite" />.</para>

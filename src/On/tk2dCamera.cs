@@ -149,5 +149,49 @@ namespace On {
                 HookEndpointManager.Remove<hook_UpdateCameraMatrix>(typeof(global::tk2dCamera).GetMethod("UpdateCameraMatrix", new Type[0]), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::tk2dCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::tk2dCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CameraForLayer(global::tk2dCamera self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CameraForLayer(orig_CameraForLayer orig, global::tk2dCamera self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetScaleForOverride(global::tk2dCamera self, global::tk2dCamera tk2dCamera, global::tk2dCameraResolutionOverride tk2dCameraResolutionOverride, float value, float value1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetScaleForOverride(orig_GetScaleForOverride orig, global::tk2dCamera self, global::tk2dCamera tk2dCamera, global::tk2dCameraResolutionOverride tk2dCameraResolutionOverride, float value, float value1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetScreenPixelDimensions(global::tk2dCamera self, global::tk2dCamera tk2dCamera);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetScreenPixelDimensions(orig_GetScreenPixelDimensions orig, global::tk2dCamera self, global::tk2dCamera tk2dCamera);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetSizeAtDistance(global::tk2dCamera self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetSizeAtDistance(orig_GetSizeAtDistance orig, global::tk2dCamera self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDestroy(global::tk2dCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::tk2dCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::tk2dCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::tk2dCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnPreCull(global::tk2dCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnPreCull(orig_OnPreCull orig, global::tk2dCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_UpdateCameraMatrix(global::tk2dCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UpdateCameraMatrix(orig_UpdateCameraMatrix orig, global::tk2dCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Upgrade(global::tk2dCamera self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Upgrade(orig_Upgrade orig, global::tk2dCamera self);
     }
 }

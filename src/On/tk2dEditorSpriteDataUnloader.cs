@@ -25,6 +25,18 @@ namespace On {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.tk2dEditorSpriteDataUnloader.hook_Unregister>((global::System.Reflection.MethodBase)typeof(global::tk2dEditorSpriteDataUnloader).GetMethod("Unregister", new global::System.Type[]{typeof(global::tk2dSpriteCollectionData)}), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.tk2dEditorSpriteDataUnloader.hook_Unregister>((global::System.Reflection.MethodBase)typeof(global::tk2dEditorSpriteDataUnloader).GetMethod("Unregister", new global::System.Type[]{typeof(global::tk2dSpriteCollectionData)}), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dEditorSpriteDataUnloader self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dEditorSpriteDataUnloader self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Register(global::tk2dEditorSpriteDataUnloader self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Register(orig_Register orig, global::tk2dEditorSpriteDataUnloader self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Unregister(global::tk2dEditorSpriteDataUnloader self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Unregister(orig_Unregister orig, global::tk2dEditorSpriteDataUnloader self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData);
     }
 }
 namespace IL {

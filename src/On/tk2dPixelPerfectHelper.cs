@@ -34,6 +34,18 @@ namespace On {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.tk2dPixelPerfectHelper.hook_CalculateScaleForPerspectiveCamera>((global::System.Reflection.MethodBase)typeof(global::tk2dPixelPerfectHelper).GetMethod("CalculateScaleForPerspectiveCamera", new global::System.Type[]{typeof(float), typeof(float)}), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.tk2dPixelPerfectHelper.hook_CalculateScaleForPerspectiveCamera>((global::System.Reflection.MethodBase)typeof(global::tk2dPixelPerfectHelper).GetMethod("CalculateScaleForPerspectiveCamera", new global::System.Type[]{typeof(float), typeof(float)}), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::tk2dPixelPerfectHelper self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::tk2dPixelPerfectHelper self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dPixelPerfectHelper self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dPixelPerfectHelper self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Setup(global::tk2dPixelPerfectHelper self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Setup(orig_Setup orig, global::tk2dPixelPerfectHelper self);
     }
 }
 namespace IL {

@@ -486,5 +486,141 @@ namespace On
                 HookEndpointManager.Remove<hook_SetSprite>(typeof(global::tk2dSpriteAnimator).GetMethod("SetSprite", new Type[]{typeof(global::tk2dSpriteCollectionData), typeof(int)}), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ClipIdError(global::tk2dSpriteAnimator self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ClipIdError(orig_ClipIdError orig, global::tk2dSpriteAnimator self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ClipNameError(global::tk2dSpriteAnimator self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ClipNameError(orig_ClipNameError orig, global::tk2dSpriteAnimator self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetClipById(global::tk2dSpriteAnimator self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetClipById(orig_GetClipById orig, global::tk2dSpriteAnimator self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetClipByName(global::tk2dSpriteAnimator self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetClipByName(orig_GetClipByName orig, global::tk2dSpriteAnimator self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetClipByNameVerbose(global::tk2dSpriteAnimator self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetClipByNameVerbose(orig_GetClipByNameVerbose orig, global::tk2dSpriteAnimator self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetClipIdByName(global::tk2dSpriteAnimator self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetClipIdByName(orig_GetClipIdByName orig, global::tk2dSpriteAnimator self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsPlaying_string(global::tk2dSpriteAnimator self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsPlaying_string(orig_IsPlaying_string orig, global::tk2dSpriteAnimator self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_IsPlaying_tk2dSpriteAnimationClip(global::tk2dSpriteAnimator self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_IsPlaying_tk2dSpriteAnimationClip(orig_IsPlaying_tk2dSpriteAnimationClip orig, global::tk2dSpriteAnimator self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LateUpdate(global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LateUpdate(orig_LateUpdate orig, global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnAnimationCompleted(global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnAnimationCompleted(orig_OnAnimationCompleted orig, global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Pause(global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Pause(orig_Pause orig, global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Play(global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Play(orig_Play orig, global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Play_string(global::tk2dSpriteAnimator self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Play_string(orig_Play_string orig, global::tk2dSpriteAnimator self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Play_tk2dSpriteAnimationClip(global::tk2dSpriteAnimator self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Play_tk2dSpriteAnimationClip(orig_Play_tk2dSpriteAnimationClip orig, global::tk2dSpriteAnimator self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Play_tk2dSpriteAnimationClip_float_float(global::tk2dSpriteAnimator self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, float value, float value1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Play_tk2dSpriteAnimationClip_float_float(orig_Play_tk2dSpriteAnimationClip_float_float orig, global::tk2dSpriteAnimator self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, float value, float value1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PlayFrom_float(global::tk2dSpriteAnimator self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PlayFrom_float(orig_PlayFrom_float orig, global::tk2dSpriteAnimator self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PlayFrom_string_float(global::tk2dSpriteAnimator self, string str, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PlayFrom_string_float(orig_PlayFrom_string_float orig, global::tk2dSpriteAnimator self, string str, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PlayFrom_tk2dSpriteAnimationClip_float(global::tk2dSpriteAnimator self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PlayFrom_tk2dSpriteAnimationClip_float(orig_PlayFrom_tk2dSpriteAnimationClip_float orig, global::tk2dSpriteAnimator self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PlayFromFrame_int(global::tk2dSpriteAnimator self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PlayFromFrame_int(orig_PlayFromFrame_int orig, global::tk2dSpriteAnimator self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PlayFromFrame_string_int(global::tk2dSpriteAnimator self, string str, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PlayFromFrame_string_int(orig_PlayFromFrame_string_int orig, global::tk2dSpriteAnimator self, string str, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PlayFromFrame_tk2dSpriteAnimationClip_int(global::tk2dSpriteAnimator self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PlayFromFrame_tk2dSpriteAnimationClip_int(orig_PlayFromFrame_tk2dSpriteAnimationClip_int orig, global::tk2dSpriteAnimator self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ProcessEvents(global::tk2dSpriteAnimator self, int num, int num1, int num2);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ProcessEvents(orig_ProcessEvents orig, global::tk2dSpriteAnimator self, int num, int num1, int num2);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Resume(global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Resume(orig_Resume orig, global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetFrame_int(global::tk2dSpriteAnimator self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetFrame_int(orig_SetFrame_int orig, global::tk2dSpriteAnimator self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetFrame_int_bool(global::tk2dSpriteAnimator self, int num, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetFrame_int_bool(orig_SetFrame_int_bool orig, global::tk2dSpriteAnimator self, int num, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetFrameInternal(global::tk2dSpriteAnimator self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetFrameInternal(orig_SetFrameInternal orig, global::tk2dSpriteAnimator self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetSprite(global::tk2dSpriteAnimator self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetSprite(orig_SetSprite orig, global::tk2dSpriteAnimator self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Stop(global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Stop(orig_Stop orig, global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_StopAndResetFrame(global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_StopAndResetFrame(orig_StopAndResetFrame orig, global::tk2dSpriteAnimator self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_UpdateAnimation(global::tk2dSpriteAnimator self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UpdateAnimation(orig_UpdateAnimation orig, global::tk2dSpriteAnimator self, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_WarpClipToLocalTime(global::tk2dSpriteAnimator self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_WarpClipToLocalTime(orig_WarpClipToLocalTime orig, global::tk2dSpriteAnimator self, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, float value);
     }
 }

@@ -78,6 +78,34 @@ namespace On {
             remove => HookEndpointManager.Remove<hook_HandleSpriteChanged>(typeof(global::tk2dSpriteAttachPoint).GetMethod("HandleSpriteChanged", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::tk2dBaseSprite) }, null), value);
         }
 
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::tk2dSpriteAttachPoint self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::tk2dSpriteAttachPoint self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dSpriteAttachPoint self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dSpriteAttachPoint self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetInstanceName(global::tk2dSpriteAttachPoint self, Transform transform);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetInstanceName(orig_GetInstanceName orig, global::tk2dSpriteAttachPoint self, Transform transform);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_HandleSpriteChanged(global::tk2dSpriteAttachPoint self, global::tk2dBaseSprite tk2dBaseSprite);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_HandleSpriteChanged(orig_HandleSpriteChanged orig, global::tk2dSpriteAttachPoint self, global::tk2dBaseSprite tk2dBaseSprite);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::tk2dSpriteAttachPoint self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::tk2dSpriteAttachPoint self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::tk2dSpriteAttachPoint self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::tk2dSpriteAttachPoint self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_UpdateAttachPointTransform(global::tk2dSpriteAttachPoint self, global::tk2dSpriteDefinition.AttachPoint attachPoint, Transform transform);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UpdateAttachPointTransform(orig_UpdateAttachPointTransform orig, global::tk2dSpriteAttachPoint self, global::tk2dSpriteDefinition.AttachPoint attachPoint, Transform transform);
     }
 }
 

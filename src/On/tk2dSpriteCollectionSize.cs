@@ -191,5 +191,9 @@ namespace On
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_CopyFrom(global::tk2dSpriteCollectionSize self, global::tk2dSpriteCollectionSize source);
 
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ForTk2dCamera_tk2dCamera(global::tk2dSpriteCollectionSize self, global::tk2dCamera tk2dCamera);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ForTk2dCamera_tk2dCamera(orig_ForTk2dCamera_tk2dCamera orig, global::tk2dSpriteCollectionSize self, global::tk2dCamera tk2dCamera);
     }
 }

@@ -73,5 +73,33 @@ namespace On
             add => HookEndpointManager.Add<hook_DestroyInternal>(typeof(global::tk2dSpriteFromTexture).GetMethod("DestroyInternal", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
             remove => HookEndpointManager.Remove<hook_DestroyInternal>(typeof(global::tk2dSpriteFromTexture).GetMethod("DestroyInternal", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::tk2dSpriteFromTexture self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::tk2dSpriteFromTexture self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Clear(global::tk2dSpriteFromTexture self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Clear(orig_Clear orig, global::tk2dSpriteFromTexture self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Create(global::tk2dSpriteFromTexture self, global::tk2dSpriteCollectionSize tk2dSpriteCollectionSize, global::UnityEngine.Texture texture, global::tk2dBaseSprite.Anchor anchor);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Create(orig_Create orig, global::tk2dSpriteFromTexture self, global::tk2dSpriteCollectionSize tk2dSpriteCollectionSize, global::UnityEngine.Texture texture, global::tk2dBaseSprite.Anchor anchor);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dSpriteFromTexture self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dSpriteFromTexture self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DestroyInternal(global::tk2dSpriteFromTexture self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DestroyInternal(orig_DestroyInternal orig, global::tk2dSpriteFromTexture self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ForceBuild(global::tk2dSpriteFromTexture self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ForceBuild(orig_ForceBuild orig, global::tk2dSpriteFromTexture self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDestroy(global::tk2dSpriteFromTexture self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::tk2dSpriteFromTexture self);
     }
 }

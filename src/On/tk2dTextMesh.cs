@@ -159,5 +159,85 @@ public static partial class tk2dTextMesh {
         add { HookEndpointManager.Add<hook_ForceBuild>(typeof(global::tk2dTextMesh).GetMethod("ForceBuild", Type.EmptyTypes), value); }
         remove { HookEndpointManager.Remove<hook_ForceBuild>(typeof(global::tk2dTextMesh).GetMethod("ForceBuild", Type.EmptyTypes), value); }
     }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_Awake(global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_Awake(orig_Awake orig, global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_Commit(global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_Commit(orig_Commit orig, global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_DoNotUse__CommitInternal(global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_DoNotUse__CommitInternal(orig_DoNotUse__CommitInternal orig, global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ForceBuild(global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ForceBuild(orig_ForceBuild orig, global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_FormatText(global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_FormatText(orig_FormatText orig, global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_FormatText_refString_string(global::tk2dTextMesh self, ref string str, string str1);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_FormatText_refString_string(orig_FormatText_refString_string orig, global::tk2dTextMesh self, ref string str, string str1);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_FormatText_string(global::tk2dTextMesh self, string str);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_FormatText_string(orig_FormatText_string orig, global::tk2dTextMesh self, string str);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_GetEstimatedMeshBoundsForString(global::tk2dTextMesh self, string str);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_GetEstimatedMeshBoundsForString(orig_GetEstimatedMeshBoundsForString orig, global::tk2dTextMesh self, string str);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_GetMeshDimensionsForString(global::tk2dTextMesh self, string str);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_GetMeshDimensionsForString(orig_GetMeshDimensionsForString orig, global::tk2dTextMesh self, string str);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_Init(global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_Init(orig_Init orig, global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_Init_bool(global::tk2dTextMesh self, bool flag);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_Init_bool(orig_Init_bool orig, global::tk2dTextMesh self, bool flag);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_InitInstance(global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_InitInstance(orig_InitInstance orig, global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_MakePixelPerfect(global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_MakePixelPerfect(orig_MakePixelPerfect orig, global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_NumDrawnCharacters(global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_NumDrawnCharacters(orig_NumDrawnCharacters orig, global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_NumTotalCharacters(global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_NumTotalCharacters(orig_NumTotalCharacters orig, global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_OnDestroy(global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_OnDestroy(orig_OnDestroy orig, global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_UpdateMaterial(global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_UpdateMaterial(orig_UpdateMaterial orig, global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_UpgradeData(global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_UpgradeData(orig_UpgradeData orig, global::tk2dTextMesh self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_UsesSpriteCollection(global::tk2dTextMesh self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_UsesSpriteCollection(orig_UsesSpriteCollection orig, global::tk2dTextMesh self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData);
 }
 }

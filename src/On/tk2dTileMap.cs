@@ -396,6 +396,90 @@ namespace On
 					HookEndpointManager.Remove<tk2dTileMap.TilemapPrefabInstance.hook_ctor>(typeof(global::tk2dTileMap.TilemapPrefabInstance).GetConstructor(new Type[0]), value);
 				}
 			}
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::tk2dTileMap.TilemapPrefabInstance self);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::tk2dTileMap.TilemapPrefabInstance self);
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Build(global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Build(orig_Build orig, global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Build_BuildFlags(global::tk2dTileMap self, global::tk2dTileMap.BuildFlags buildFlags);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Build_BuildFlags(orig_Build_BuildFlags orig, global::tk2dTileMap self, global::tk2dTileMap.BuildFlags buildFlags);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ClearSpawnedInstances(global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ClearSpawnedInstances(orig_ClearSpawnedInstances orig, global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ClearTile(global::tk2dTileMap self, int num, int num1, int num2);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ClearTile(orig_ClearTile orig, global::tk2dTileMap self, int num, int num1, int num2);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_DestroyMesh(global::tk2dTileMap self, Mesh mesh);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_DestroyMesh(orig_DestroyMesh orig, global::tk2dTileMap self, Mesh mesh);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_EndEditMode(global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_EndEditMode(orig_EndEditMode orig, global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ForceBuild(global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ForceBuild(orig_ForceBuild orig, global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_GetTile(global::tk2dTileMap self, int num, int num1, int num2);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_GetTile(orig_GetTile orig, global::tk2dTileMap self, int num, int num1, int num2);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_GetTileFlags(global::tk2dTileMap self, int num, int num1, int num2);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_GetTileFlags(orig_GetTileFlags orig, global::tk2dTileMap self, int num, int num1, int num2);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_GetTileInfoForTileId(global::tk2dTileMap self, int num);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_GetTileInfoForTileId(orig_GetTileInfoForTileId orig, global::tk2dTileMap self, int num);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_GetTilePosition(global::tk2dTileMap self, int num, int num1);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_GetTilePosition(orig_GetTilePosition orig, global::tk2dTileMap self, int num, int num1);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_GetTilePrefabsListCount(global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_GetTilePrefabsListCount(orig_GetTilePrefabsListCount orig, global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_OnDestroy(global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_OnDestroy(orig_OnDestroy orig, global::tk2dTileMap self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_SetPrefabsRootActive(global::tk2dTileMap self, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SetPrefabsRootActive(orig_SetPrefabsRootActive orig, global::tk2dTileMap self, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_SetTile(global::tk2dTileMap self, int num, int num1, int num2, int num3);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SetTile(orig_SetTile orig, global::tk2dTileMap self, int num, int num1, int num2, int num3);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_SetTileFlags(global::tk2dTileMap self, int num, int num1, int num2, tk2dTileFlags tk2dTileFlags);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SetTileFlags(orig_SetTileFlags orig, global::tk2dTileMap self, int num, int num1, int num2, tk2dTileFlags tk2dTileFlags);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_TouchMesh(global::tk2dTileMap self, Mesh mesh);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_TouchMesh(orig_TouchMesh orig, global::tk2dTileMap self, Mesh mesh);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_UsesSpriteCollection(global::tk2dTileMap self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UsesSpriteCollection(orig_UsesSpriteCollection orig, global::tk2dTileMap self, global::tk2dSpriteCollectionData tk2dSpriteCollectionData);
 	}
 }

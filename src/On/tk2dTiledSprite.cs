@@ -131,5 +131,57 @@ namespace On
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<tk2dTiledSprite.hook_GetCurrentVertexCount>((System.Reflection.MethodBase) typeof (global::tk2dTiledSprite).GetMethod("GetCurrentVertexCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<tk2dTiledSprite.hook_GetCurrentVertexCount>((System.Reflection.MethodBase) typeof (global::tk2dTiledSprite).GetMethod("GetCurrentVertexCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Awake(global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Awake(orig_Awake orig, global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Build(global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Build(orig_Build orig, global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_CreateCollider(global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_CreateCollider(orig_CreateCollider orig, global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_GetCurrentVertexCount(global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_GetCurrentVertexCount(orig_GetCurrentVertexCount orig, global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_OnDestroy(global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_OnDestroy(orig_OnDestroy orig, global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_UpdateCollider(global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_UpdateCollider(orig_UpdateCollider orig, global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_UpdateColors(global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_UpdateColors(orig_UpdateColors orig, global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_UpdateColorsImpl(global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_UpdateColorsImpl(orig_UpdateColorsImpl orig, global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_UpdateGeometry(global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_UpdateGeometry(orig_UpdateGeometry orig, global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_UpdateGeometryImpl(global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_UpdateGeometryImpl(orig_UpdateGeometryImpl orig, global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_UpdateMaterial(global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_UpdateMaterial(orig_UpdateMaterial orig, global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_UpdateVertices(global::tk2dTiledSprite self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_UpdateVertices(orig_UpdateVertices orig, global::tk2dTiledSprite self);
   }
 }

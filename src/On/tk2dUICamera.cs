@@ -52,5 +52,21 @@ namespace On {
             add => HookEndpointManager.Add<hook_OnDisable>(typeof(global::tk2dUICamera).GetMethod("OnDisable", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_OnDisable>(typeof(global::tk2dUICamera).GetMethod("OnDisable", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_AssignRaycastLayerMask(global::tk2dUICamera self, LayerMask layerMask);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AssignRaycastLayerMask(orig_AssignRaycastLayerMask orig, global::tk2dUICamera self, LayerMask layerMask);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dUICamera self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dUICamera self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::tk2dUICamera self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::tk2dUICamera self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::tk2dUICamera self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::tk2dUICamera self);
     }
 }

@@ -45,4 +45,32 @@ public static partial class tk2dUIDragItem {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<tk2dUIDragItem.hook_ButtonRelease>((System.Reflection.MethodBase)typeof(global::tk2dUIDragItem).GetMethod("ButtonRelease", new System.Type[]{}), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<tk2dUIDragItem.hook_ButtonRelease>((System.Reflection.MethodBase)typeof(global::tk2dUIDragItem).GetMethod("ButtonRelease", new System.Type[]{}), value);
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ButtonDown(global::tk2dUIDragItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ButtonDown(orig_ButtonDown orig, global::tk2dUIDragItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ButtonRelease(global::tk2dUIDragItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ButtonRelease(orig_ButtonRelease orig, global::tk2dUIDragItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_CalculateNewPos(global::tk2dUIDragItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_CalculateNewPos(orig_CalculateNewPos orig, global::tk2dUIDragItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::tk2dUIDragItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::tk2dUIDragItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_OnDisable(global::tk2dUIDragItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_OnDisable(orig_OnDisable orig, global::tk2dUIDragItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_OnEnable(global::tk2dUIDragItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_OnEnable(orig_OnEnable orig, global::tk2dUIDragItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_UpdateBtnPosition(global::tk2dUIDragItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_UpdateBtnPosition(orig_UpdateBtnPosition orig, global::tk2dUIDragItem self);
 }

@@ -29,4 +29,20 @@ public static partial class tk2dUIDropDownItem {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<tk2dUIDropDownItem.hook_ItemSelected>((System.Reflection.MethodBase)typeof(global::tk2dUIDropDownItem).GetMethod("ItemSelected", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null)!, value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<tk2dUIDropDownItem.hook_ItemSelected>((System.Reflection.MethodBase)typeof(global::tk2dUIDropDownItem).GetMethod("ItemSelected", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null)!, value);
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::tk2dUIDropDownItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::tk2dUIDropDownItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ItemSelected(global::tk2dUIDropDownItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ItemSelected(orig_ItemSelected orig, global::tk2dUIDropDownItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_OnDisable(global::tk2dUIDropDownItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_OnDisable(orig_OnDisable orig, global::tk2dUIDropDownItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_OnEnable(global::tk2dUIDropDownItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_OnEnable(orig_OnEnable orig, global::tk2dUIDropDownItem self);
 }

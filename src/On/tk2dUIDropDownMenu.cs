@@ -53,6 +53,58 @@ namespace On {
         /// cached here, so every add and remove repeats the reflection lookup.
         /// </summary>
         public static event hook_OnDestroy OnDestroy { add { HookEndpointManager.Add<hook_OnDestroy>(typeof(global::tk2dUIDropDownMenu).GetMethod("OnDestroy", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); } remove { HookEndpointManager.Remove<hook_OnDestroy>(typeof(global::tk2dUIDropDownMenu).GetMethod("OnDestroy", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); } }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CollapseList(global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CollapseList(orig_CollapseList orig, global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateAnotherDropDownItem(global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateAnotherDropDownItem(orig_CreateAnotherDropDownItem orig, global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DropDownItemHoverBtnToggle(global::tk2dUIDropDownMenu self, global::tk2dUIUpDownHoverButton tk2dUIUpDownHoverButton);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DropDownItemHoverBtnToggle(orig_DropDownItemHoverBtnToggle orig, global::tk2dUIDropDownMenu self, global::tk2dUIUpDownHoverButton tk2dUIUpDownHoverButton);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ExpandButtonPressed(global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ExpandButtonPressed(orig_ExpandButtonPressed orig, global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ExpandList(global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ExpandList(orig_ExpandList orig, global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ItemSelected(global::tk2dUIDropDownMenu self, global::tk2dUIDropDownItem tk2dUIDropDownItem);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ItemSelected(orig_ItemSelected orig, global::tk2dUIDropDownMenu self, global::tk2dUIDropDownItem tk2dUIDropDownItem);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDestroy(global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetSelectedItem(global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetSelectedItem(orig_SetSelectedItem orig, global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateList(global::tk2dUIDropDownMenu self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateList(orig_UpdateList orig, global::tk2dUIDropDownMenu self);
     }
 }
 namespace IL {

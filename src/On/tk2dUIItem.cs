@@ -224,4 +224,84 @@ public static partial class tk2dUIItem{
         add{ HookEndpointManager.Add<tk2dUIItem.hook_InternalGetIsChildOfAnotherUIItem>(typeof(global::tk2dUIItem).GetMethod("InternalGetIsChildOfAnotherUIItem", new global::System.Type[] { }), value); }
         remove{ HookEndpointManager.Remove<tk2dUIItem.hook_InternalGetIsChildOfAnotherUIItem>(typeof(global::tk2dUIItem).GetMethod("InternalGetIsChildOfAnotherUIItem", new global::System.Type[] { }), value); }
     }
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Awake(global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Awake(orig_Awake orig, global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_CheckIsUIItemChildOfMe(global::tk2dUIItem self, global::tk2dUIItem tk2dUIItem);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_CheckIsUIItemChildOfMe(orig_CheckIsUIItemChildOfMe orig, global::tk2dUIItem self, global::tk2dUIItem tk2dUIItem);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_CurrentOverUIItem(global::tk2dUIItem self, global::tk2dUIItem tk2dUIItem);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_CurrentOverUIItem(orig_CurrentOverUIItem orig, global::tk2dUIItem self, global::tk2dUIItem tk2dUIItem);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_DoSendMessage(global::tk2dUIItem self, string str);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_DoSendMessage(orig_DoSendMessage orig, global::tk2dUIItem self, string str);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Exit(global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Exit(orig_Exit orig, global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_GetParentUIItem(global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_GetParentUIItem(orig_GetParentUIItem orig, global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_HoverOut(global::tk2dUIItem self, global::tk2dUIItem tk2dUIItem);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_HoverOut(orig_HoverOut orig, global::tk2dUIItem self, global::tk2dUIItem tk2dUIItem);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_HoverOver(global::tk2dUIItem self, global::tk2dUIItem tk2dUIItem);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_HoverOver(orig_HoverOver orig, global::tk2dUIItem self, global::tk2dUIItem tk2dUIItem);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_InternalGetIsChildOfAnotherUIItem(global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_InternalGetIsChildOfAnotherUIItem(orig_InternalGetIsChildOfAnotherUIItem orig, global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_InternalSetIsChildOfAnotherUIItem(global::tk2dUIItem self, bool flag);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_InternalSetIsChildOfAnotherUIItem(orig_InternalSetIsChildOfAnotherUIItem orig, global::tk2dUIItem self, bool flag);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ManuallySetParent(global::tk2dUIItem self, global::tk2dUIItem tk2dUIItem);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ManuallySetParent(orig_ManuallySetParent orig, global::tk2dUIItem self, global::tk2dUIItem tk2dUIItem);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Press_tk2dUITouch(global::tk2dUIItem self, global::tk2dUITouch tk2dUITouch);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Press_tk2dUITouch(orig_Press_tk2dUITouch orig, global::tk2dUIItem self, global::tk2dUITouch tk2dUITouch);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Press_tk2dUITouch_tk2dUIItem(global::tk2dUIItem self, global::tk2dUITouch tk2dUITouch, global::tk2dUIItem tk2dUIItem);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Press_tk2dUITouch_tk2dUIItem(orig_Press_tk2dUITouch_tk2dUIItem orig, global::tk2dUIItem self, global::tk2dUITouch tk2dUITouch, global::tk2dUIItem tk2dUIItem);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Release(global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Release(orig_Release orig, global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_RemoveParent(global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_RemoveParent(orig_RemoveParent orig, global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_SimulateClick(global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_SimulateClick(orig_SimulateClick orig, global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Start(global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Start(orig_Start orig, global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_UpdateParent(global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_UpdateParent(orig_UpdateParent orig, global::tk2dUIItem self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_UpdateTouch(global::tk2dUIItem self, global::tk2dUITouch tk2dUITouch);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_UpdateTouch(orig_UpdateTouch orig, global::tk2dUIItem self, global::tk2dUITouch tk2dUITouch);
 }

@@ -129,5 +129,25 @@ namespace On {
                     ), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_AddLayout(global::tk2dUILayoutContainer self, global::tk2dUILayout tk2dUILayout, global::tk2dUILayoutItem tk2dUILayoutItem);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AddLayout(orig_AddLayout orig, global::tk2dUILayoutContainer self, global::tk2dUILayout tk2dUILayout, global::tk2dUILayoutItem tk2dUILayoutItem);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_AddLayoutAtIndex(global::tk2dUILayoutContainer self, global::tk2dUILayout tk2dUILayout, global::tk2dUILayoutItem tk2dUILayoutItem, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AddLayoutAtIndex(orig_AddLayoutAtIndex orig, global::tk2dUILayoutContainer self, global::tk2dUILayout tk2dUILayout, global::tk2dUILayoutItem tk2dUILayoutItem, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dUILayoutContainer self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dUILayoutContainer self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetInnerSize(global::tk2dUILayoutContainer self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetInnerSize(orig_GetInnerSize orig, global::tk2dUILayoutContainer self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_RemoveLayout(global::tk2dUILayoutContainer self, global::tk2dUILayout tk2dUILayout);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RemoveLayout(orig_RemoveLayout orig, global::tk2dUILayoutContainer self, global::tk2dUILayout tk2dUILayout);
     }
 }

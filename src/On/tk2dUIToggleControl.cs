@@ -18,5 +18,9 @@ namespace On
             add => HookEndpointManager.Add(typeof(global::tk2dUIToggleControl).GetConstructor(new Type[] {  }), value);
             remove => HookEndpointManager.Remove(typeof(global::tk2dUIToggleControl).GetConstructor(new Type[] {  }), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::tk2dUIToggleControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::tk2dUIToggleControl self);
     }
 }

@@ -145,5 +145,33 @@ namespace On
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_FlushQueues();
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_coSuperLateUpdate(global::tk2dUpdateManager self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_coSuperLateUpdate(orig_coSuperLateUpdate orig, global::tk2dUpdateManager self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::tk2dUpdateManager self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::tk2dUpdateManager self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_FlushQueuesInternal(global::tk2dUpdateManager self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_FlushQueuesInternal(orig_FlushQueuesInternal orig, global::tk2dUpdateManager self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_LateUpdate(global::tk2dUpdateManager self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_LateUpdate(orig_LateUpdate orig, global::tk2dUpdateManager self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_OnEnable(global::tk2dUpdateManager self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_OnEnable(orig_OnEnable orig, global::tk2dUpdateManager self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_QueueCommit(global::tk2dUpdateManager self, global::tk2dTextMesh tk2dTextMesh);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_QueueCommit(orig_QueueCommit orig, global::tk2dUpdateManager self, global::tk2dTextMesh tk2dTextMesh);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_QueueCommitInternal(global::tk2dUpdateManager self, global::tk2dTextMesh tk2dTextMesh);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_QueueCommitInternal(orig_QueueCommitInternal orig, global::tk2dUpdateManager self, global::tk2dTextMesh tk2dTextMesh);
 	}
 }

@@ -36,8 +36,8 @@ namespace On {
         }
         
         public static event hook_SetTransformParent SetTransformParent {
-            add => HookEndpointManager.Add<hook_SetTransformParent>(typeof(global::tk2dUtil).GetMethod("SetTransformParent", new Type[] {typeof(UnityEngine.Transform), typeof(UnityEngine.Transform)}), value);
-            remove => HookEndpointManager.Remove<hook_SetTransformParent>(typeof(global::tk2dUtil).GetMethod("SetTransformParent", new Type[] {typeof(UnityEngine.Transform), typeof(UnityEngine.Transform)}), value);
+            add => HookEndpointManager.Add<hook_SetTransformParent>(typeof(global::tk2dUtil).GetMethod("SetTransformParent", new Type[] {typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Transform)}), value);
+            remove => HookEndpointManager.Remove<hook_SetTransformParent>(typeof(global::tk2dUtil).GetMethod("SetTransformParent", new Type[] {typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Transform)}), value);
         }
         
         /// <summary>
@@ -48,13 +48,13 @@ namespace On {
         public delegate void hook_BeginGroup(orig_BeginGroup orig, string name);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Mesh hook_CreateMesh(orig_CreateMesh orig);
+        public delegate global::UnityEngine.Mesh hook_CreateMesh(orig_CreateMesh orig);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_EndGroup(orig_EndGroup orig);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetTransformParent(orig_SetTransformParent orig, UnityEngine.Transform t, UnityEngine.Transform parent);
+        public delegate void hook_SetTransformParent(orig_SetTransformParent orig, global::UnityEngine.Transform t, global::UnityEngine.Transform parent);
         
         /// <summary>
         /// hook_cctor and orig_cctor have no matching event here, so these delegates by themselves
@@ -71,15 +71,19 @@ namespace On {
         public delegate void orig_BeginGroup(string name);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Mesh orig_CreateMesh();
+        public delegate global::UnityEngine.Mesh orig_CreateMesh();
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_EndGroup();
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetTransformParent(UnityEngine.Transform t, UnityEngine.Transform parent);
+        public delegate void orig_SetTransformParent(global::UnityEngine.Transform t, global::UnityEngine.Transform parent);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CreateGameObject(global::tk2dUtil self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_CreateGameObject(orig_CreateGameObject orig, global::tk2dUtil self, string str);
     }
 }

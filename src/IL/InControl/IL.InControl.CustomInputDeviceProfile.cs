@@ -1,7 +1,7 @@
 namespace IL.InControl {
     using System;
     using MonoMod.Cil;
-    using UnityEngine;
+    using global::UnityEngine;
     using MonoMod.RuntimeDetour.HookGen;
     
     
@@ -66,11 +66,11 @@ namespace IL.InControl {
         public static event ILContext.Manipulator KeyCodeButton {
             add {
                 HookEndpointManager.Modify<On.InControl.CustomInputDeviceProfile.hook_KeyCodeButton>(typeof(global::InControl.CustomInputDeviceProfile).GetMethod("KeyCodeButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] {
-                                typeof(UnityEngine.KeyCode[])}, null), value);
+                                typeof(global::UnityEngine.KeyCode[])}, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.InControl.CustomInputDeviceProfile.hook_KeyCodeButton>(typeof(global::InControl.CustomInputDeviceProfile).GetMethod("KeyCodeButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] {
-                                typeof(UnityEngine.KeyCode[])}, null), value);
+                                typeof(global::UnityEngine.KeyCode[])}, null), value);
             }
         }
         
@@ -81,11 +81,11 @@ namespace IL.InControl {
         public static event ILContext.Manipulator KeyCodeComboButton {
             add {
                 HookEndpointManager.Modify<On.InControl.CustomInputDeviceProfile.hook_KeyCodeComboButton>(typeof(global::InControl.CustomInputDeviceProfile).GetMethod("KeyCodeComboButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] {
-                                typeof(UnityEngine.KeyCode[])}, null), value);
+                                typeof(global::UnityEngine.KeyCode[])}, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<On.InControl.CustomInputDeviceProfile.hook_KeyCodeComboButton>(typeof(global::InControl.CustomInputDeviceProfile).GetMethod("KeyCodeComboButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] {
-                                typeof(UnityEngine.KeyCode[])}, null), value);
+                                typeof(global::UnityEngine.KeyCode[])}, null), value);
             }
         }
     }

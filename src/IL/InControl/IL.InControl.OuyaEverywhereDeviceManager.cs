@@ -7,7 +7,6 @@ using MonoMod.RuntimeDetour;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
 using System.Runtime.CompilerServices;
-using MonoMod.Utils;
 using System.Reflection;
 using System.Reflection.Emit;
 using System.Xml.Serialization;

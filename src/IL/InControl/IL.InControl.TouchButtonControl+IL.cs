@@ -7,7 +7,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 

@@ -1,7 +1,7 @@
 namespace IL.InControl {
     using System;
     using MonoMod.Cil;
-    using UnityEngine;
+    using global::UnityEngine;
     using MonoMod.RuntimeDetour.HookGen;
     
     

@@ -3,8 +3,6 @@ using global::System.Collections.Generic;
 using global::System.Linq;
 using global::MonoMod.RuntimeDetour;
 using global::MonoMod.RuntimeDetour.HookGen;
-using MonoDetourHook = global::MonoMod.RuntimeDetour.Hook;
-using MonoDetourILHook = global::MonoMod.RuntimeDetour.ILHook;
 using global::MonoMod.Cil;
 using global::System.Reflection;
 using global::System.Runtime.CompilerServices;

@@ -4,7 +4,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
-using MonoMod.Utils;
 using Mono.Cecil;
 using MonoMod;
 namespace IL.InControl{

@@ -95,7 +95,7 @@ public static class NativeInputDeviceManager
 			HookEndpointManager.Modify<On.InControl.NativeInputDeviceManager.hook_DetectDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("DetectDevice", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(uint),
-				typeof(NativeDeviceInfo)
+				typeof(global::InControl.NativeDeviceInfo)
 			}, null), value);
 		}
 		remove
@@ -103,7 +103,7 @@ public static class NativeInputDeviceManager
 			HookEndpointManager.Unmodify<On.InControl.NativeInputDeviceManager.hook_DetectDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("DetectDevice", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(uint),
-				typeof(NativeDeviceInfo)
+				typeof(global::InControl.NativeDeviceInfo)
 			}, null), value);
 		}
 	}
@@ -116,11 +116,11 @@ public static class NativeInputDeviceManager
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.InControl.NativeInputDeviceManager.hook_AttachDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("AttachDevice", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(NativeInputDevice) }, null), value);
+			HookEndpointManager.Modify<On.InControl.NativeInputDeviceManager.hook_AttachDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("AttachDevice", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::InControl.NativeInputDevice) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.InControl.NativeInputDeviceManager.hook_AttachDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("AttachDevice", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(NativeInputDevice) }, null), value);
+			HookEndpointManager.Unmodify<On.InControl.NativeInputDeviceManager.hook_AttachDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("AttachDevice", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::InControl.NativeInputDevice) }, null), value);
 		}
 	}
 
@@ -128,11 +128,11 @@ public static class NativeInputDeviceManager
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.InControl.NativeInputDeviceManager.hook_DetachDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("DetachDevice", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(NativeInputDevice) }, null), value);
+			HookEndpointManager.Modify<On.InControl.NativeInputDeviceManager.hook_DetachDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("DetachDevice", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::InControl.NativeInputDevice) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.InControl.NativeInputDeviceManager.hook_DetachDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("DetachDevice", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(NativeInputDevice) }, null), value);
+			HookEndpointManager.Unmodify<On.InControl.NativeInputDeviceManager.hook_DetachDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("DetachDevice", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::InControl.NativeInputDevice) }, null), value);
 		}
 	}
 
@@ -152,11 +152,11 @@ public static class NativeInputDeviceManager
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.InControl.NativeInputDeviceManager.hook_FindDetachedDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("FindDetachedDevice", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(NativeDeviceInfo) }, null), value);
+			HookEndpointManager.Modify<On.InControl.NativeInputDeviceManager.hook_FindDetachedDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("FindDetachedDevice", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::InControl.NativeDeviceInfo) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.InControl.NativeInputDeviceManager.hook_FindDetachedDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("FindDetachedDevice", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(NativeDeviceInfo) }, null), value);
+			HookEndpointManager.Unmodify<On.InControl.NativeInputDeviceManager.hook_FindDetachedDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("FindDetachedDevice", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::InControl.NativeDeviceInfo) }, null), value);
 		}
 	}
 
@@ -172,16 +172,16 @@ public static class NativeInputDeviceManager
 			// interface type here would not match.
 			HookEndpointManager.Modify<On.InControl.NativeInputDeviceManager.hook_SystemFindDetachedDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("SystemFindDetachedDevice", BindingFlags.Static | BindingFlags.NonPublic, null, new Type[2]
 			{
-				typeof(NativeDeviceInfo),
-				typeof(ReadOnlyCollection<NativeInputDevice>)
+				typeof(global::InControl.NativeDeviceInfo),
+				typeof(ReadOnlyCollection<global::InControl.NativeInputDevice>)
 			}, null), value);
 		}
 		remove
 		{
 			HookEndpointManager.Unmodify<On.InControl.NativeInputDeviceManager.hook_SystemFindDetachedDevice>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("SystemFindDetachedDevice", BindingFlags.Static | BindingFlags.NonPublic, null, new Type[2]
 			{
-				typeof(NativeDeviceInfo),
-				typeof(ReadOnlyCollection<NativeInputDevice>)
+				typeof(global::InControl.NativeDeviceInfo),
+				typeof(ReadOnlyCollection<global::InControl.NativeInputDevice>)
 			}, null), value);
 		}
 	}
@@ -190,11 +190,11 @@ public static class NativeInputDeviceManager
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.InControl.NativeInputDeviceManager.hook_AddSystemDeviceProfile>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("AddSystemDeviceProfile", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(NativeInputDeviceProfile) }, null), value);
+			HookEndpointManager.Modify<On.InControl.NativeInputDeviceManager.hook_AddSystemDeviceProfile>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("AddSystemDeviceProfile", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::InControl.NativeInputDeviceProfile) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.InControl.NativeInputDeviceManager.hook_AddSystemDeviceProfile>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("AddSystemDeviceProfile", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(NativeInputDeviceProfile) }, null), value);
+			HookEndpointManager.Unmodify<On.InControl.NativeInputDeviceManager.hook_AddSystemDeviceProfile>(typeof(global::InControl.NativeInputDeviceManager).GetMethod("AddSystemDeviceProfile", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::InControl.NativeInputDeviceProfile) }, null), value);
 		}
 	}
 

@@ -33,11 +33,11 @@ public static class NativeInputDeviceMatcher
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.InControl.NativeInputDeviceMatcher.hook_Matches>(typeof(global::InControl.NativeInputDeviceMatcher).GetMethod("Matches", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(NativeDeviceInfo) }, null), value);
+			HookEndpointManager.Modify<On.InControl.NativeInputDeviceMatcher.hook_Matches>(typeof(global::InControl.NativeInputDeviceMatcher).GetMethod("Matches", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::InControl.NativeDeviceInfo) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.InControl.NativeInputDeviceMatcher.hook_Matches>(typeof(global::InControl.NativeInputDeviceMatcher).GetMethod("Matches", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(NativeDeviceInfo) }, null), value);
+			HookEndpointManager.Unmodify<On.InControl.NativeInputDeviceMatcher.hook_Matches>(typeof(global::InControl.NativeInputDeviceMatcher).GetMethod("Matches", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::InControl.NativeDeviceInfo) }, null), value);
 		}
 	}
 }

@@ -224,13 +224,13 @@ namespace IL.InControl
                 var type = typeof(global::InControl.TestInputManager);
                 // "aet" pairs with hook_DeviceEventA. Swapping the name or type with the B or C
                 // events would attach edits to the wrong endpoint.
-                var origMethod = (type).GetMethod("aet",BindingFlags.Static|BindingFlags.NonPublic,null,new Type[] {typeof(InputDevice)},null);
+                var origMethod = (type).GetMethod("aet",BindingFlags.Static|BindingFlags.NonPublic,null,new Type[] {typeof(global::InControl.InputDevice)},null);
                 HookEndpointManager.Modify<On.InControl.TestInputManager.hook_DeviceEventA>(origMethod, value);
             }
             remove
             {
                 var type = typeof(global::InControl.TestInputManager);
-                var origMethod = (type).GetMethod("aet",BindingFlags.Static|BindingFlags.NonPublic,null,new Type[] {typeof(InputDevice)},null);
+                var origMethod = (type).GetMethod("aet",BindingFlags.Static|BindingFlags.NonPublic,null,new Type[] {typeof(global::InControl.InputDevice)},null);
                 HookEndpointManager.Unmodify<On.InControl.TestInputManager.hook_DeviceEventA>(origMethod, value);
             }
         }
@@ -242,13 +242,13 @@ namespace IL.InControl
                 var type = typeof(global::InControl.TestInputManager);
                 // "aeu" pairs with hook_DeviceEventB, and this pairing must match the On event
                 // HandleDeviceEventB.
-                var origMethod = (type).GetMethod("aeu",BindingFlags.Static|BindingFlags.NonPublic,null,new Type[] {typeof(InputDevice)},null);
+                var origMethod = (type).GetMethod("aeu",BindingFlags.Static|BindingFlags.NonPublic,null,new Type[] {typeof(global::InControl.InputDevice)},null);
                 HookEndpointManager.Modify<On.InControl.TestInputManager.hook_DeviceEventB>(origMethod, value);
             }
             remove
             {
                 var type = typeof(global::InControl.TestInputManager);
-                var origMethod = (type).GetMethod("aeu",BindingFlags.Static|BindingFlags.NonPublic,null,new Type[] {typeof(InputDevice)},null);
+                var origMethod = (type).GetMethod("aeu",BindingFlags.Static|BindingFlags.NonPublic,null,new Type[] {typeof(global::InControl.InputDevice)},null);
                 HookEndpointManager.Unmodify<On.InControl.TestInputManager.hook_DeviceEventB>(origMethod, value);
             }
         }
@@ -260,13 +260,13 @@ namespace IL.InControl
                 var type = typeof(global::InControl.TestInputManager);
                 // "aev" pairs with hook_DeviceEventC, and this pairing must match the On event
                 // HandleDeviceEventC.
-                var origMethod = (type).GetMethod("aev",BindingFlags.Static|BindingFlags.NonPublic,null,new Type[] {typeof(InputDevice)},null);
+                var origMethod = (type).GetMethod("aev",BindingFlags.Static|BindingFlags.NonPublic,null,new Type[] {typeof(global::InControl.InputDevice)},null);
                 HookEndpointManager.Modify<On.InControl.TestInputManager.hook_DeviceEventC>(origMethod, value);
             }
             remove
             {
                 var type = typeof(global::InControl.TestInputManager);
-                var origMethod = (type).GetMethod("aev",BindingFlags.Static|BindingFlags.NonPublic,null,new Type[] {typeof(InputDevice)},null);
+                var origMethod = (type).GetMethod("aev",BindingFlags.Static|BindingFlags.NonPublic,null,new Type[] {typeof(global::InControl.InputDevice)},null);
                 // Removal repeats the lookup rather than caching it, so the name, flags and
                 // parameters here must equal those in add.
                 HookEndpointManager.Unmodify<On.InControl.TestInputManager.hook_DeviceEventC>(origMethod, value);

@@ -139,5 +139,49 @@ namespace On.InControl {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TouchEnded>(typeof(global::InControl.TouchSwipeControl).GetMethod("TouchEnded", new Type[] {typeof(global::InControl.Touch)}), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TouchEnded>(typeof(global::InControl.TouchSwipeControl).GetMethod("TouchEnded", new Type[] {typeof(global::InControl.Touch)}), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CommitControlState(global::InControl.TouchSwipeControl self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CommitControlState(orig_CommitControlState orig, global::InControl.TouchSwipeControl self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ConfigureControl(global::InControl.TouchSwipeControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ConfigureControl(orig_ConfigureControl orig, global::InControl.TouchSwipeControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateControl(global::InControl.TouchSwipeControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateControl(orig_CreateControl orig, global::InControl.TouchSwipeControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::InControl.TouchSwipeControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::InControl.TouchSwipeControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DestroyControl(global::InControl.TouchSwipeControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DestroyControl(orig_DestroyControl orig, global::InControl.TouchSwipeControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DrawGizmos(global::InControl.TouchSwipeControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DrawGizmos(orig_DrawGizmos orig, global::InControl.TouchSwipeControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SubmitControlState(global::InControl.TouchSwipeControl self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SubmitControlState(orig_SubmitControlState orig, global::InControl.TouchSwipeControl self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_TouchBegan(global::InControl.TouchSwipeControl self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_TouchBegan(orig_TouchBegan orig, global::InControl.TouchSwipeControl self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_TouchEnded(global::InControl.TouchSwipeControl self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_TouchEnded(orig_TouchEnded orig, global::InControl.TouchSwipeControl self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_TouchMoved(global::InControl.TouchSwipeControl self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_TouchMoved(orig_TouchMoved orig, global::InControl.TouchSwipeControl self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::InControl.TouchSwipeControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::InControl.TouchSwipeControl self);
     }
 }

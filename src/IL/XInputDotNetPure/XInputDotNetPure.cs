@@ -210,6 +210,10 @@ namespace On.XInputDotNetPure
       global::XInputDotNetPure.PlayerIndex playerIndex,
       float leftMotor,
       float rightMotor);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_GetState(global::XInputDotNetPure.GamePad self, global::XInputDotNetPure.PlayerIndex playerIndex);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_GetState(orig_GetState orig, global::XInputDotNetPure.GamePad self, global::XInputDotNetPure.PlayerIndex playerIndex);
   }
 }
 
@@ -468,6 +472,10 @@ namespace On.XInputDotNetPure
         typeof (global::XInputDotNetPure.GamePadState.RawState)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::XInputDotNetPure.GamePadState self, bool flag, global::XInputDotNetPure.GamePadState.RawState rawState);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::XInputDotNetPure.GamePadState self, bool flag, global::XInputDotNetPure.GamePadState.RawState rawState);
   }
 }
 
@@ -536,7 +544,15 @@ namespace On.XInputDotNetPure
           typeof (float)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate void orig_ctor(global::XInputDotNetPure.GamePadThumbSticks.StickValue self, float value, float value1);
+      [EditorBrowsable(EditorBrowsableState.Never)]
+      public delegate void hook_ctor(orig_ctor orig, global::XInputDotNetPure.GamePadThumbSticks.StickValue self, float value, float value1);
     }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::XInputDotNetPure.GamePadThumbSticks self, global::XInputDotNetPure.GamePadThumbSticks.StickValue stickValue, global::XInputDotNetPure.GamePadThumbSticks.StickValue stickValue1);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::XInputDotNetPure.GamePadThumbSticks self, global::XInputDotNetPure.GamePadThumbSticks.StickValue stickValue, global::XInputDotNetPure.GamePadThumbSticks.StickValue stickValue1);
   }
 }
 

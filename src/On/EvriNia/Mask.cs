@@ -138,5 +138,49 @@ namespace On.EvriNia {
                 HookEndpointManager.Remove<hook_ChangeMappingAxis>(typeof(global::EvriNia.Mask).GetMethod("ChangeMappingAxis", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::EvriNia.Mask.MappingAxis), typeof(global::EvriNia.Mask.MappingAxis), typeof(bool) }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ChangeMappingAxis(global::EvriNia.Mask self, global::EvriNia.Mask.MappingAxis mappingAxis, global::EvriNia.Mask.MappingAxis mappingAxis1, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ChangeMappingAxis(orig_ChangeMappingAxis orig, global::EvriNia.Mask self, global::EvriNia.Mask.MappingAxis mappingAxis, global::EvriNia.Mask.MappingAxis mappingAxis1, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateAndAssignQuad(global::EvriNia.Mask self, Mesh mesh, float value, float value1, float value2, float value3);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateAndAssignQuad(orig_CreateAndAssignQuad orig, global::EvriNia.Mask self, Mesh mesh, float value, float value1, float value2, float value3);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::EvriNia.Mask self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::EvriNia.Mask self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetMaskBoolValueInMaterial(global::EvriNia.Mask self, string str, bool flag, Material material);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetMaskBoolValueInMaterial(orig_SetMaskBoolValueInMaterial orig, global::EvriNia.Mask self, string str, bool flag, Material material);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetMaskBoolValueInMaterials(global::EvriNia.Mask self, string str, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetMaskBoolValueInMaterials(orig_SetMaskBoolValueInMaterials orig, global::EvriNia.Mask self, string str, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetMaskFloatValueInMaterials(global::EvriNia.Mask self, string str, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetMaskFloatValueInMaterials(orig_SetMaskFloatValueInMaterials orig, global::EvriNia.Mask self, string str, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetMaskMappingAxisInMaterial(global::EvriNia.Mask self, global::EvriNia.Mask.MappingAxis mappingAxis, Material material);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetMaskMappingAxisInMaterial(orig_SetMaskMappingAxisInMaterial orig, global::EvriNia.Mask self, global::EvriNia.Mask.MappingAxis mappingAxis, Material material);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetMaskMappingAxisInMaterials(global::EvriNia.Mask self, global::EvriNia.Mask.MappingAxis mappingAxis);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetMaskMappingAxisInMaterials(orig_SetMaskMappingAxisInMaterials orig, global::EvriNia.Mask self, global::EvriNia.Mask.MappingAxis mappingAxis);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetMaskRendererActive(global::EvriNia.Mask self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetMaskRendererActive(orig_SetMaskRendererActive orig, global::EvriNia.Mask self, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::EvriNia.Mask self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::EvriNia.Mask self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::EvriNia.Mask self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::EvriNia.Mask self);
     }
 }

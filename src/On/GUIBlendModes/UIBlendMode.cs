@@ -48,6 +48,26 @@ namespace On.GUIBlendModes
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<UIBlendMode.hook_SyncEditor>(typeof(global::GUIBlendModes.UIBlendMode).GetMethod("SyncEditor", new Type[] { }), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<UIBlendMode.hook_SyncEditor>(typeof(global::GUIBlendModes.UIBlendMode).GetMethod("SyncEditor", new Type[] { }), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::GUIBlendModes.UIBlendMode self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::GUIBlendModes.UIBlendMode self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::GUIBlendModes.UIBlendMode self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::GUIBlendModes.UIBlendMode self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::GUIBlendModes.UIBlendMode self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::GUIBlendModes.UIBlendMode self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetBlendMode(global::GUIBlendModes.UIBlendMode self, global::GUIBlendModes.BlendMode blendMode, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetBlendMode(orig_SetBlendMode orig, global::GUIBlendModes.UIBlendMode self, global::GUIBlendModes.BlendMode blendMode, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SyncEditor(global::GUIBlendModes.UIBlendMode self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SyncEditor(orig_SyncEditor orig, global::GUIBlendModes.UIBlendMode self);
     }
 }
 namespace IL.GUIBlendModes

@@ -3,7 +3,6 @@ using Mono.Cecil.Cil;
 using MonoMod.Cil;
 using MonoMod;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -142,6 +141,54 @@ namespace On.InControl {
                 HookEndpointManager.Remove<hook_TouchEnded>(typeof(global::InControl.TouchTrackControl).GetMethod("TouchEnded", new Type[] { typeof(global::InControl.Touch) }), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CommitControlState(global::InControl.TouchTrackControl self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CommitControlState(orig_CommitControlState orig, global::InControl.TouchTrackControl self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ConfigureControl(global::InControl.TouchTrackControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ConfigureControl(orig_ConfigureControl orig, global::InControl.TouchTrackControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateControl(global::InControl.TouchTrackControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateControl(orig_CreateControl orig, global::InControl.TouchTrackControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::InControl.TouchTrackControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::InControl.TouchTrackControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DestroyControl(global::InControl.TouchTrackControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DestroyControl(orig_DestroyControl orig, global::InControl.TouchTrackControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DrawGizmos(global::InControl.TouchTrackControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DrawGizmos(orig_DrawGizmos orig, global::InControl.TouchTrackControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnValidate(global::InControl.TouchTrackControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnValidate(orig_OnValidate orig, global::InControl.TouchTrackControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SubmitControlState(global::InControl.TouchTrackControl self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SubmitControlState(orig_SubmitControlState orig, global::InControl.TouchTrackControl self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_TouchBegan(global::InControl.TouchTrackControl self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_TouchBegan(orig_TouchBegan orig, global::InControl.TouchTrackControl self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_TouchEnded(global::InControl.TouchTrackControl self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_TouchEnded(orig_TouchEnded orig, global::InControl.TouchTrackControl self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_TouchMoved(global::InControl.TouchTrackControl self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_TouchMoved(orig_TouchMoved orig, global::InControl.TouchTrackControl self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::InControl.TouchTrackControl self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::InControl.TouchTrackControl self);
     }
 }
 namespace IL.InControl {

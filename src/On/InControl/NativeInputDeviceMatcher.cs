@@ -35,10 +35,10 @@ public static class NativeInputDeviceMatcher
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_Matches(global::InControl.NativeInputDeviceMatcher self, NativeDeviceInfo deviceInfo);
+	public delegate bool orig_Matches(global::InControl.NativeInputDeviceMatcher self, global::InControl.NativeDeviceInfo deviceInfo);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_Matches(orig_Matches orig, global::InControl.NativeInputDeviceMatcher self, NativeDeviceInfo deviceInfo);
+	public delegate bool hook_Matches(orig_Matches orig, global::InControl.NativeInputDeviceMatcher self, global::InControl.NativeDeviceInfo deviceInfo);
 
 	/// <summary>
 	/// Matches is a non-public instance method, so lookup needs the flags and the single
@@ -48,13 +48,13 @@ public static class NativeInputDeviceMatcher
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_Matches>((MethodBase)typeof(global::InControl.NativeInputDeviceMatcher).GetMethod("Matches", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(NativeDeviceInfo) }, null), (Delegate)value);
+			HookEndpointManager.Add<hook_Matches>((MethodBase)typeof(global::InControl.NativeInputDeviceMatcher).GetMethod("Matches", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::InControl.NativeDeviceInfo) }, null), (Delegate)value);
 		}
 		// Removal finds the method the same way as add; only the same delegate instance is
 		// removed.
 		remove
 		{
-			HookEndpointManager.Remove<hook_Matches>((MethodBase)typeof(global::InControl.NativeInputDeviceMatcher).GetMethod("Matches", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(NativeDeviceInfo) }, null), (Delegate)value);
+			HookEndpointManager.Remove<hook_Matches>((MethodBase)typeof(global::InControl.NativeInputDeviceMatcher).GetMethod("Matches", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[1] { typeof(global::InControl.NativeDeviceInfo) }, null), (Delegate)value);
 		}
 	}
 }

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
 using System.Runtime.CompilerServices;
-using MonoMod.Utils;
 using System.Reflection;
 using System.Reflection.Emit;
 using System.Xml.Serialization;

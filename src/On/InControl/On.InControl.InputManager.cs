@@ -347,5 +347,9 @@ namespace On.InControl
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CompareDevices>(typeof(global::InControl.InputManager).GetMethod(@"aea", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::InControl.InputDevice), typeof(global::InControl.InputDevice)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CompareDevices>(typeof(global::InControl.InputManager).GetMethod(@"aea", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::InControl.InputDevice), typeof(global::InControl.InputDevice)}, null), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SwitchActiveDevice(global::InControl.InputDevice inputDevice, global::InControl.InputDevice inputDevice1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SwitchActiveDevice(orig_SwitchActiveDevice orig, global::InControl.InputDevice inputDevice, global::InControl.InputDevice inputDevice1);
     }
 }

@@ -8,7 +8,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
@@ -88,6 +87,50 @@ namespace On.InControl {
       remove => HookEndpointManager.Remove<hook_TouchEnded>(typeof(global::InControl.TouchButtonControl).GetMethod("TouchEnded", new Type[] { typeof(global::InControl.Touch) }), value);
     }
 
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_CommitControlState(global::InControl.TouchButtonControl self, ulong ul, float value);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_CommitControlState(orig_CommitControlState orig, global::InControl.TouchButtonControl self, ulong ul, float value);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ConfigureControl(global::InControl.TouchButtonControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ConfigureControl(orig_ConfigureControl orig, global::InControl.TouchButtonControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_CreateControl(global::InControl.TouchButtonControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_CreateControl(orig_CreateControl orig, global::InControl.TouchButtonControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::InControl.TouchButtonControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::InControl.TouchButtonControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_DestroyControl(global::InControl.TouchButtonControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_DestroyControl(orig_DestroyControl orig, global::InControl.TouchButtonControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_DrawGizmos(global::InControl.TouchButtonControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_DrawGizmos(orig_DrawGizmos orig, global::InControl.TouchButtonControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_SubmitControlState(global::InControl.TouchButtonControl self, ulong ul, float value);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_SubmitControlState(orig_SubmitControlState orig, global::InControl.TouchButtonControl self, ulong ul, float value);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_TouchBegan(global::InControl.TouchButtonControl self, global::InControl.Touch touch);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_TouchBegan(orig_TouchBegan orig, global::InControl.TouchButtonControl self, global::InControl.Touch touch);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_TouchEnded(global::InControl.TouchButtonControl self, global::InControl.Touch touch);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_TouchEnded(orig_TouchEnded orig, global::InControl.TouchButtonControl self, global::InControl.Touch touch);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_TouchMoved(global::InControl.TouchButtonControl self, global::InControl.Touch touch);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_TouchMoved(orig_TouchMoved orig, global::InControl.TouchButtonControl self, global::InControl.Touch touch);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_Update(global::InControl.TouchButtonControl self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_Update(orig_Update orig, global::InControl.TouchButtonControl self);
   }
 }
 #pragma warning restore CS0108

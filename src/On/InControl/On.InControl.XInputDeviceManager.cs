@@ -4,8 +4,6 @@ using global::System.ComponentModel;
 using global::System.Linq;
 using global::MonoMod.RuntimeDetour;
 using global::MonoMod.RuntimeDetour.HookGen;
-using MonoDetourHook = global::MonoMod.RuntimeDetour.Hook;
-using MonoDetourILHook = global::MonoMod.RuntimeDetour.ILHook;
 using global::System.Reflection;
 using global::System.Runtime.CompilerServices;
 
@@ -136,5 +134,9 @@ namespace On.InControl {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.XInputDeviceManager).GetConstructor(new Type[] {  }), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.XInputDeviceManager).GetConstructor(new Type[] {  }), value);
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetState(global::InControl.XInputDeviceManager self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetState(orig_GetState orig, global::InControl.XInputDeviceManager self, int num);
     }
 }

@@ -296,10 +296,10 @@ namespace On.InControl {
                 // BindingSource is written without the global:: prefix and resolves through the
                 // using directive inside the namespace. It names the same type that the delegate
                 // signature uses.
-                HookEndpointManager.Add<hook_RemoveBinding>(typeof(global::InControl.PlayerActionSet).GetMethod("RemoveBinding", new Type[] { typeof(BindingSource) }), value);
+                HookEndpointManager.Add<hook_RemoveBinding>(typeof(global::InControl.PlayerActionSet).GetMethod("RemoveBinding", new Type[] { typeof(global::InControl.BindingSource) }), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_RemoveBinding>(typeof(global::InControl.PlayerActionSet).GetMethod("RemoveBinding", new Type[] { typeof(BindingSource) }), value);
+                HookEndpointManager.Remove<hook_RemoveBinding>(typeof(global::InControl.PlayerActionSet).GetMethod("RemoveBinding", new Type[] { typeof(global::InControl.BindingSource) }), value);
             }
         }
         #endregion

@@ -238,7 +238,7 @@ namespace On.InControl
                 // only one of them leaves a hook that can never be removed.
                 var origMethod = (type).GetMethod("aet", BindingFlags.Static | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(InputDevice)
+                    typeof(global::InControl.InputDevice)
                 }, null);
                 HookEndpointManager.Add<hook_DeviceEventA>(origMethod, value);
             }
@@ -247,7 +247,7 @@ namespace On.InControl
                 var type = typeof(global::InControl.TestInputManager);
                 var origMethod = (type).GetMethod("aet", BindingFlags.Static | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(InputDevice)
+                    typeof(global::InControl.InputDevice)
                 }, null);
                 HookEndpointManager.Remove<hook_DeviceEventA>(origMethod, value);
             }
@@ -264,7 +264,7 @@ namespace On.InControl
                 var type = typeof(global::InControl.TestInputManager);
                 var origMethod = (type).GetMethod("aeu", BindingFlags.Static | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(InputDevice)
+                    typeof(global::InControl.InputDevice)
                 }, null);
                 HookEndpointManager.Add<hook_DeviceEventB>(origMethod, value);
             }
@@ -273,7 +273,7 @@ namespace On.InControl
                 var type = typeof(global::InControl.TestInputManager);
                 var origMethod = (type).GetMethod("aeu", BindingFlags.Static | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(InputDevice)
+                    typeof(global::InControl.InputDevice)
                 }, null);
                 HookEndpointManager.Remove<hook_DeviceEventB>(origMethod, value);
             }
@@ -290,7 +290,7 @@ namespace On.InControl
                 var type = typeof(global::InControl.TestInputManager);
                 var origMethod = (type).GetMethod("aev", BindingFlags.Static | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(InputDevice)
+                    typeof(global::InControl.InputDevice)
                 }, null);
                 HookEndpointManager.Add<hook_DeviceEventC>(origMethod, value);
             }
@@ -299,7 +299,7 @@ namespace On.InControl
                 var type = typeof(global::InControl.TestInputManager);
                 var origMethod = (type).GetMethod("aev", BindingFlags.Static | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(InputDevice)
+                    typeof(global::InControl.InputDevice)
                 }, null);
                 HookEndpointManager.Remove<hook_DeviceEventC>(origMethod, value);
             }
@@ -310,23 +310,63 @@ namespace On.InControl
         /// the hooked method, and not calling it replaces that method.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DeviceEventA(orig_DeviceEventA orig, InputDevice inputDevice);
+        public delegate void hook_DeviceEventA(orig_DeviceEventA orig, global::InControl.InputDevice inputDevice);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DeviceEventB(orig_DeviceEventB orig, InputDevice inputDevice);
+        public delegate void hook_DeviceEventB(orig_DeviceEventB orig, global::InControl.InputDevice inputDevice);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DeviceEventC(orig_DeviceEventC orig, InputDevice inputDevice);
+        public delegate void hook_DeviceEventC(orig_DeviceEventC orig, global::InControl.InputDevice inputDevice);
         /// <summary>
         /// The orig delegates mirror the static targets exactly: a single InputDevice and a void
         /// return.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 
-        public delegate void orig_DeviceEventA(InputDevice inputDevice);
+        public delegate void orig_DeviceEventA(global::InControl.InputDevice inputDevice);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 
-        public delegate void orig_DeviceEventB(InputDevice inputDevice);
+        public delegate void orig_DeviceEventB(global::InControl.InputDevice inputDevice);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 
-        public delegate void orig_DeviceEventC(InputDevice inputDevice);
+        public delegate void orig_DeviceEventC(global::InControl.InputDevice inputDevice);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CheckForPauseButton(global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CheckForPauseButton(orig_CheckForPauseButton orig, global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DrawUnityInputDebugger(global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DrawUnityInputDebugger(orig_DrawUnityInputDebugger orig, global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_HandleInputUpdate(global::InControl.TestInputManager self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_HandleInputUpdate(orig_HandleInputUpdate orig, global::InControl.TestInputManager self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDrawGizmos(global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDrawGizmos(orig_OnDrawGizmos orig, global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnGUI(global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnGUI(orig_OnGUI orig, global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(orig_Start orig, global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ub(global::InControl.TestInputManager self, LogMessage logMessage);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void ub(orig_ub orig, global::InControl.TestInputManager self, LogMessage logMessage);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::InControl.TestInputManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::InControl.TestInputManager self);
     }
 }

@@ -403,5 +403,85 @@ typeof(global::InControl.TouchUnitType)})
         /// <summary>Delegate of a hook on InControl.TouchManager.GetTouchByFingerId.</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::InControl.Touch hook_GetTouchByFingerId(orig_GetTouchByFingerId orig, int fingerId);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CommitControlStates(global::InControl.TouchManager self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CommitControlStates(orig_CommitControlStates orig, global::InControl.TouchManager self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CommitDevice(global::InControl.TouchManager self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CommitDevice(orig_CommitDevice orig, global::InControl.TouchManager self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateDevice(global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateDevice(orig_CreateDevice orig, global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateTouches(global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateTouches(orig_CreateTouches orig, global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetCurrentScreenSize(global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetCurrentScreenSize(orig_GetCurrentScreenSize orig, global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_InvokeTouchEvents(global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_InvokeTouchEvents(orig_InvokeTouchEvents orig, global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Reset(global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Reset(orig_Reset orig, global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SendTouchBegan(global::InControl.TouchManager self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SendTouchBegan(orig_SendTouchBegan orig, global::InControl.TouchManager self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SendTouchEnded(global::InControl.TouchManager self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SendTouchEnded(orig_SendTouchEnded orig, global::InControl.TouchManager self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SendTouchMoved(global::InControl.TouchManager self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SendTouchMoved(orig_SendTouchMoved orig, global::InControl.TouchManager self, global::InControl.Touch touch);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Setup(global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Setup(orig_Setup orig, global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SubmitControlStates(global::InControl.TouchManager self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SubmitControlStates(orig_SubmitControlStates orig, global::InControl.TouchManager self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_TouchCameraIsValid(global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_TouchCameraIsValid(orig_TouchCameraIsValid orig, global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateDevice(global::InControl.TouchManager self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateDevice(orig_UpdateDevice orig, global::InControl.TouchManager self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateScreenSizeAtEndOfFrame(global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateScreenSizeAtEndOfFrame(orig_UpdateScreenSizeAtEndOfFrame orig, global::InControl.TouchManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UpdateTouches(global::InControl.TouchManager self, ulong ul, float value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateTouches(orig_UpdateTouches orig, global::InControl.TouchManager self, ulong ul, float value);
     }
 }

@@ -223,5 +223,9 @@ namespace On.InControl
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_Contains_Touch(global::On.InControl.TouchSprite.orig_Contains_Touch orig, global::InControl.TouchSprite self, global::InControl.Touch touch);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_CreateSpriteGameObject(global::InControl.TouchSprite self, string str, global::UnityEngine.Transform transform);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_CreateSpriteGameObject(orig_CreateSpriteGameObject orig, global::InControl.TouchSprite self, string str, global::UnityEngine.Transform transform);
 	}
 }

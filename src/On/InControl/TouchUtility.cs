@@ -30,5 +30,9 @@ namespace On.InControl
 				}), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_AnchorToViewPoint(global::InControl.TouchUtility self, global::InControl.TouchControlAnchor touchControlAnchor);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_AnchorToViewPoint(orig_AnchorToViewPoint orig, global::InControl.TouchUtility self, global::InControl.TouchControlAnchor touchControlAnchor);
 	}
 }

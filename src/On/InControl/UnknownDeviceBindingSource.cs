@@ -24,21 +24,21 @@ namespace On.InControl
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::InControl.UnknownDeviceBindingSource self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor_UnknownDeviceControl(global::InControl.UnknownDeviceBindingSource self, UnknownDeviceControl control);
+		public delegate void orig_ctor_UnknownDeviceControl(global::InControl.UnknownDeviceBindingSource self, global::InControl.UnknownDeviceControl control);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor_UnknownDeviceControl(orig_ctor_UnknownDeviceControl orig, global::InControl.UnknownDeviceBindingSource self, UnknownDeviceControl control);
+		public delegate void hook_ctor_UnknownDeviceControl(orig_ctor_UnknownDeviceControl orig, global::InControl.UnknownDeviceBindingSource self, global::InControl.UnknownDeviceControl control);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate float orig_GetValue(global::InControl.UnknownDeviceBindingSource self, InputDevice device);
+		public delegate float orig_GetValue(global::InControl.UnknownDeviceBindingSource self, global::InControl.InputDevice device);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate float hook_GetValue(orig_GetValue orig, global::InControl.UnknownDeviceBindingSource self, InputDevice device);
+		public delegate float hook_GetValue(orig_GetValue orig, global::InControl.UnknownDeviceBindingSource self, global::InControl.InputDevice device);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_GetState(global::InControl.UnknownDeviceBindingSource self, InputDevice device);
+		public delegate bool orig_GetState(global::InControl.UnknownDeviceBindingSource self, global::InControl.InputDevice device);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_GetState(orig_GetState orig, global::InControl.UnknownDeviceBindingSource self, InputDevice device);
+		public delegate bool hook_GetState(orig_GetState orig, global::InControl.UnknownDeviceBindingSource self, global::InControl.InputDevice device);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_Equals_BindingSource(global::InControl.UnknownDeviceBindingSource self, BindingSource other);
+		public delegate bool orig_Equals_BindingSource(global::InControl.UnknownDeviceBindingSource self, global::InControl.BindingSource other);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_Equals_BindingSource(orig_Equals_BindingSource orig, global::InControl.UnknownDeviceBindingSource self, BindingSource other);
+		public delegate bool hook_Equals_BindingSource(orig_Equals_BindingSource orig, global::InControl.UnknownDeviceBindingSource self, global::InControl.BindingSource other);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_Equals_object(global::InControl.UnknownDeviceBindingSource self, object other);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -77,14 +77,14 @@ namespace On.InControl
 				// empty Type[] filter above would not match it.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_UnknownDeviceControl>(typeof(global::InControl.UnknownDeviceBindingSource).GetConstructor(new Type[]
 				{
-					typeof(UnknownDeviceControl)
+					typeof(global::InControl.UnknownDeviceControl)
 				}), value);
 			}
 			remove
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_UnknownDeviceControl>(typeof(global::InControl.UnknownDeviceBindingSource).GetConstructor(new Type[]
 				{
-					typeof(UnknownDeviceControl)
+					typeof(global::InControl.UnknownDeviceControl)
 				}), value);
 			}
 		}
@@ -96,14 +96,14 @@ namespace On.InControl
 				// other parameters is never the one hooked.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetValue>(typeof(global::InControl.UnknownDeviceBindingSource).GetMethod("GetValue", new Type[]
 				{
-					typeof(InputDevice)
+					typeof(global::InControl.InputDevice)
 				}), value);
 			}
 			remove
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetValue>(typeof(global::InControl.UnknownDeviceBindingSource).GetMethod("GetValue", new Type[]
 				{
-					typeof(InputDevice)
+					typeof(global::InControl.InputDevice)
 				}), value);
 			}
 		}
@@ -113,14 +113,14 @@ namespace On.InControl
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetState>(typeof(global::InControl.UnknownDeviceBindingSource).GetMethod("GetState", new Type[]
 				{
-					typeof(InputDevice)
+					typeof(global::InControl.InputDevice)
 				}), value);
 			}
 			remove
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetState>(typeof(global::InControl.UnknownDeviceBindingSource).GetMethod("GetState", new Type[]
 				{
-					typeof(InputDevice)
+					typeof(global::InControl.InputDevice)
 				}), value);
 			}
 		}
@@ -132,14 +132,14 @@ namespace On.InControl
 				// them; a lookup by name alone would throw AmbiguousMatchException.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_BindingSource>(typeof(global::InControl.UnknownDeviceBindingSource).GetMethod("Equals", new Type[]
 				{
-					typeof(BindingSource)
+					typeof(global::InControl.BindingSource)
 				}), value);
 			}
 			remove
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_BindingSource>(typeof(global::InControl.UnknownDeviceBindingSource).GetMethod("Equals", new Type[]
 				{
-					typeof(BindingSource)
+					typeof(global::InControl.BindingSource)
 				}), value);
 			}
 		}
@@ -249,14 +249,14 @@ namespace IL.InControl
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnknownDeviceBindingSource.hook_ctor_UnknownDeviceControl>(typeof(global::InControl.UnknownDeviceBindingSource).GetConstructor(new Type[]
 				{
-					typeof(UnknownDeviceControl)
+					typeof(global::InControl.UnknownDeviceControl)
 				}), value);
 			}
 			remove
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnknownDeviceBindingSource.hook_ctor_UnknownDeviceControl>(typeof(global::InControl.UnknownDeviceBindingSource).GetConstructor(new Type[]
 				{
-					typeof(UnknownDeviceControl)
+					typeof(global::InControl.UnknownDeviceControl)
 				}), value);
 			}
 		}
@@ -266,14 +266,14 @@ namespace IL.InControl
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnknownDeviceBindingSource.hook_GetValue>(typeof(global::InControl.UnknownDeviceBindingSource).GetMethod("GetValue", new Type[]
 				{
-					typeof(InputDevice)
+					typeof(global::InControl.InputDevice)
 				}), value);
 			}
 			remove
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnknownDeviceBindingSource.hook_GetValue>(typeof(global::InControl.UnknownDeviceBindingSource).GetMethod("GetValue", new Type[]
 				{
-					typeof(InputDevice)
+					typeof(global::InControl.InputDevice)
 				}), value);
 			}
 		}
@@ -283,14 +283,14 @@ namespace IL.InControl
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnknownDeviceBindingSource.hook_GetState>(typeof(global::InControl.UnknownDeviceBindingSource).GetMethod("GetState", new Type[]
 				{
-					typeof(InputDevice)
+					typeof(global::InControl.InputDevice)
 				}), value);
 			}
 			remove
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnknownDeviceBindingSource.hook_GetState>(typeof(global::InControl.UnknownDeviceBindingSource).GetMethod("GetState", new Type[]
 				{
-					typeof(InputDevice)
+					typeof(global::InControl.InputDevice)
 				}), value);
 			}
 		}
@@ -304,14 +304,14 @@ namespace IL.InControl
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnknownDeviceBindingSource.hook_Equals_BindingSource>(typeof(global::InControl.UnknownDeviceBindingSource).GetMethod("Equals", new Type[]
 				{
-					typeof(BindingSource)
+					typeof(global::InControl.BindingSource)
 				}), value);
 			}
 			remove
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnknownDeviceBindingSource.hook_Equals_BindingSource>(typeof(global::InControl.UnknownDeviceBindingSource).GetMethod("Equals", new Type[]
 				{
-					typeof(BindingSource)
+					typeof(global::InControl.BindingSource)
 				}), value);
 			}
 		}

@@ -30,17 +30,17 @@ namespace On.InControl
 		/// hook has to return the type its own delegate declares.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate BindingSource orig_Listen(global::InControl.UnknownDeviceBindingSourceListener self, BindingListenOptions listenOptions, InputDevice device);
+		public delegate global::InControl.BindingSource orig_Listen(global::InControl.UnknownDeviceBindingSourceListener self, global::InControl.BindingListenOptions listenOptions, global::InControl.InputDevice device);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate BindingSource hook_Listen(orig_Listen orig, global::InControl.UnknownDeviceBindingSourceListener self, BindingListenOptions listenOptions, InputDevice device);
+		public delegate global::InControl.BindingSource hook_Listen(orig_Listen orig, global::InControl.UnknownDeviceBindingSourceListener self, global::InControl.BindingListenOptions listenOptions, global::InControl.InputDevice device);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_IsPressed(global::InControl.UnknownDeviceBindingSourceListener self, UnknownDeviceControl control, InputDevice device);
+		public delegate bool orig_IsPressed(global::InControl.UnknownDeviceBindingSourceListener self, global::InControl.UnknownDeviceControl control, global::InControl.InputDevice device);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_IsPressed(orig_IsPressed orig, global::InControl.UnknownDeviceBindingSourceListener self, UnknownDeviceControl control, InputDevice device);
+		public delegate bool hook_IsPressed(orig_IsPressed orig, global::InControl.UnknownDeviceBindingSourceListener self, global::InControl.UnknownDeviceControl control, global::InControl.InputDevice device);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate UnknownDeviceControl orig_ListenForControl(global::InControl.UnknownDeviceBindingSourceListener self, BindingListenOptions listenOptions, InputDevice device);
+		public delegate global::InControl.UnknownDeviceControl orig_ListenForControl(global::InControl.UnknownDeviceBindingSourceListener self, global::InControl.BindingListenOptions listenOptions, global::InControl.InputDevice device);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate UnknownDeviceControl hook_ListenForControl(orig_ListenForControl orig, global::InControl.UnknownDeviceBindingSourceListener self, BindingListenOptions listenOptions, InputDevice device);
+		public delegate global::InControl.UnknownDeviceControl hook_ListenForControl(orig_ListenForControl orig, global::InControl.UnknownDeviceBindingSourceListener self, global::InControl.BindingListenOptions listenOptions, global::InControl.InputDevice device);
 		public static event hook_ctor ctor
 		{
 			add
@@ -84,16 +84,16 @@ namespace On.InControl
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Listen>(typeof(global::InControl.UnknownDeviceBindingSourceListener).GetMethod("Listen", new Type[]
 				{
-					typeof(BindingListenOptions),
-					typeof(InputDevice)
+					typeof(global::InControl.BindingListenOptions),
+					typeof(global::InControl.InputDevice)
 				}), value);
 			}
 			remove
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Listen>(typeof(global::InControl.UnknownDeviceBindingSourceListener).GetMethod("Listen", new Type[]
 				{
-					typeof(BindingListenOptions),
-					typeof(InputDevice)
+					typeof(global::InControl.BindingListenOptions),
+					typeof(global::InControl.InputDevice)
 				}), value);
 			}
 		}
@@ -105,16 +105,16 @@ namespace On.InControl
 				// target method and both IsPressed delegates.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsPressed>(typeof(global::InControl.UnknownDeviceBindingSourceListener).GetMethod("IsPressed", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(UnknownDeviceControl),
-					typeof(InputDevice)
+					typeof(global::InControl.UnknownDeviceControl),
+					typeof(global::InControl.InputDevice)
 				}, null), value);
 			}
 			remove
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsPressed>(typeof(global::InControl.UnknownDeviceBindingSourceListener).GetMethod("IsPressed", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(UnknownDeviceControl),
-					typeof(InputDevice)
+					typeof(global::InControl.UnknownDeviceControl),
+					typeof(global::InControl.InputDevice)
 				}, null), value);
 			}
 		}
@@ -126,16 +126,16 @@ namespace On.InControl
 				// method; the name and the flags are what tell the two apart.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ListenForControl>(typeof(global::InControl.UnknownDeviceBindingSourceListener).GetMethod("ListenForControl", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(BindingListenOptions),
-					typeof(InputDevice)
+					typeof(global::InControl.BindingListenOptions),
+					typeof(global::InControl.InputDevice)
 				}, null), value);
 			}
 			remove
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ListenForControl>(typeof(global::InControl.UnknownDeviceBindingSourceListener).GetMethod("ListenForControl", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(BindingListenOptions),
-					typeof(InputDevice)
+					typeof(global::InControl.BindingListenOptions),
+					typeof(global::InControl.InputDevice)
 				}, null), value);
 			}
 		}

@@ -650,5 +650,13 @@ namespace On.InControl
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
 
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ApplyCircularDeadZone_float_float_float_float(global::InControl.Utility self, float value, float value1, float value2, float value3);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ApplyCircularDeadZone_float_float_float_float(orig_ApplyCircularDeadZone_float_float_float_float orig, global::InControl.Utility self, float value, float value1, float value2, float value3);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ApplySeparateDeadZone(global::InControl.Utility self, float value, float value1, float value2, float value3);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ApplySeparateDeadZone(orig_ApplySeparateDeadZone orig, global::InControl.Utility self, float value, float value1, float value2, float value3);
     }
 }

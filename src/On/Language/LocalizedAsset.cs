@@ -41,6 +41,18 @@ namespace On.Language {
 				HookEndpointManager.Remove<hook_LocalizeAsset>(typeof(global::Language.LocalizedAsset).GetMethod("LocalizeAsset", new Type[] { }), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Awake(global::Language.LocalizedAsset self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Awake(orig_Awake orig, global::Language.LocalizedAsset self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::Language.LocalizedAsset self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::Language.LocalizedAsset self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_LocalizeAsset(global::Language.LocalizedAsset self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_LocalizeAsset(orig_LocalizeAsset orig, global::Language.LocalizedAsset self);
 	}
 }
 

@@ -457,5 +457,9 @@ namespace On.Language
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_cctor(On.Language.Language.orig_cctor orig);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_GetAsset(global::Language.Language self, string str);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_GetAsset(orig_GetAsset orig, global::Language.Language self, string str);
 	}
 }

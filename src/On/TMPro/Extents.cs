@@ -25,6 +25,10 @@ namespace On.TMPro
 				HookEndpointManager.Remove<hook_ToString>(typeof(global::TMPro.Extents).GetMethod("ToString", new global::System.Type[] { }), value);
 			}
 		}
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ToString(global::TMPro.Extents self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ToString(orig_ToString orig, global::TMPro.Extents self);
 	}
 }
 

@@ -116,5 +116,61 @@ namespace On.TMPro {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<InlineGraphicManager.hook_SetUIVertex>((System.Reflection.MethodBase) typeof(global::TMPro.InlineGraphicManager).GetMethod("SetUIVertex", new global::System.Type[] { typeof(global::UnityEngine.UIVertex[]) }), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<InlineGraphicManager.hook_SetUIVertex>((System.Reflection.MethodBase) typeof(global::TMPro.InlineGraphicManager).GetMethod("SetUIVertex", new global::System.Type[] { typeof(global::UnityEngine.UIVertex[]) }), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_AddInlineGraphicsChild(global::TMPro.InlineGraphicManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AddInlineGraphicsChild(orig_AddInlineGraphicsChild orig, global::TMPro.InlineGraphicManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_AllocatedVertexBuffers(global::TMPro.InlineGraphicManager self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AllocatedVertexBuffers(orig_AllocatedVertexBuffers orig, global::TMPro.InlineGraphicManager self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::TMPro.InlineGraphicManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::TMPro.InlineGraphicManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ClearUIVertex(global::TMPro.InlineGraphicManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ClearUIVertex(orig_ClearUIVertex orig, global::TMPro.InlineGraphicManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::TMPro.InlineGraphicManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::TMPro.InlineGraphicManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DrawSprite(global::TMPro.InlineGraphicManager self, global::UnityEngine.UIVertex[] uIVertexArray, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DrawSprite(orig_DrawSprite orig, global::TMPro.InlineGraphicManager self, global::UnityEngine.UIVertex[] uIVertexArray, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetSprite(global::TMPro.InlineGraphicManager self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetSprite(orig_GetSprite orig, global::TMPro.InlineGraphicManager self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetSpriteIndexByHashCode(global::TMPro.InlineGraphicManager self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetSpriteIndexByHashCode(orig_GetSpriteIndexByHashCode orig, global::TMPro.InlineGraphicManager self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetSpriteIndexByIndex(global::TMPro.InlineGraphicManager self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetSpriteIndexByIndex(orig_GetSpriteIndexByIndex orig, global::TMPro.InlineGraphicManager self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_LoadSpriteAsset(global::TMPro.InlineGraphicManager self, global::TMPro.TMP_SpriteAsset tMP_SpriteAsset);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_LoadSpriteAsset(orig_LoadSpriteAsset orig, global::TMPro.InlineGraphicManager self, global::TMPro.TMP_SpriteAsset tMP_SpriteAsset);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDestroy(global::TMPro.InlineGraphicManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::TMPro.InlineGraphicManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::TMPro.InlineGraphicManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::TMPro.InlineGraphicManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::TMPro.InlineGraphicManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::TMPro.InlineGraphicManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetUIVertex(global::TMPro.InlineGraphicManager self, global::UnityEngine.UIVertex[] uIVertexArray);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetUIVertex(orig_SetUIVertex orig, global::TMPro.InlineGraphicManager self, global::UnityEngine.UIVertex[] uIVertexArray);
     }
 }

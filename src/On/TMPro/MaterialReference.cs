@@ -22,27 +22,27 @@ namespace On.TMPro
         /// calls to run the unmodified code. It returns an int.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_AddMaterialReference_Material_TMP_SpriteAsset_MaterialReferenceArray_Dictionary2(Material material, TMP_SpriteAsset spriteAsset, global::TMPro.MaterialReference[] materialReferences, Dictionary<int, int> materialReferenceIndexLookup);
+        public delegate int orig_AddMaterialReference_Material_TMP_SpriteAsset_MaterialReferenceArray_Dictionary2(Material material, global::TMPro.TMP_SpriteAsset spriteAsset, global::TMPro.MaterialReference[] materialReferences, Dictionary<int, int> materialReferenceIndexLookup);
 
         /// <summary>
         /// MaterialReference is passed by ref as self, which indicates a value type. Inside a hook,
         /// changes made through self land on the instance being constructed.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::TMPro.MaterialReference self, int index, TMP_FontAsset fontAsset, TMP_SpriteAsset spriteAsset, Material material, float padding);
+        public delegate void orig_ctor(ref global::TMPro.MaterialReference self, int index, global::TMPro.TMP_FontAsset fontAsset, global::TMPro.TMP_SpriteAsset spriteAsset, Material material, float padding);
 
         /// <summary>
         /// This is the original static Contains, which takes the reference array and a font asset.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Contains(global::TMPro.MaterialReference[] materialReferences, TMP_FontAsset fontAsset);
+        public delegate bool orig_Contains(global::TMPro.MaterialReference[] materialReferences, global::TMPro.TMP_FontAsset fontAsset);
 
         /// <summary>
         /// This is the original font-asset AddMaterialReference. It differs from the sprite form
         /// only in its second parameter type.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_AddMaterialReference_Material_TMP_FontAsset_MaterialReferenceArray_Dictionary2(Material material, TMP_FontAsset fontAsset, global::TMPro.MaterialReference[] materialReferences, Dictionary<int, int> materialReferenceIndexLookup);
+        public delegate int orig_AddMaterialReference_Material_TMP_FontAsset_MaterialReferenceArray_Dictionary2(Material material, global::TMPro.TMP_FontAsset fontAsset, global::TMPro.MaterialReference[] materialReferences, Dictionary<int, int> materialReferenceIndexLookup);
         /// <summary>
         /// This hook targets the five-argument constructor, with parameters in the order int, font
         /// asset, sprite asset, Material, float.
@@ -53,13 +53,13 @@ namespace On.TMPro
             {
                 // The Type array must match the constructor's parameter order, or GetConstructor
                 // returns null.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::TMPro.MaterialReference).GetConstructor(new[] { typeof(int), typeof(TMP_FontAsset), typeof(TMP_SpriteAsset), typeof(Material), typeof(float) }), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::TMPro.MaterialReference).GetConstructor(new[] { typeof(int), typeof(global::TMPro.TMP_FontAsset), typeof(global::TMPro.TMP_SpriteAsset), typeof(Material), typeof(float) }), value);
             }
             remove
             {
                 // Remove repeats the same lookup so the handler is detached from the same
                 // constructor it was added to.
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::TMPro.MaterialReference).GetConstructor(new[] { typeof(int), typeof(TMP_FontAsset), typeof(TMP_SpriteAsset), typeof(Material), typeof(float) }), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::TMPro.MaterialReference).GetConstructor(new[] { typeof(int), typeof(global::TMPro.TMP_FontAsset), typeof(global::TMPro.TMP_SpriteAsset), typeof(Material), typeof(float) }), value);
             }
         }
 
@@ -68,25 +68,25 @@ namespace On.TMPro
         /// first, followed by the original arguments.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_AddMaterialReference_Material_TMP_SpriteAsset_MaterialReferenceArray_Dictionary2(orig_AddMaterialReference_Material_TMP_SpriteAsset_MaterialReferenceArray_Dictionary2 orig, Material material, TMP_SpriteAsset spriteAsset, global::TMPro.MaterialReference[] materialReferences, Dictionary<int, int> materialReferenceIndexLookup);
+        public delegate int hook_AddMaterialReference_Material_TMP_SpriteAsset_MaterialReferenceArray_Dictionary2(orig_AddMaterialReference_Material_TMP_SpriteAsset_MaterialReferenceArray_Dictionary2 orig, Material material, global::TMPro.TMP_SpriteAsset spriteAsset, global::TMPro.MaterialReference[] materialReferences, Dictionary<int, int> materialReferenceIndexLookup);
         /// <summary>
         /// A constructor hook returns void, and it receives self by ref so that it can set fields
         /// before or after calling orig.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::TMPro.MaterialReference self, int index, TMP_FontAsset fontAsset, TMP_SpriteAsset spriteAsset, Material material, float padding);
+        public delegate void hook_ctor(orig_ctor orig, ref global::TMPro.MaterialReference self, int index, global::TMPro.TMP_FontAsset fontAsset, global::TMPro.TMP_SpriteAsset spriteAsset, Material material, float padding);
 
         /// <summary>
         /// A Contains hook may return its own result without calling orig.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Contains(orig_Contains orig, global::TMPro.MaterialReference[] materialReferences, TMP_FontAsset fontAsset);
+        public delegate bool hook_Contains(orig_Contains orig, global::TMPro.MaterialReference[] materialReferences, global::TMPro.TMP_FontAsset fontAsset);
 
         /// <summary>
         /// This is the hook form of the font-asset AddMaterialReference overload.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_AddMaterialReference_Material_TMP_FontAsset_MaterialReferenceArray_Dictionary2(orig_AddMaterialReference_Material_TMP_FontAsset_MaterialReferenceArray_Dictionary2 orig, Material material, TMP_FontAsset fontAsset, global::TMPro.MaterialReference[] materialReferences, Dictionary<int, int> materialReferenceIndexLookup);
+        public delegate int hook_AddMaterialReference_Material_TMP_FontAsset_MaterialReferenceArray_Dictionary2(orig_AddMaterialReference_Material_TMP_FontAsset_MaterialReferenceArray_Dictionary2 orig, Material material, global::TMPro.TMP_FontAsset fontAsset, global::TMPro.MaterialReference[] materialReferences, Dictionary<int, int> materialReferenceIndexLookup);
 
         /// <summary>
         /// This hook is resolved by name plus the exact (MaterialReference[], TMP_FontAsset)
@@ -96,11 +96,11 @@ namespace On.TMPro
         {
             add
             {
-                HookEndpointManager.Add<hook_Contains>(typeof(global::TMPro.MaterialReference).GetMethod("Contains", new[] { typeof(global::TMPro.MaterialReference[]), typeof(TMP_FontAsset) }), value);
+                HookEndpointManager.Add<hook_Contains>(typeof(global::TMPro.MaterialReference).GetMethod("Contains", new[] { typeof(global::TMPro.MaterialReference[]), typeof(global::TMPro.TMP_FontAsset) }), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Contains>(typeof(global::TMPro.MaterialReference).GetMethod("Contains", new[] { typeof(global::TMPro.MaterialReference[]), typeof(TMP_FontAsset) }), value);
+                HookEndpointManager.Remove<hook_Contains>(typeof(global::TMPro.MaterialReference).GetMethod("Contains", new[] { typeof(global::TMPro.MaterialReference[]), typeof(global::TMPro.TMP_FontAsset) }), value);
             }
         }
 
@@ -112,11 +112,11 @@ namespace On.TMPro
         {
             add
             {
-                HookEndpointManager.Add<hook_AddMaterialReference_Material_TMP_FontAsset_MaterialReferenceArray_Dictionary2>(typeof(global::TMPro.MaterialReference).GetMethod("AddMaterialReference", new[] { typeof(Material), typeof(TMP_FontAsset), typeof(global::TMPro.MaterialReference[]), typeof(Dictionary<int, int>) }), value);
+                HookEndpointManager.Add<hook_AddMaterialReference_Material_TMP_FontAsset_MaterialReferenceArray_Dictionary2>(typeof(global::TMPro.MaterialReference).GetMethod("AddMaterialReference", new[] { typeof(Material), typeof(global::TMPro.TMP_FontAsset), typeof(global::TMPro.MaterialReference[]), typeof(Dictionary<int, int>) }), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_AddMaterialReference_Material_TMP_FontAsset_MaterialReferenceArray_Dictionary2>(typeof(global::TMPro.MaterialReference).GetMethod("AddMaterialReference", new[] { typeof(Material), typeof(TMP_FontAsset), typeof(global::TMPro.MaterialReference[]), typeof(Dictionary<int, int>) }), value);
+                HookEndpointManager.Remove<hook_AddMaterialReference_Material_TMP_FontAsset_MaterialReferenceArray_Dictionary2>(typeof(global::TMPro.MaterialReference).GetMethod("AddMaterialReference", new[] { typeof(Material), typeof(global::TMPro.TMP_FontAsset), typeof(global::TMPro.MaterialReference[]), typeof(Dictionary<int, int>) }), value);
             }
         }
 
@@ -128,11 +128,11 @@ namespace On.TMPro
         {
             add
             {
-                HookEndpointManager.Add<hook_AddMaterialReference_Material_TMP_SpriteAsset_MaterialReferenceArray_Dictionary2>(typeof(global::TMPro.MaterialReference).GetMethod("AddMaterialReference", new[] { typeof(Material), typeof(TMP_SpriteAsset), typeof(global::TMPro.MaterialReference[]), typeof(Dictionary<int, int>) }), value);
+                HookEndpointManager.Add<hook_AddMaterialReference_Material_TMP_SpriteAsset_MaterialReferenceArray_Dictionary2>(typeof(global::TMPro.MaterialReference).GetMethod("AddMaterialReference", new[] { typeof(Material), typeof(global::TMPro.TMP_SpriteAsset), typeof(global::TMPro.MaterialReference[]), typeof(Dictionary<int, int>) }), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_AddMaterialReference_Material_TMP_SpriteAsset_MaterialReferenceArray_Dictionary2>(typeof(global::TMPro.MaterialReference).GetMethod("AddMaterialReference", new[] { typeof(Material), typeof(TMP_SpriteAsset), typeof(global::TMPro.MaterialReference[]), typeof(Dictionary<int, int>) }), value);
+                HookEndpointManager.Remove<hook_AddMaterialReference_Material_TMP_SpriteAsset_MaterialReferenceArray_Dictionary2>(typeof(global::TMPro.MaterialReference).GetMethod("AddMaterialReference", new[] { typeof(Material), typeof(global::TMPro.TMP_SpriteAsset), typeof(global::TMPro.MaterialReference[]), typeof(Dictionary<int, int>) }), value);
             }
         }
     }

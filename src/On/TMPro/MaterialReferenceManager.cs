@@ -115,19 +115,19 @@ namespace On.TMPro {
         /// </summary>
         public static event hook_AddFontMaterial AddFontMaterial {
             add {
-                HookEndpointManager.Add<hook_AddFontMaterial>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterial", new System.Type[] { typeof(int), typeof(UnityEngine.Material) }), value);
+                HookEndpointManager.Add<hook_AddFontMaterial>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterial", new System.Type[] { typeof(int), typeof(global::UnityEngine.Material) }), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AddFontMaterial>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterial", new System.Type[] { typeof(int), typeof(UnityEngine.Material) }), value);
+                HookEndpointManager.Remove<hook_AddFontMaterial>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterial", new System.Type[] { typeof(int), typeof(global::UnityEngine.Material) }), value);
             }
         }
 
         public static event hook_AddFontMaterialInternal AddFontMaterialInternal {
             add {
-                HookEndpointManager.Add<hook_AddFontMaterialInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterialInternal", BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(UnityEngine.Material) }, null), value);
+                HookEndpointManager.Add<hook_AddFontMaterialInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterialInternal", BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(global::UnityEngine.Material) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AddFontMaterialInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterialInternal", BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(UnityEngine.Material) }, null), value);
+                HookEndpointManager.Remove<hook_AddFontMaterialInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterialInternal", BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(global::UnityEngine.Material) }, null), value);
             }
         }
 
@@ -208,19 +208,19 @@ namespace On.TMPro {
         /// </summary>
         public static event hook_TryGetMaterial TryGetMaterial {
             add {
-                HookEndpointManager.Add<hook_TryGetMaterial>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterial", new System.Type[] { typeof(int), typeof(UnityEngine.Material).MakeByRefType() }), value);
+                HookEndpointManager.Add<hook_TryGetMaterial>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterial", new System.Type[] { typeof(int), typeof(global::UnityEngine.Material).MakeByRefType() }), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_TryGetMaterial>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterial", new System.Type[] { typeof(int), typeof(UnityEngine.Material).MakeByRefType() }), value);
+                HookEndpointManager.Remove<hook_TryGetMaterial>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterial", new System.Type[] { typeof(int), typeof(global::UnityEngine.Material).MakeByRefType() }), value);
             }
         }
 
         public static event hook_TryGetMaterialInternal TryGetMaterialInternal {
             add {
-                HookEndpointManager.Add<hook_TryGetMaterialInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterialInternal", BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(UnityEngine.Material).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_TryGetMaterialInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterialInternal", BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(global::UnityEngine.Material).MakeByRefType() }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_TryGetMaterialInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterialInternal", BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(UnityEngine.Material).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_TryGetMaterialInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterialInternal", BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(global::UnityEngine.Material).MakeByRefType() }, null), value);
             }
         }
 
@@ -259,13 +259,13 @@ namespace On.TMPro {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AddSpriteAssetInternal_int_TMP_SpriteAsset(orig_AddSpriteAssetInternal_int_TMP_SpriteAsset orig, global::TMPro.MaterialReferenceManager self, int hashCode, global::TMPro.TMP_SpriteAsset spriteAsset);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddFontMaterial(int hashCode, UnityEngine.Material material);
+        public delegate void orig_AddFontMaterial(int hashCode, global::UnityEngine.Material material);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddFontMaterial(orig_AddFontMaterial orig, int hashCode, UnityEngine.Material material);
+        public delegate void hook_AddFontMaterial(orig_AddFontMaterial orig, int hashCode, global::UnityEngine.Material material);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddFontMaterialInternal(global::TMPro.MaterialReferenceManager self, int hashCode, UnityEngine.Material material);
+        public delegate void orig_AddFontMaterialInternal(global::TMPro.MaterialReferenceManager self, int hashCode, global::UnityEngine.Material material);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddFontMaterialInternal(orig_AddFontMaterialInternal orig, global::TMPro.MaterialReferenceManager self, int hashCode, UnityEngine.Material material);
+        public delegate void hook_AddFontMaterialInternal(orig_AddFontMaterialInternal orig, global::TMPro.MaterialReferenceManager self, int hashCode, global::UnityEngine.Material material);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_Contains_TMP_FontAsset(global::TMPro.MaterialReferenceManager self, global::TMPro.TMP_FontAsset font);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -295,13 +295,13 @@ namespace On.TMPro {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_TryGetSpriteAssetInternal(orig_TryGetSpriteAssetInternal orig, global::TMPro.MaterialReferenceManager self, int hashCode, out global::TMPro.TMP_SpriteAsset spriteAsset);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetMaterial(int hashCode, out UnityEngine.Material material);
+        public delegate bool orig_TryGetMaterial(int hashCode, out global::UnityEngine.Material material);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetMaterial(orig_TryGetMaterial orig, int hashCode, out UnityEngine.Material material);
+        public delegate bool hook_TryGetMaterial(orig_TryGetMaterial orig, int hashCode, out global::UnityEngine.Material material);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetMaterialInternal(global::TMPro.MaterialReferenceManager self, int hashCode, out UnityEngine.Material material);
+        public delegate bool orig_TryGetMaterialInternal(global::TMPro.MaterialReferenceManager self, int hashCode, out global::UnityEngine.Material material);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetMaterialInternal(orig_TryGetMaterialInternal orig, global::TMPro.MaterialReferenceManager self, int hashCode, out UnityEngine.Material material);
+        public delegate bool hook_TryGetMaterialInternal(orig_TryGetMaterialInternal orig, global::TMPro.MaterialReferenceManager self, int hashCode, out global::UnityEngine.Material material);
     }
 } 
 #pragma warning restore CS1591

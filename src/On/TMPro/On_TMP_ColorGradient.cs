@@ -4,13 +4,11 @@ using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour;
 using MonoMod.Cil;
 using System.Collections.Generic;
-using MonoMod.Utils;
 using System.Reflection;
 using System.Reflection.Emit;
 
 using Mono.Cecil.Cil;
 using MonoMod;
-using MonoMod.InlineRT;
 namespace On.TMPro {
 
     /// <summary>

@@ -4,13 +4,11 @@ using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour;
 using MonoMod.Cil;
 using System.Collections.Generic;
-using MonoMod.Utils;
 using System.Reflection;
 using System.Reflection.Emit;
 
 using Mono.Cecil.Cil;
 using MonoMod;
-using MonoMod.InlineRT;
 namespace On.TMPro {
 
     /// <summary>
@@ -171,6 +169,10 @@ namespace On.TMPro {
             remove => remove_ValidTarget(typeof(global::TMPro.ColorTween).GetMethod("ValidTarget", new Type[]{  }), value);
         }
         public static partial class ColorTweenCallback{
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::TMPro.ColorTween.ColorTweenCallback self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::TMPro.ColorTween.ColorTweenCallback self);
             /// <summary>
             /// Registers against the nested callback type's constructor. The hook_ctor named here
             /// is the one declared for ColorTweenCallback.

@@ -141,6 +141,10 @@ namespace On.TMPro
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float hook_GetPadding_MaterialArray_bool_bool(orig_GetPadding_MaterialArray_bool_bool orig, Material[] materials, bool enableExtraPadding, bool isBold);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_GetFontExtent(global::TMPro.ShaderUtilities self, global::UnityEngine.Material material);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_GetFontExtent(orig_GetFontExtent orig, global::TMPro.ShaderUtilities self, global::UnityEngine.Material material);
 	}
 }
 

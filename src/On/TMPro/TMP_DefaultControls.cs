@@ -82,5 +82,17 @@ namespace On.TMPro {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateDropdown>(typeof(global::TMPro.TMP_DefaultControls).GetMethod("CreateDropdown", new global::System.Type[] { typeof(global::TMPro.TMP_DefaultControls.Resources) }), value);
         }
         #endregion
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateDropdown(global::TMPro.TMP_DefaultControls self, global::TMPro.TMP_DefaultControls.Resources resources);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateDropdown(orig_CreateDropdown orig, global::TMPro.TMP_DefaultControls self, global::TMPro.TMP_DefaultControls.Resources resources);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateInputField(global::TMPro.TMP_DefaultControls self, global::TMPro.TMP_DefaultControls.Resources resources);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateInputField(orig_CreateInputField orig, global::TMPro.TMP_DefaultControls self, global::TMPro.TMP_DefaultControls.Resources resources);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateScrollbar(global::TMPro.TMP_DefaultControls self, global::TMPro.TMP_DefaultControls.Resources resources);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateScrollbar(orig_CreateScrollbar orig, global::TMPro.TMP_DefaultControls self, global::TMPro.TMP_DefaultControls.Resources resources);
     }
 }

@@ -262,5 +262,53 @@ namespace On.TMPro {
         )]
         public delegate void orig_cctor();
         
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Clear(global::TMPro.TMP_MeshInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Clear(orig_Clear orig, global::TMPro.TMP_MeshInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Clear_bool(global::TMPro.TMP_MeshInfo self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Clear_bool(orig_Clear_bool orig, global::TMPro.TMP_MeshInfo self, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ClearUnusedVertices(global::TMPro.TMP_MeshInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ClearUnusedVertices(orig_ClearUnusedVertices orig, global::TMPro.TMP_MeshInfo self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ClearUnusedVertices_int(global::TMPro.TMP_MeshInfo self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ClearUnusedVertices_int(orig_ClearUnusedVertices_int orig, global::TMPro.TMP_MeshInfo self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ClearUnusedVertices_int_bool(global::TMPro.TMP_MeshInfo self, int num, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ClearUnusedVertices_int_bool(orig_ClearUnusedVertices_int_bool orig, global::TMPro.TMP_MeshInfo self, int num, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor_Mesh_int(global::TMPro.TMP_MeshInfo self, global::UnityEngine.Mesh mesh, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor_Mesh_int(orig_ctor_Mesh_int orig, global::TMPro.TMP_MeshInfo self, global::UnityEngine.Mesh mesh, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor_Mesh_int_bool(global::TMPro.TMP_MeshInfo self, global::UnityEngine.Mesh mesh, int num, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor_Mesh_int_bool(orig_ctor_Mesh_int_bool orig, global::TMPro.TMP_MeshInfo self, global::UnityEngine.Mesh mesh, int num, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ResizeMeshInfo_int(global::TMPro.TMP_MeshInfo self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ResizeMeshInfo_int(orig_ResizeMeshInfo_int orig, global::TMPro.TMP_MeshInfo self, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ResizeMeshInfo_int_bool(global::TMPro.TMP_MeshInfo self, int num, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ResizeMeshInfo_int_bool(orig_ResizeMeshInfo_int_bool orig, global::TMPro.TMP_MeshInfo self, int num, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SortGeometry_IList1(global::TMPro.TMP_MeshInfo self, global::System.Collections.Generic.IList<int> iList);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SortGeometry_IList1(orig_SortGeometry_IList1 orig, global::TMPro.TMP_MeshInfo self, global::System.Collections.Generic.IList<int> iList);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SortGeometry_VertexSortingOrder(global::TMPro.TMP_MeshInfo self, global::TMPro.VertexSortingOrder vertexSortingOrder);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SortGeometry_VertexSortingOrder(orig_SortGeometry_VertexSortingOrder orig, global::TMPro.TMP_MeshInfo self, global::TMPro.VertexSortingOrder vertexSortingOrder);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SwapVertexData(global::TMPro.TMP_MeshInfo self, int num, int num1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SwapVertexData(orig_SwapVertexData orig, global::TMPro.TMP_MeshInfo self, int num, int num1);
     }
 }

@@ -279,13 +279,13 @@ namespace On.TMPro
             {
                 HookEndpointManager.Add<hook_SetVertexColorGradient>(typeof(global::TMPro.TMP_Text).GetMethod(
                     "SetVertexColorGradient", BindingFlags.Instance | BindingFlags.NonPublic,
-                    null, new Type[] { typeof(TMP_ColorGradient) }, null), value);
+                    null, new Type[] { typeof(global::TMPro.TMP_ColorGradient) }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_SetVertexColorGradient>(typeof(global::TMPro.TMP_Text).GetMethod(
                     "SetVertexColorGradient", BindingFlags.Instance | BindingFlags.NonPublic,
-                    null, new Type[] { typeof(TMP_ColorGradient) }, null), value);
+                    null, new Type[] { typeof(global::TMPro.TMP_ColorGradient) }, null), value);
             }
         }
 
@@ -1178,13 +1178,13 @@ namespace On.TMPro
             {
                 HookEndpointManager.Add<hook_GetSpecialCharacters>(typeof(global::TMPro.TMP_Text).GetMethod(
                     "GetSpecialCharacters", BindingFlags.Instance | BindingFlags.NonPublic, null,
-                    new Type[] { typeof(TMP_FontAsset) }, null), value);
+                    new Type[] { typeof(global::TMPro.TMP_FontAsset) }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_GetSpecialCharacters>(typeof(global::TMPro.TMP_Text).GetMethod(
                     "GetSpecialCharacters", BindingFlags.Instance | BindingFlags.NonPublic, null,
-                    new Type[] { typeof(TMP_FontAsset) }, null), value);
+                    new Type[] { typeof(global::TMPro.TMP_FontAsset) }, null), value);
             }
         }
 
@@ -1481,7 +1481,7 @@ namespace On.TMPro
         public delegate Bounds orig_GetCompoundBounds(global::TMPro.TMP_Text self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate TMP_FontAsset orig_GetFontAssetForWeight(global::TMPro.TMP_Text self, int fontWeight);
+        public delegate global::TMPro.TMP_FontAsset orig_GetFontAssetForWeight(global::TMPro.TMP_Text self, int fontWeight);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Material orig_GetMaterial(global::TMPro.TMP_Text self, Material mat);
@@ -1511,13 +1511,13 @@ namespace On.TMPro
         public delegate Material[] orig_GetSharedMaterials(global::TMPro.TMP_Text self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GetSpecialCharacters(global::TMPro.TMP_Text self, TMP_FontAsset fontAsset);
+        public delegate void orig_GetSpecialCharacters(global::TMPro.TMP_Text self, global::TMPro.TMP_FontAsset fontAsset);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Bounds orig_GetTextBounds(global::TMPro.TMP_Text self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate TMP_TextInfo orig_GetTextInfo(global::TMPro.TMP_Text self, string text);
+        public delegate global::TMPro.TMP_TextInfo orig_GetTextInfo(global::TMPro.TMP_Text self, string text);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_GetUTF16(global::TMPro.TMP_Text self, int i);
@@ -1601,7 +1601,7 @@ namespace On.TMPro
             float arg0, float arg1, float arg2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetVertexColorGradient(global::TMPro.TMP_Text self, TMP_ColorGradient gradient);
+        public delegate void orig_SetVertexColorGradient(global::TMPro.TMP_Text self, global::TMPro.TMP_ColorGradient gradient);
 
         /// <summary>
         /// chars is ref, so the caller observes any array the routine or a handler assigns to it.
@@ -1707,7 +1707,7 @@ namespace On.TMPro
         public delegate Bounds hook_GetCompoundBounds(orig_GetCompoundBounds orig, global::TMPro.TMP_Text self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate TMP_FontAsset hook_GetFontAssetForWeight(orig_GetFontAssetForWeight orig,
+        public delegate global::TMPro.TMP_FontAsset hook_GetFontAssetForWeight(orig_GetFontAssetForWeight orig,
             global::TMPro.TMP_Text self, int fontWeight);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1741,13 +1741,13 @@ namespace On.TMPro
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_GetSpecialCharacters(orig_GetSpecialCharacters orig, global::TMPro.TMP_Text self,
-            TMP_FontAsset fontAsset);
+            global::TMPro.TMP_FontAsset fontAsset);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Bounds hook_GetTextBounds(orig_GetTextBounds orig, global::TMPro.TMP_Text self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate TMP_TextInfo hook_GetTextInfo(orig_GetTextInfo orig, global::TMPro.TMP_Text self, string text);
+        public delegate global::TMPro.TMP_TextInfo hook_GetTextInfo(orig_GetTextInfo orig, global::TMPro.TMP_Text self, string text);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_GetUTF16(orig_GetUTF16 orig, global::TMPro.TMP_Text self, int i);
@@ -1839,7 +1839,7 @@ namespace On.TMPro
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_SetVertexColorGradient(orig_SetVertexColorGradient orig, global::TMPro.TMP_Text self,
-            TMP_ColorGradient gradient);
+            global::TMPro.TMP_ColorGradient gradient);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_StringBuilderToIntArray(orig_StringBuilderToIntArray orig, global::TMPro.TMP_Text self,
@@ -1885,5 +1885,49 @@ namespace On.TMPro
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::TMPro.TMP_Text self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetPreferredValues(global::TMPro.TMP_Text self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetPreferredValues(orig_GetPreferredValues orig, global::TMPro.TMP_Text self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetPreferredValues_float_float(global::TMPro.TMP_Text self, float value, float value1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetPreferredValues_float_float(orig_GetPreferredValues_float_float orig, global::TMPro.TMP_Text self, float value, float value1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetPreferredValues_string(global::TMPro.TMP_Text self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetPreferredValues_string(orig_GetPreferredValues_string orig, global::TMPro.TMP_Text self, string str);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetPreferredValues_string_float_float(global::TMPro.TMP_Text self, string str, float value, float value1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetPreferredValues_string_float_float(orig_GetPreferredValues_string_float_float orig, global::TMPro.TMP_Text self, string str, float value, float value1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetRenderedValues(global::TMPro.TMP_Text self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetRenderedValues(orig_GetRenderedValues orig, global::TMPro.TMP_Text self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetTextContainerLocalCorners(global::TMPro.TMP_Text self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetTextContainerLocalCorners(orig_GetTextContainerLocalCorners orig, global::TMPro.TMP_Text self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_HexCharsToColor_CharArray_int(global::TMPro.TMP_Text self, char[] cArray, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_HexCharsToColor_CharArray_int(orig_HexCharsToColor_CharArray_int orig, global::TMPro.TMP_Text self, char[] cArray, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_HexCharsToColor_CharArray_int_int(global::TMPro.TMP_Text self, char[] cArray, int num, int num1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_HexCharsToColor_CharArray_int_int(orig_HexCharsToColor_CharArray_int_int orig, global::TMPro.TMP_Text self, char[] cArray, int num, int num1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PackUV_float_float_float(global::TMPro.TMP_Text self, float value, float value1, float value2);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PackUV_float_float_float(orig_PackUV_float_float_float orig, global::TMPro.TMP_Text self, float value, float value1, float value2);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_RestoreWordWrappingState(global::TMPro.TMP_Text self, ref WordWrapState wordWrapState);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_RestoreWordWrappingState(orig_RestoreWordWrappingState orig, global::TMPro.TMP_Text self, ref WordWrapState wordWrapState);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SaveWordWrappingState(global::TMPro.TMP_Text self, ref WordWrapState wordWrapState, int num, int num1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SaveWordWrappingState(orig_SaveWordWrappingState orig, global::TMPro.TMP_Text self, ref WordWrapState wordWrapState, int num, int num1);
     }
 }

@@ -42,14 +42,14 @@ namespace On.TMPro
 
         public static event hook_ON_FONT_PROPERTY_CHANGED ON_FONT_PROPERTY_CHANGED
         {
-            add { HookEndpointManager.Add<hook_ON_FONT_PROPERTY_CHANGED>(Target("ON_FONT_PROPERTY_CHANGED", typeof(bool), typeof(TMP_FontAsset)), value); }
-            remove { HookEndpointManager.Remove<hook_ON_FONT_PROPERTY_CHANGED>(Target("ON_FONT_PROPERTY_CHANGED", typeof(bool), typeof(TMP_FontAsset)), value); }
+            add { HookEndpointManager.Add<hook_ON_FONT_PROPERTY_CHANGED>(Target("ON_FONT_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TMP_FontAsset)), value); }
+            remove { HookEndpointManager.Remove<hook_ON_FONT_PROPERTY_CHANGED>(Target("ON_FONT_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TMP_FontAsset)), value); }
         }
 
         public static event hook_ON_TEXTMESHPRO_PROPERTY_CHANGED ON_TEXTMESHPRO_PROPERTY_CHANGED
         {
-            add { HookEndpointManager.Add<hook_ON_TEXTMESHPRO_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_PROPERTY_CHANGED", typeof(bool), typeof(TextMeshPro)), value); }
-            remove { HookEndpointManager.Remove<hook_ON_TEXTMESHPRO_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_PROPERTY_CHANGED", typeof(bool), typeof(TextMeshPro)), value); }
+            add { HookEndpointManager.Add<hook_ON_TEXTMESHPRO_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TextMeshPro)), value); }
+            remove { HookEndpointManager.Remove<hook_ON_TEXTMESHPRO_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TextMeshPro)), value); }
         }
 
         public static event hook_ON_TEXT_STYLE_PROPERTY_CHANGED ON_TEXT_STYLE_PROPERTY_CHANGED
@@ -64,8 +64,8 @@ namespace On.TMPro
         /// </summary>
         public static event hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED ON_COLOR_GRAIDENT_PROPERTY_CHANGED
         {
-            add { HookEndpointManager.Add<hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED>(Target("ON_COLOR_GRAIDENT_PROPERTY_CHANGED", typeof(TMP_ColorGradient)), value); }
-            remove { HookEndpointManager.Remove<hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED>(Target("ON_COLOR_GRAIDENT_PROPERTY_CHANGED", typeof(TMP_ColorGradient)), value); }
+            add { HookEndpointManager.Add<hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED>(Target("ON_COLOR_GRAIDENT_PROPERTY_CHANGED", typeof(global::TMPro.TMP_ColorGradient)), value); }
+            remove { HookEndpointManager.Remove<hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED>(Target("ON_COLOR_GRAIDENT_PROPERTY_CHANGED", typeof(global::TMPro.TMP_ColorGradient)), value); }
         }
 
         public static event hook_ON_TMP_SETTINGS_CHANGED ON_TMP_SETTINGS_CHANGED
@@ -76,8 +76,8 @@ namespace On.TMPro
 
         public static event hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED
         {
-            add { HookEndpointManager.Add<hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED", typeof(bool), typeof(TextMeshProUGUI)), value); }
-            remove { HookEndpointManager.Remove<hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED", typeof(bool), typeof(TextMeshProUGUI)), value); }
+            add { HookEndpointManager.Add<hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TextMeshProUGUI)), value); }
+            remove { HookEndpointManager.Remove<hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TextMeshProUGUI)), value); }
         }
 
         /// <summary>
@@ -95,19 +95,19 @@ namespace On.TMPro
         /// invokes orig suppresses the library's own behaviour for that call.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED(orig_ON_COLOR_GRAIDENT_PROPERTY_CHANGED orig, TMP_ColorGradient gradient);
+        public delegate void hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED(orig_ON_COLOR_GRAIDENT_PROPERTY_CHANGED orig, global::TMPro.TMP_ColorGradient gradient);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ON_COMPUTE_DT_EVENT(orig_ON_COMPUTE_DT_EVENT orig, object Sender, global::TMPro.Compute_DT_EventArgs e);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ON_FONT_PROPERTY_CHANGED(orig_ON_FONT_PROPERTY_CHANGED orig, bool isChanged, TMP_FontAsset font);
+        public delegate void hook_ON_FONT_PROPERTY_CHANGED(orig_ON_FONT_PROPERTY_CHANGED orig, bool isChanged, global::TMPro.TMP_FontAsset font);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ON_MATERIAL_PROPERTY_CHANGED(orig_ON_MATERIAL_PROPERTY_CHANGED orig, bool isChanged, Material mat);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ON_PRE_RENDER_OBJECT_CHANGED(orig_ON_PRE_RENDER_OBJECT_CHANGED orig);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ON_TEXTMESHPRO_PROPERTY_CHANGED(orig_ON_TEXTMESHPRO_PROPERTY_CHANGED orig, bool isChanged, TextMeshPro obj);
+        public delegate void hook_ON_TEXTMESHPRO_PROPERTY_CHANGED(orig_ON_TEXTMESHPRO_PROPERTY_CHANGED orig, bool isChanged, global::TMPro.TextMeshPro obj);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED(orig_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED orig, bool isChanged, TextMeshProUGUI obj);
+        public delegate void hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED(orig_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED orig, bool isChanged, global::TMPro.TextMeshProUGUI obj);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ON_TEXT_STYLE_PROPERTY_CHANGED(orig_ON_TEXT_STYLE_PROPERTY_CHANGED orig, bool isChanged);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -123,19 +123,19 @@ namespace On.TMPro
         /// hook delegate has to keep the same parameter order after it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ON_COLOR_GRAIDENT_PROPERTY_CHANGED(TMP_ColorGradient gradient);
+        public delegate void orig_ON_COLOR_GRAIDENT_PROPERTY_CHANGED(global::TMPro.TMP_ColorGradient gradient);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ON_COMPUTE_DT_EVENT(object Sender, global::TMPro.Compute_DT_EventArgs e);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ON_FONT_PROPERTY_CHANGED(bool isChanged, TMP_FontAsset font);
+        public delegate void orig_ON_FONT_PROPERTY_CHANGED(bool isChanged, global::TMPro.TMP_FontAsset font);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ON_MATERIAL_PROPERTY_CHANGED(bool isChanged, Material mat);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ON_PRE_RENDER_OBJECT_CHANGED();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ON_TEXTMESHPRO_PROPERTY_CHANGED(bool isChanged, TextMeshPro obj);
+        public delegate void orig_ON_TEXTMESHPRO_PROPERTY_CHANGED(bool isChanged, global::TMPro.TextMeshPro obj);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED(bool isChanged, TextMeshProUGUI obj);
+        public delegate void orig_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED(bool isChanged, global::TMPro.TextMeshProUGUI obj);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ON_TEXT_STYLE_PROPERTY_CHANGED(bool isChanged);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -179,14 +179,14 @@ namespace IL.TMPro
 
         public static event ILContext.Manipulator ON_FONT_PROPERTY_CHANGED
         {
-            add { HookEndpointManager.Modify<On.TMPro.TMPro_EventManager.hook_ON_FONT_PROPERTY_CHANGED>(Target("ON_FONT_PROPERTY_CHANGED", typeof(bool), typeof(TMP_FontAsset)), value); }
-            remove { HookEndpointManager.Unmodify<On.TMPro.TMPro_EventManager.hook_ON_FONT_PROPERTY_CHANGED>(Target("ON_FONT_PROPERTY_CHANGED", typeof(bool), typeof(TMP_FontAsset)), value); }
+            add { HookEndpointManager.Modify<On.TMPro.TMPro_EventManager.hook_ON_FONT_PROPERTY_CHANGED>(Target("ON_FONT_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TMP_FontAsset)), value); }
+            remove { HookEndpointManager.Unmodify<On.TMPro.TMPro_EventManager.hook_ON_FONT_PROPERTY_CHANGED>(Target("ON_FONT_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TMP_FontAsset)), value); }
         }
 
         public static event ILContext.Manipulator ON_TEXTMESHPRO_PROPERTY_CHANGED
         {
-            add { HookEndpointManager.Modify<On.TMPro.TMPro_EventManager.hook_ON_TEXTMESHPRO_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_PROPERTY_CHANGED", typeof(bool), typeof(TextMeshPro)), value); }
-            remove { HookEndpointManager.Unmodify<On.TMPro.TMPro_EventManager.hook_ON_TEXTMESHPRO_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_PROPERTY_CHANGED", typeof(bool), typeof(TextMeshPro)), value); }
+            add { HookEndpointManager.Modify<On.TMPro.TMPro_EventManager.hook_ON_TEXTMESHPRO_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TextMeshPro)), value); }
+            remove { HookEndpointManager.Unmodify<On.TMPro.TMPro_EventManager.hook_ON_TEXTMESHPRO_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TextMeshPro)), value); }
         }
 
         public static event ILContext.Manipulator ON_TEXT_STYLE_PROPERTY_CHANGED
@@ -197,8 +197,8 @@ namespace IL.TMPro
 
         public static event ILContext.Manipulator ON_COLOR_GRAIDENT_PROPERTY_CHANGED
         {
-            add { HookEndpointManager.Modify<On.TMPro.TMPro_EventManager.hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED>(Target("ON_COLOR_GRAIDENT_PROPERTY_CHANGED", typeof(TMP_ColorGradient)), value); }
-            remove { HookEndpointManager.Unmodify<On.TMPro.TMPro_EventManager.hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED>(Target("ON_COLOR_GRAIDENT_PROPERTY_CHANGED", typeof(TMP_ColorGradient)), value); }
+            add { HookEndpointManager.Modify<On.TMPro.TMPro_EventManager.hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED>(Target("ON_COLOR_GRAIDENT_PROPERTY_CHANGED", typeof(global::TMPro.TMP_ColorGradient)), value); }
+            remove { HookEndpointManager.Unmodify<On.TMPro.TMPro_EventManager.hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED>(Target("ON_COLOR_GRAIDENT_PROPERTY_CHANGED", typeof(global::TMPro.TMP_ColorGradient)), value); }
         }
 
         public static event ILContext.Manipulator ON_TMP_SETTINGS_CHANGED
@@ -209,8 +209,8 @@ namespace IL.TMPro
 
         public static event ILContext.Manipulator ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED
         {
-            add { HookEndpointManager.Modify<On.TMPro.TMPro_EventManager.hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED", typeof(bool), typeof(TextMeshProUGUI)), value); }
-            remove { HookEndpointManager.Unmodify<On.TMPro.TMPro_EventManager.hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED", typeof(bool), typeof(TextMeshProUGUI)), value); }
+            add { HookEndpointManager.Modify<On.TMPro.TMPro_EventManager.hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TextMeshProUGUI)), value); }
+            remove { HookEndpointManager.Unmodify<On.TMPro.TMPro_EventManager.hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TextMeshProUGUI)), value); }
         }
 
         /// <summary>

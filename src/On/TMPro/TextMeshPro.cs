@@ -617,6 +617,10 @@ namespace On.TMPro {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AdjustLineOffset(global::On.TMPro.TextMeshPro.orig_AdjustLineOffset orig, global::TMPro.TextMeshPro self, int startIndex, int endIndex, float offset);
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetTextContainerLocalCorners(global::TMPro.TextMeshPro self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetTextContainerLocalCorners(orig_GetTextContainerLocalCorners orig, global::TMPro.TextMeshPro self);
     }
 }
 #pragma warning restore CS0108 // hides inherited member

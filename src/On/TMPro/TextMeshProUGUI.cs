@@ -397,13 +397,13 @@ namespace On.TMPro {
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate TMP_TextInfo orig_GetTextInfo(global::TMPro.TextMeshProUGUI self, string text);
+        public delegate global::TMPro.TMP_TextInfo orig_GetTextInfo(global::TMPro.TextMeshProUGUI self, string text);
         /// <summary>
         /// The value returned here becomes the caller's result. Returning null passes null to the
         /// caller.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate TMP_TextInfo hook_GetTextInfo(orig_GetTextInfo orig, global::TMPro.TextMeshProUGUI self, string text);
+        public delegate global::TMPro.TMP_TextInfo hook_GetTextInfo(orig_GetTextInfo orig, global::TMPro.TextMeshProUGUI self, string text);
 
         /// <summary>
         /// Matched by the pair Mesh then int. Both accessors must list them in this order.

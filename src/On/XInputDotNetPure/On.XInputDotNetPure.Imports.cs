@@ -4,8 +4,6 @@ using global::System.ComponentModel;
 using global::System.Linq;
 using global::MonoMod.RuntimeDetour;
 using global::MonoMod.RuntimeDetour.HookGen;
-using MonoDetourHook = global::MonoMod.RuntimeDetour.Hook;
-using MonoDetourILHook = global::MonoMod.RuntimeDetour.ILHook;
 using global::System.Reflection;
 using global::System.Runtime.CompilerServices;
 

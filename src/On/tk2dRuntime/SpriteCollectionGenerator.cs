@@ -11,6 +11,10 @@ namespace On.tk2dRuntime {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.tk2dRuntime.SpriteCollectionGenerator.hook_CreateFromTexturePacker>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.SpriteCollectionGenerator).GetMethod("CreateFromTexturePacker", new global::System.Type[]{typeof(global::tk2dSpriteCollectionSize), typeof(string), typeof(global::UnityEngine.Texture)}), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.tk2dRuntime.SpriteCollectionGenerator.hook_CreateFromTexturePacker>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.SpriteCollectionGenerator).GetMethod("CreateFromTexturePacker", new global::System.Type[]{typeof(global::tk2dSpriteCollectionSize), typeof(string), typeof(global::UnityEngine.Texture)}), value);
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateFromTexturePacker(global::tk2dRuntime.SpriteCollectionGenerator self, global::tk2dSpriteCollectionSize tk2dSpriteCollectionSize, string str, global::UnityEngine.Texture texture);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateFromTexturePacker(orig_CreateFromTexturePacker orig, global::tk2dRuntime.SpriteCollectionGenerator self, global::tk2dSpriteCollectionSize tk2dSpriteCollectionSize, string str, global::UnityEngine.Texture texture);
     }
 }
 namespace IL.tk2dRuntime {

@@ -30,4 +30,46 @@ public class uGuiImageSetSprite : ComponentAction<Image> {
     public bool everyFrame;
     private GameObject cachedGameObject;
     private Image image;
+
+    public override void Reset()
+    {
+        Target = null;
+        Sprite = null;
+        ApplyNativeSize = false;
+        everyFrame = false;
+    }
+
+    public override void OnEnter()
+    {
+        DoSetImageSourceValue();
+
+        if (!everyFrame)
+        {
+            Finish();
+        }
+    }
+
+    public override void OnUpdate()
+    {
+        DoSetImageSourceValue();
+    }
+
+    // No field asks for the old sprite back, so leaving the state keeps the new one.
+    public override void OnExit()
+    {
+    }
+
+    private void DoSetImageSourceValue()
+    {
+        GameObject go = Fsm.GetOwnerDefaultTarget(Target);
+        // Without an Image on the target nothing is set.
+        if (UpdateCache(go))
+        {
+            cachedComponent.sprite = Sprite.Value as UnityEngine.Sprite;
+            if (ApplyNativeSize.Value)
+            {
+                cachedComponent.SetNativeSize();
+            }
+        }
+    }
 }

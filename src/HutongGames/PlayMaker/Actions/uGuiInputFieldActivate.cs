@@ -1,4 +1,5 @@
 using HutongGames.PlayMaker;
+using UnityEngine;
 using UnityEngine.UI;
 
 namespace HutongGames.PlayMaker.Actions;
@@ -18,4 +19,35 @@ public class uGuiInputFieldActivate : ComponentAction<InputField> {
     [Tooltip("Repeat every frame")]
     public bool everyFrame;
     private InputField inputField;
+
+    public override void Reset()
+    {
+        Target = null;
+        everyFrame = false;
+    }
+
+    public override void OnEnter()
+    {
+        DoActivateInputField();
+
+        if (!everyFrame)
+        {
+            Finish();
+        }
+    }
+
+    public override void OnUpdate()
+    {
+        DoActivateInputField();
+    }
+
+    private void DoActivateInputField()
+    {
+        GameObject go = Fsm.GetOwnerDefaultTarget(Target);
+        // Without an InputField on the target nothing is called.
+        if (UpdateCache(go))
+        {
+            cachedComponent.ActivateInputField();
+        }
+    }
 }

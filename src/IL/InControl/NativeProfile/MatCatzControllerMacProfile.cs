@@ -4,7 +4,6 @@ using Mono.Cecil.Cil;
 using Mono.Collections.Generic;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

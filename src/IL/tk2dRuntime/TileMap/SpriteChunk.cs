@@ -34,14 +34,14 @@ namespace IL.tk2dRuntime.TileMap {
             {
                 HookEndpointManager.Modify<On.tk2dRuntime.TileMap.SpriteChunk.hook_DestroyGameData>(typeof(global::tk2dRuntime.TileMap.SpriteChunk).GetMethod("DestroyGameData", new Type[]
                 {
-                    typeof(tk2dTileMap)
+                    typeof(global::tk2dTileMap)
                 }), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.SpriteChunk.hook_DestroyGameData>(typeof(global::tk2dRuntime.TileMap.SpriteChunk).GetMethod("DestroyGameData", new Type[]
                 {
-                    typeof(tk2dTileMap)
+                    typeof(global::tk2dTileMap)
                 }), value);
             }
         }
@@ -56,14 +56,14 @@ namespace IL.tk2dRuntime.TileMap {
             {
                 HookEndpointManager.Modify<On.tk2dRuntime.TileMap.SpriteChunk.hook_DestroyColliderData>(typeof(global::tk2dRuntime.TileMap.SpriteChunk).GetMethod("DestroyColliderData", new Type[]
                 {
-                    typeof(tk2dTileMap)
+                    typeof(global::tk2dTileMap)
                 }), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.SpriteChunk.hook_DestroyColliderData>(typeof(global::tk2dRuntime.TileMap.SpriteChunk).GetMethod("DestroyColliderData", new Type[]
                 {
-                    typeof(tk2dTileMap)
+                    typeof(global::tk2dTileMap)
                 }), value);
             }
         }

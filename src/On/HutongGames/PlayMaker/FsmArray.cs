@@ -275,9 +275,9 @@ namespace On.HutongGames.PlayMaker
         /// compiles, but callers that cast the result back to the array type would then fail.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NamedVariable orig_Clone(PlayMakerArray self);
+        public delegate global::HutongGames.PlayMaker.NamedVariable orig_Clone(PlayMakerArray self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NamedVariable hook_Clone(orig_Clone orig, PlayMakerArray self);
+        public delegate global::HutongGames.PlayMaker.NamedVariable hook_Clone(orig_Clone orig, PlayMakerArray self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string orig_ToString(PlayMakerArray self);

@@ -137,7 +137,7 @@ namespace On.HutongGames.PlayMaker
         /// through lambdas rather than naming them.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NamedVariable hook_Clone(orig_Clone orig, PlayMakerFsmEnum self);
+        public delegate global::HutongGames.PlayMaker.NamedVariable hook_Clone(orig_Clone orig, PlayMakerFsmEnum self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_InitEnumType(orig_InitEnumType orig, PlayMakerFsmEnum self);
@@ -172,7 +172,7 @@ namespace On.HutongGames.PlayMaker
         /// calling it runs the next hook in the chain or the original body.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate NamedVariable orig_Clone(PlayMakerFsmEnum self);
+        public delegate global::HutongGames.PlayMaker.NamedVariable orig_Clone(PlayMakerFsmEnum self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_InitEnumType(PlayMakerFsmEnum self);

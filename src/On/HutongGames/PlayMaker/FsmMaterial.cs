@@ -3,7 +3,6 @@ using System;
 using System.Reflection;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System.ComponentModel;
 
 namespace On.HutongGames.PlayMaker {

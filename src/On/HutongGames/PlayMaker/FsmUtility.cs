@@ -99,20 +99,20 @@ namespace On.HutongGames.PlayMaker {
         /// collection, but callers see only the interface.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> hook_FsmEventToByteArray(orig_FsmEventToByteArray orig, FsmEvent fsmEvent);
+        public delegate ICollection<byte> hook_FsmEventToByteArray(orig_FsmEventToByteArray orig, global::HutongGames.PlayMaker.FsmEvent fsmEvent);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> orig_FsmEventToByteArray(FsmEvent fsmEvent);
+        public delegate ICollection<byte> orig_FsmEventToByteArray(global::HutongGames.PlayMaker.FsmEvent fsmEvent);
 
         public static event hook_FsmEventToByteArray FsmEventToByteArray {
             add {
                 HookEndpointManager.Add<hook_FsmEventToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmEventToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
-                    Type.DefaultBinder, new[] { typeof(FsmEvent) }, null), value);
+                    Type.DefaultBinder, new[] { typeof(global::HutongGames.PlayMaker.FsmEvent) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_FsmEventToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmEventToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
-                    Type.DefaultBinder, new[] { typeof(FsmEvent) }, null), value);
+                    Type.DefaultBinder, new[] { typeof(global::HutongGames.PlayMaker.FsmEvent) }, null), value);
             }
         }
 
@@ -121,56 +121,56 @@ namespace On.HutongGames.PlayMaker {
         /// type alone separates their lookups, and each is bound to its own method name.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> hook_FsmFloatToByteArray(orig_FsmFloatToByteArray orig, FsmFloat fsmFloat);
+        public delegate ICollection<byte> hook_FsmFloatToByteArray(orig_FsmFloatToByteArray orig, global::HutongGames.PlayMaker.FsmFloat fsmFloat);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> orig_FsmFloatToByteArray(FsmFloat fsmFloat);
+        public delegate ICollection<byte> orig_FsmFloatToByteArray(global::HutongGames.PlayMaker.FsmFloat fsmFloat);
 
         public static event hook_FsmFloatToByteArray FsmFloatToByteArray {
             add {
                 HookEndpointManager.Add<hook_FsmFloatToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmFloatToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(FsmFloat) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.FsmFloat) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_FsmFloatToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmFloatToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(FsmFloat) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.FsmFloat) }, null), value);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> hook_FsmIntToByteArray(orig_FsmIntToByteArray orig, FsmInt fsmInt);
+        public delegate ICollection<byte> hook_FsmIntToByteArray(orig_FsmIntToByteArray orig, global::HutongGames.PlayMaker.FsmInt fsmInt);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> orig_FsmIntToByteArray(FsmInt fsmInt);
+        public delegate ICollection<byte> orig_FsmIntToByteArray(global::HutongGames.PlayMaker.FsmInt fsmInt);
 
         public static event hook_FsmIntToByteArray FsmIntToByteArray {
             add {
                 HookEndpointManager.Add<hook_FsmIntToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmIntToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(FsmInt) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.FsmInt) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_FsmIntToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmIntToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(FsmInt) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.FsmInt) }, null), value);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> hook_FsmBoolToByteArray(orig_FsmBoolToByteArray orig, FsmBool fsmBool);
+        public delegate ICollection<byte> hook_FsmBoolToByteArray(orig_FsmBoolToByteArray orig, global::HutongGames.PlayMaker.FsmBool fsmBool);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> orig_FsmBoolToByteArray(FsmBool fsmBool);
+        public delegate ICollection<byte> orig_FsmBoolToByteArray(global::HutongGames.PlayMaker.FsmBool fsmBool);
 
         public static event hook_FsmBoolToByteArray FsmBoolToByteArray {
             add {
                 HookEndpointManager.Add<hook_FsmBoolToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmBoolToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(FsmBool) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.FsmBool) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_FsmBoolToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmBoolToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(FsmBool) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.FsmBool) }, null), value);
             }
         }
 
@@ -304,38 +304,38 @@ namespace On.HutongGames.PlayMaker {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ICollection<byte> hook_FsmQuaternionToByteArray(orig_FsmQuaternionToByteArray orig,
-            FsmQuaternion fsmQuaternion);
+            global::HutongGames.PlayMaker.FsmQuaternion fsmQuaternion);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> orig_FsmQuaternionToByteArray(FsmQuaternion fsmQuaternion);
+        public delegate ICollection<byte> orig_FsmQuaternionToByteArray(global::HutongGames.PlayMaker.FsmQuaternion fsmQuaternion);
 
         public static event hook_FsmQuaternionToByteArray FsmQuaternionToByteArray {
             add {
                 HookEndpointManager.Add<hook_FsmQuaternionToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmQuaternionToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
-                    Type.DefaultBinder, new[] { typeof(FsmQuaternion) }, null), value);
+                    Type.DefaultBinder, new[] { typeof(global::HutongGames.PlayMaker.FsmQuaternion) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_FsmQuaternionToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmQuaternionToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
-                    Type.DefaultBinder, new[] { typeof(FsmQuaternion) }, null), value);
+                    Type.DefaultBinder, new[] { typeof(global::HutongGames.PlayMaker.FsmQuaternion) }, null), value);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> hook_FsmColorToByteArray(orig_FsmColorToByteArray orig, FsmColor fsmColor);
+        public delegate ICollection<byte> hook_FsmColorToByteArray(orig_FsmColorToByteArray orig, global::HutongGames.PlayMaker.FsmColor fsmColor);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> orig_FsmColorToByteArray(FsmColor fsmColor);
+        public delegate ICollection<byte> orig_FsmColorToByteArray(global::HutongGames.PlayMaker.FsmColor fsmColor);
 
         public static event hook_FsmColorToByteArray FsmColorToByteArray {
             add {
                 HookEndpointManager.Add<hook_FsmColorToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmColorToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(FsmColor) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.FsmColor) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_FsmColorToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmColorToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(FsmColor) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.FsmColor) }, null), value);
             }
         }
 
@@ -424,9 +424,9 @@ namespace On.HutongGames.PlayMaker {
         /// while the Fsm-typed readers below call theirs totalLength.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmEvent hook_ByteArrayToFsmEvent(orig_ByteArrayToFsmEvent orig, byte[] bytes, int startIndex, int size);
+        public delegate global::HutongGames.PlayMaker.FsmEvent hook_ByteArrayToFsmEvent(orig_ByteArrayToFsmEvent orig, byte[] bytes, int startIndex, int size);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmEvent orig_ByteArrayToFsmEvent(byte[] bytes, int startIndex, int size);
+        public delegate global::HutongGames.PlayMaker.FsmEvent orig_ByteArrayToFsmEvent(byte[] bytes, int startIndex, int size);
 
         public static event hook_ByteArrayToFsmEvent ByteArrayToFsmEvent {
             add {
@@ -447,59 +447,59 @@ namespace On.HutongGames.PlayMaker {
         /// array would miss the method.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmFloat hook_ByteArrayToFsmFloat(orig_ByteArrayToFsmFloat orig, Fsm fsm, byte[] bytes, int startIndex,
+        public delegate global::HutongGames.PlayMaker.FsmFloat hook_ByteArrayToFsmFloat(orig_ByteArrayToFsmFloat orig, global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex,
             int totalLength);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmFloat orig_ByteArrayToFsmFloat(Fsm fsm, byte[] bytes, int startIndex, int totalLength);
+        public delegate global::HutongGames.PlayMaker.FsmFloat orig_ByteArrayToFsmFloat(global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex, int totalLength);
 
         public static event hook_ByteArrayToFsmFloat ByteArrayToFsmFloat {
             add {
                 HookEndpointManager.Add<hook_ByteArrayToFsmFloat>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmFloat", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_ByteArrayToFsmFloat>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmFloat", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmInt hook_ByteArrayToFsmInt(orig_ByteArrayToFsmInt orig, Fsm fsm, byte[] bytes, int startIndex,
+        public delegate global::HutongGames.PlayMaker.FsmInt hook_ByteArrayToFsmInt(orig_ByteArrayToFsmInt orig, global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex,
             int totalLength);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmInt orig_ByteArrayToFsmInt(Fsm fsm, byte[] bytes, int startIndex, int totalLength);
+        public delegate global::HutongGames.PlayMaker.FsmInt orig_ByteArrayToFsmInt(global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex, int totalLength);
 
         public static event hook_ByteArrayToFsmInt ByteArrayToFsmInt {
             add {
                 HookEndpointManager.Add<hook_ByteArrayToFsmInt>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmInt", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_ByteArrayToFsmInt>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmInt", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmBool hook_ByteArrayToFsmBool(orig_ByteArrayToFsmBool orig, Fsm fsm, byte[] bytes, int startIndex,
+        public delegate global::HutongGames.PlayMaker.FsmBool hook_ByteArrayToFsmBool(orig_ByteArrayToFsmBool orig, global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex,
             int totalLength);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmBool orig_ByteArrayToFsmBool(Fsm fsm, byte[] bytes, int startIndex, int totalLength);
+        public delegate global::HutongGames.PlayMaker.FsmBool orig_ByteArrayToFsmBool(global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex, int totalLength);
 
         public static event hook_ByteArrayToFsmBool ByteArrayToFsmBool {
             add {
                 HookEndpointManager.Add<hook_ByteArrayToFsmBool>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmBool", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_ByteArrayToFsmBool>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmBool", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -526,21 +526,21 @@ namespace On.HutongGames.PlayMaker {
         /// one does not affect calls made through the other.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmColor hook_ByteArrayToFsmColor(orig_ByteArrayToFsmColor orig, Fsm fsm, byte[] bytes, int startIndex,
+        public delegate global::HutongGames.PlayMaker.FsmColor hook_ByteArrayToFsmColor(orig_ByteArrayToFsmColor orig, global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex,
             int totalLength);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmColor orig_ByteArrayToFsmColor(Fsm fsm, byte[] bytes, int startIndex, int totalLength);
+        public delegate global::HutongGames.PlayMaker.FsmColor orig_ByteArrayToFsmColor(global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex, int totalLength);
 
         public static event hook_ByteArrayToFsmColor ByteArrayToFsmColor {
             add {
                 HookEndpointManager.Add<hook_ByteArrayToFsmColor>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmColor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_ByteArrayToFsmColor>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmColor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -562,21 +562,21 @@ namespace On.HutongGames.PlayMaker {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmVector2 hook_ByteArrayToFsmVector2(orig_ByteArrayToFsmVector2 orig, Fsm fsm, byte[] bytes, int startIndex,
+        public delegate global::HutongGames.PlayMaker.FsmVector2 hook_ByteArrayToFsmVector2(orig_ByteArrayToFsmVector2 orig, global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex,
             int totalLength);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmVector2 orig_ByteArrayToFsmVector2(Fsm fsm, byte[] bytes, int startIndex, int totalLength);
+        public delegate global::HutongGames.PlayMaker.FsmVector2 orig_ByteArrayToFsmVector2(global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex, int totalLength);
 
         public static event hook_ByteArrayToFsmVector2 ByteArrayToFsmVector2 {
             add {
                 HookEndpointManager.Add<hook_ByteArrayToFsmVector2>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmVector2", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_ByteArrayToFsmVector2>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmVector2", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -598,21 +598,21 @@ namespace On.HutongGames.PlayMaker {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmVector3 hook_ByteArrayToFsmVector3(orig_ByteArrayToFsmVector3 orig, Fsm fsm, byte[] bytes, int startIndex,
+        public delegate global::HutongGames.PlayMaker.FsmVector3 hook_ByteArrayToFsmVector3(orig_ByteArrayToFsmVector3 orig, global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex,
             int totalLength);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmVector3 orig_ByteArrayToFsmVector3(Fsm fsm, byte[] bytes, int startIndex, int totalLength);
+        public delegate global::HutongGames.PlayMaker.FsmVector3 orig_ByteArrayToFsmVector3(global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex, int totalLength);
 
         public static event hook_ByteArrayToFsmVector3 ByteArrayToFsmVector3 {
             add {
                 HookEndpointManager.Add<hook_ByteArrayToFsmVector3>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmVector3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_ByteArrayToFsmVector3>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmVector3", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -649,21 +649,21 @@ namespace On.HutongGames.PlayMaker {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmRect hook_ByteArrayToFsmRect(orig_ByteArrayToFsmRect orig, Fsm fsm, byte[] bytes, int startIndex,
+        public delegate global::HutongGames.PlayMaker.FsmRect hook_ByteArrayToFsmRect(orig_ByteArrayToFsmRect orig, global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex,
             int totalLength);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmRect orig_ByteArrayToFsmRect(Fsm fsm, byte[] bytes, int startIndex, int totalLength);
+        public delegate global::HutongGames.PlayMaker.FsmRect orig_ByteArrayToFsmRect(global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex, int totalLength);
 
         public static event hook_ByteArrayToFsmRect ByteArrayToFsmRect {
             add {
                 HookEndpointManager.Add<hook_ByteArrayToFsmRect>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmRect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_ByteArrayToFsmRect>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmRect", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -685,21 +685,21 @@ namespace On.HutongGames.PlayMaker {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmQuaternion hook_ByteArrayToFsmQuaternion(orig_ByteArrayToFsmQuaternion orig, Fsm fsm, byte[] bytes,
+        public delegate global::HutongGames.PlayMaker.FsmQuaternion hook_ByteArrayToFsmQuaternion(orig_ByteArrayToFsmQuaternion orig, global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes,
             int startIndex, int totalLength);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate FsmQuaternion orig_ByteArrayToFsmQuaternion(Fsm fsm, byte[] bytes, int startIndex, int totalLength);
+        public delegate global::HutongGames.PlayMaker.FsmQuaternion orig_ByteArrayToFsmQuaternion(global::HutongGames.PlayMaker.Fsm fsm, byte[] bytes, int startIndex, int totalLength);
 
         public static event hook_ByteArrayToFsmQuaternion ByteArrayToFsmQuaternion {
             add {
                 HookEndpointManager.Add<hook_ByteArrayToFsmQuaternion>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmQuaternion", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_ByteArrayToFsmQuaternion>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "ByteArrayToFsmQuaternion", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -708,56 +708,56 @@ namespace On.HutongGames.PlayMaker {
         /// the same way as the scalar ones above.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> hook_FsmVector3ToByteArray(orig_FsmVector3ToByteArray orig, FsmVector3 fsmVector3);
+        public delegate ICollection<byte> hook_FsmVector3ToByteArray(orig_FsmVector3ToByteArray orig, global::HutongGames.PlayMaker.FsmVector3 fsmVector3);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> orig_FsmVector3ToByteArray(FsmVector3 fsmVector3);
+        public delegate ICollection<byte> orig_FsmVector3ToByteArray(global::HutongGames.PlayMaker.FsmVector3 fsmVector3);
 
         public static event hook_FsmVector3ToByteArray FsmVector3ToByteArray {
             add {
                 HookEndpointManager.Add<hook_FsmVector3ToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmVector3ToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
-                    Type.DefaultBinder, new[] { typeof(FsmVector3) }, null), value);
+                    Type.DefaultBinder, new[] { typeof(global::HutongGames.PlayMaker.FsmVector3) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_FsmVector3ToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmVector3ToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
-                    Type.DefaultBinder, new[] { typeof(FsmVector3) }, null), value);
+                    Type.DefaultBinder, new[] { typeof(global::HutongGames.PlayMaker.FsmVector3) }, null), value);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> hook_FsmVector2ToByteArray(orig_FsmVector2ToByteArray orig, FsmVector2 fsmVector2);
+        public delegate ICollection<byte> hook_FsmVector2ToByteArray(orig_FsmVector2ToByteArray orig, global::HutongGames.PlayMaker.FsmVector2 fsmVector2);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> orig_FsmVector2ToByteArray(FsmVector2 fsmVector2);
+        public delegate ICollection<byte> orig_FsmVector2ToByteArray(global::HutongGames.PlayMaker.FsmVector2 fsmVector2);
 
         public static event hook_FsmVector2ToByteArray FsmVector2ToByteArray {
             add {
                 HookEndpointManager.Add<hook_FsmVector2ToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmVector2ToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
-                    Type.DefaultBinder, new[] { typeof(FsmVector2) }, null), value);
+                    Type.DefaultBinder, new[] { typeof(global::HutongGames.PlayMaker.FsmVector2) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_FsmVector2ToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmVector2ToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
-                    Type.DefaultBinder, new[] { typeof(FsmVector2) }, null), value);
+                    Type.DefaultBinder, new[] { typeof(global::HutongGames.PlayMaker.FsmVector2) }, null), value);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> hook_FsmRectToByteArray(orig_FsmRectToByteArray orig, FsmRect fsmRect);
+        public delegate ICollection<byte> hook_FsmRectToByteArray(orig_FsmRectToByteArray orig, global::HutongGames.PlayMaker.FsmRect fsmRect);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ICollection<byte> orig_FsmRectToByteArray(FsmRect fsmRect);
+        public delegate ICollection<byte> orig_FsmRectToByteArray(global::HutongGames.PlayMaker.FsmRect fsmRect);
 
         public static event hook_FsmRectToByteArray FsmRectToByteArray {
             add {
                 HookEndpointManager.Add<hook_FsmRectToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmRectToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(FsmRect) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.FsmRect) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_FsmRectToByteArray>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "FsmRectToByteArray", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(FsmRect) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.FsmRect) }, null), value);
             }
         }
 
@@ -765,19 +765,19 @@ namespace On.HutongGames.PlayMaker {
         /// GetFsmLabel and GetOwner both look up a single Fsm parameter and differ only by name.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetFsmLabel(orig_GetFsmLabel orig, Fsm fsm);
+        public delegate string hook_GetFsmLabel(orig_GetFsmLabel orig, global::HutongGames.PlayMaker.Fsm fsm);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetFsmLabel(Fsm fsm);
+        public delegate string orig_GetFsmLabel(global::HutongGames.PlayMaker.Fsm fsm);
 
         public static event hook_GetFsmLabel GetFsmLabel {
             add {
                 HookEndpointManager.Add<hook_GetFsmLabel>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod("GetFsmLabel",
-                    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder, new[] { typeof(Fsm) },
+                    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder, new[] { typeof(global::HutongGames.PlayMaker.Fsm) },
                     null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_GetFsmLabel>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod("GetFsmLabel",
-                    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder, new[] { typeof(Fsm) },
+                    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder, new[] { typeof(global::HutongGames.PlayMaker.Fsm) },
                     null), value);
             }
         }
@@ -790,12 +790,12 @@ namespace On.HutongGames.PlayMaker {
         public static event hook_GetOwner GetOwner {
             add {
                 HookEndpointManager.Add<hook_GetOwner>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod("GetOwner",
-                    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder, new[] { typeof(Fsm) },
+                    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder, new[] { typeof(global::HutongGames.PlayMaker.Fsm) },
                     null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_GetOwner>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod("GetOwner",
-                    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder, new[] { typeof(Fsm) },
+                    BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder, new[] { typeof(global::HutongGames.PlayMaker.Fsm) },
                     null), value);
             }
         }
@@ -805,20 +805,20 @@ namespace On.HutongGames.PlayMaker {
         /// type so both overloads can be hooked independently.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetFullFsmLabel_Fsm(orig_GetFullFsmLabel_Fsm orig, Fsm fsm);
+        public delegate string hook_GetFullFsmLabel_Fsm(orig_GetFullFsmLabel_Fsm orig, global::HutongGames.PlayMaker.Fsm fsm);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetFullFsmLabel_Fsm(Fsm fsm);
+        public delegate string orig_GetFullFsmLabel_Fsm(global::HutongGames.PlayMaker.Fsm fsm);
 
         public static event hook_GetFullFsmLabel_Fsm GetFullFsmLabel_Fsm {
             add {
                 HookEndpointManager.Add<hook_GetFullFsmLabel_Fsm>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "GetFullFsmLabel", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_GetFullFsmLabel_Fsm>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "GetFullFsmLabel", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(Fsm) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.Fsm) }, null), value);
             }
         }
 
@@ -827,9 +827,9 @@ namespace On.HutongGames.PlayMaker {
         /// overload does not intercept calls that go through this one.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetFullFsmLabel_PlayMakerFSM(orig_GetFullFsmLabel_PlayMakerFSM orig, PlayMakerFSM fsm);
+        public delegate string hook_GetFullFsmLabel_PlayMakerFSM(orig_GetFullFsmLabel_PlayMakerFSM orig, global::PlayMakerFSM fsm);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetFullFsmLabel_PlayMakerFSM(PlayMakerFSM fsm);
+        public delegate string orig_GetFullFsmLabel_PlayMakerFSM(global::PlayMakerFSM fsm);
 
         public static event hook_GetFullFsmLabel_PlayMakerFSM GetFullFsmLabel_PlayMakerFSM {
             add {
@@ -837,7 +837,7 @@ namespace On.HutongGames.PlayMaker {
                                                              .GetMethod(
                                                                  "GetFullFsmLabel", BindingFlags.Static | BindingFlags.NonPublic
                                                                                                         | BindingFlags.Public,
-                                                                 Type.DefaultBinder, new[] { typeof(PlayMakerFSM) }, null), value);
+                                                                 Type.DefaultBinder, new[] { typeof(global::PlayMakerFSM) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_GetFullFsmLabel_PlayMakerFSM>(typeof(global::HutongGames.PlayMaker.FsmUtility)
@@ -845,7 +845,7 @@ namespace On.HutongGames.PlayMaker {
                                                                     "GetFullFsmLabel",
                                                                     BindingFlags.Static | BindingFlags.NonPublic
                                                                                         | BindingFlags.Public, Type.DefaultBinder,
-                                                                    new[] { typeof(PlayMakerFSM) }, null), value);
+                                                                    new[] { typeof(global::PlayMakerFSM) }, null), value);
             }
         }
 
@@ -854,20 +854,20 @@ namespace On.HutongGames.PlayMaker {
         /// parameter string. Each event's suffix lists its parameter types in order.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetPath_FsmState(orig_GetPath_FsmState orig, FsmState state);
+        public delegate string hook_GetPath_FsmState(orig_GetPath_FsmState orig, global::HutongGames.PlayMaker.FsmState state);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetPath_FsmState(FsmState state);
+        public delegate string orig_GetPath_FsmState(global::HutongGames.PlayMaker.FsmState state);
 
         public static event hook_GetPath_FsmState GetPath_FsmState {
             add {
                 HookEndpointManager.Add<hook_GetPath_FsmState>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod("GetPath",
                     BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(FsmState) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_GetPath_FsmState>(typeof(global::HutongGames.PlayMaker.FsmUtility).GetMethod(
                     "GetPath", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.DefaultBinder,
-                    new[] { typeof(FsmState) }, null), value);
+                    new[] { typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
             }
         }
 
@@ -876,10 +876,10 @@ namespace On.HutongGames.PlayMaker {
         /// the three-argument form even when parameter would be null.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetPath_FsmState_FsmStateAction(orig_GetPath_FsmState_FsmStateAction orig, FsmState state,
-            FsmStateAction action);
+        public delegate string hook_GetPath_FsmState_FsmStateAction(orig_GetPath_FsmState_FsmStateAction orig, global::HutongGames.PlayMaker.FsmState state,
+            global::HutongGames.PlayMaker.FsmStateAction action);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetPath_FsmState_FsmStateAction(FsmState state, FsmStateAction action);
+        public delegate string orig_GetPath_FsmState_FsmStateAction(global::HutongGames.PlayMaker.FsmState state, global::HutongGames.PlayMaker.FsmStateAction action);
 
         public static event hook_GetPath_FsmState_FsmStateAction GetPath_FsmState_FsmStateAction {
             add {
@@ -887,7 +887,7 @@ namespace On.HutongGames.PlayMaker {
                                                                 .GetMethod(
                                                                     "GetPath", BindingFlags.Static | BindingFlags.NonPublic
                                                                                                      | BindingFlags.Public,
-                                                                    Type.DefaultBinder, new[] { typeof(FsmState), typeof(FsmStateAction) },
+                                                                    Type.DefaultBinder, new[] { typeof(global::HutongGames.PlayMaker.FsmState), typeof(global::HutongGames.PlayMaker.FsmStateAction) },
                                                                     null), value);
             }
             remove {
@@ -896,7 +896,7 @@ namespace On.HutongGames.PlayMaker {
                                                                        "GetPath",
                                                                        BindingFlags.Static | BindingFlags.NonPublic
                                                                                            | BindingFlags.Public, Type.DefaultBinder,
-                                                                       new[] { typeof(FsmState), typeof(FsmStateAction) }, null), value);
+                                                                       new[] { typeof(global::HutongGames.PlayMaker.FsmState), typeof(global::HutongGames.PlayMaker.FsmStateAction) }, null), value);
             }
         }
 
@@ -906,9 +906,9 @@ namespace On.HutongGames.PlayMaker {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string hook_GetPath_FsmState_FsmStateAction_string(orig_GetPath_FsmState_FsmStateAction_string orig,
-            FsmState state, FsmStateAction action, string parameter);
+            global::HutongGames.PlayMaker.FsmState state, global::HutongGames.PlayMaker.FsmStateAction action, string parameter);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetPath_FsmState_FsmStateAction_string(FsmState state, FsmStateAction action,
+        public delegate string orig_GetPath_FsmState_FsmStateAction_string(global::HutongGames.PlayMaker.FsmState state, global::HutongGames.PlayMaker.FsmStateAction action,
             string parameter);
 
         public static event hook_GetPath_FsmState_FsmStateAction_string GetPath_FsmState_FsmStateAction_string {
@@ -918,7 +918,7 @@ namespace On.HutongGames.PlayMaker {
                                                                            "GetPath", BindingFlags.Static | BindingFlags.NonPublic
                                                                                                           | BindingFlags.Public,
                                                                            Type.DefaultBinder,
-                                                                           new[] { typeof(FsmState), typeof(FsmStateAction), typeof(string) },
+                                                                           new[] { typeof(global::HutongGames.PlayMaker.FsmState), typeof(global::HutongGames.PlayMaker.FsmStateAction), typeof(string) },
                                                                            null), value);
             }
             remove {
@@ -927,7 +927,7 @@ namespace On.HutongGames.PlayMaker {
                                                                               "GetPath",
                                                                               BindingFlags.Static | BindingFlags.NonPublic
                                                                                                   | BindingFlags.Public, Type.DefaultBinder,
-                                                                              new[] { typeof(FsmState), typeof(FsmStateAction),
+                                                                              new[] { typeof(global::HutongGames.PlayMaker.FsmState), typeof(global::HutongGames.PlayMaker.FsmStateAction),
                                                                                 typeof(string) }, null), value);
             }
         }
@@ -975,5 +975,33 @@ namespace On.HutongGames.PlayMaker {
                     new[] { typeof(string) }, null), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ByteArrayToColor(byte[] bArray, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ByteArrayToColor(orig_ByteArrayToColor orig, byte[] bArray, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ByteArrayToQuaternion(byte[] bArray, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ByteArrayToQuaternion(orig_ByteArrayToQuaternion orig, byte[] bArray, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ByteArrayToRect(byte[] bArray, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ByteArrayToRect(orig_ByteArrayToRect orig, byte[] bArray, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ByteArrayToVector2(byte[] bArray, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ByteArrayToVector2(orig_ByteArrayToVector2 orig, byte[] bArray, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ByteArrayToVector3(byte[] bArray, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ByteArrayToVector3(orig_ByteArrayToVector3 orig, byte[] bArray, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ByteArrayToVector4(byte[] bArray, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ByteArrayToVector4(orig_ByteArrayToVector4 orig, byte[] bArray, int num);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetOwner(global::HutongGames.PlayMaker.Fsm fsm);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetOwner(orig_GetOwner orig, global::HutongGames.PlayMaker.Fsm fsm);
     }
 }

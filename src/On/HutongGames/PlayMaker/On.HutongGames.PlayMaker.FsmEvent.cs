@@ -7,7 +7,6 @@ using Mono.Cecil.Cil;
 using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour.HookGen;
 namespace On.HutongGames.PlayMaker {
     /// <summary>
@@ -476,5 +475,17 @@ namespace On.HutongGames.PlayMaker {
                 }, null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_aat(global::HutongGames.PlayMaker.FsmEvent self, object obj);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void aat(orig_aat orig, global::HutongGames.PlayMaker.FsmEvent self, object obj);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_aav(global::HutongGames.PlayMaker.FsmEvent self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void aav(orig_aav orig, global::HutongGames.PlayMaker.FsmEvent self, string str);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_aax(global::HutongGames.PlayMaker.FsmEvent self, global::HutongGames.PlayMaker.FsmEvent fsmEvent);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void aax(orig_aax orig, global::HutongGames.PlayMaker.FsmEvent self, global::HutongGames.PlayMaker.FsmEvent fsmEvent);
     }
 }

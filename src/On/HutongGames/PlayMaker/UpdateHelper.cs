@@ -23,14 +23,14 @@ namespace On.HutongGames.PlayMaker
 				// type the IL side spells out in full.
 				HookEndpointManager.Add<UpdateHelper.hook_SetDirty>(typeof(global::HutongGames.PlayMaker.UpdateHelper).GetMethod("SetDirty", new Type[]
 				{
-					typeof(Fsm)
+					typeof(global::HutongGames.PlayMaker.Fsm)
 				}), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<UpdateHelper.hook_SetDirty>(typeof(global::HutongGames.PlayMaker.UpdateHelper).GetMethod("SetDirty", new Type[]
 				{
-					typeof(Fsm)
+					typeof(global::HutongGames.PlayMaker.Fsm)
 				}), value);
 			}
 		}
@@ -51,10 +51,10 @@ namespace On.HutongGames.PlayMaker
 		/// The orig delegate mirrors the static method signature, so it has no self parameter.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetDirty(Fsm fsm);
+		public delegate void orig_SetDirty(global::HutongGames.PlayMaker.Fsm fsm);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetDirty(UpdateHelper.orig_SetDirty orig, Fsm fsm);
+		public delegate void hook_SetDirty(UpdateHelper.orig_SetDirty orig, global::HutongGames.PlayMaker.Fsm fsm);
 
 		/// <summary>
 		/// Constructor orig takes the instance being built as self, because constructors are

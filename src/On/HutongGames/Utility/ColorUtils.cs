@@ -20,6 +20,10 @@ namespace On.HutongGames.Utility{
                 , value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FromIntRGBA(int num, int num1, int num2, int num3);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FromIntRGBA(orig_FromIntRGBA orig, int num, int num1, int num2, int num3);
     }
 }
 

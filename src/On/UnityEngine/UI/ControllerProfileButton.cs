@@ -122,5 +122,29 @@ namespace On.UnityEngine.UI {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ValidateDeselect>(typeof(global::UnityEngine.UI.ControllerProfileButton).GetMethod("ValidateDeselect", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::UnityEngine.UI.ControllerProfileButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.ControllerProfileButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDeselect(global::UnityEngine.UI.ControllerProfileButton self, global::UnityEngine.EventSystems.BaseEventData baseEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDeselect(orig_OnDeselect orig, global::UnityEngine.UI.ControllerProfileButton self, global::UnityEngine.EventSystems.BaseEventData baseEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnPointerClick(global::UnityEngine.UI.ControllerProfileButton self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnPointerClick(orig_OnPointerClick orig, global::UnityEngine.UI.ControllerProfileButton self, global::UnityEngine.EventSystems.PointerEventData pointerEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnSelect(global::UnityEngine.UI.ControllerProfileButton self, global::UnityEngine.EventSystems.BaseEventData baseEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnSelect(orig_OnSelect orig, global::UnityEngine.UI.ControllerProfileButton self, global::UnityEngine.EventSystems.BaseEventData baseEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnSubmit(global::UnityEngine.UI.ControllerProfileButton self, global::UnityEngine.EventSystems.BaseEventData baseEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnSubmit(orig_OnSubmit orig, global::UnityEngine.UI.ControllerProfileButton self, global::UnityEngine.EventSystems.BaseEventData baseEventData);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ValidateDeselect(global::UnityEngine.UI.ControllerProfileButton self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ValidateDeselect(orig_ValidateDeselect orig, global::UnityEngine.UI.ControllerProfileButton self);
     }
 }

@@ -40,5 +40,13 @@ namespace On.UnityEngine.UI {
                 }), value);
             }
         }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::UnityEngine.UI.ControllerProfileButtons self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::UnityEngine.UI.ControllerProfileButtons self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SelectItem(global::UnityEngine.UI.ControllerProfileButtons self, int num);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SelectItem(orig_SelectItem orig, global::UnityEngine.UI.ControllerProfileButtons self, int num);
     }
 }

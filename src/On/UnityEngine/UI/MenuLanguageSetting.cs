@@ -332,5 +332,9 @@ namespace On.UnityEngine.UI
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_UpdateText(MenuLanguageSetting.orig_UpdateText orig, global::UnityEngine.UI.MenuLanguageSetting self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_RectTransformToScreenSpace(global::UnityEngine.UI.MenuLanguageSetting self, global::UnityEngine.RectTransform rectTransform);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_RectTransformToScreenSpace(orig_RectTransformToScreenSpace orig, global::UnityEngine.UI.MenuLanguageSetting self, global::UnityEngine.RectTransform rectTransform);
     }
 }

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Reflection;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using UnityEngine.Audio;
 using UnityEngine.Serialization;
 using UnityEngine.UI;

@@ -612,5 +612,9 @@ namespace On.UnityEngine.UI
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.UI.SaveSlotButton self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Prepare(global::UnityEngine.UI.SaveSlotButton self, global::GameManager gameManager, bool flag);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Prepare(orig_Prepare orig, global::UnityEngine.UI.SaveSlotButton self, global::GameManager gameManager, bool flag);
 	}
 }

@@ -380,5 +380,33 @@ namespace On.tk2dRuntime.TileMap {
         public delegate void orig_InvertRawTileFlag(ref int rawTile, global::tk2dTileFlags flag);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_InvertRawTileFlag(orig_InvertRawTileFlag orig, ref int rawTile, global::tk2dTileFlags flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CreateRenderData(global::tk2dRuntime.TileMap.BuilderUtil self, global::tk2dTileMap tk2dTileMap, bool flag, global::System.Collections.Generic.Dictionary<global::tk2dRuntime.TileMap.Layer, bool> dictionary);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CreateRenderData(orig_CreateRenderData orig, global::tk2dRuntime.TileMap.BuilderUtil self, global::tk2dTileMap tk2dTileMap, bool flag, global::System.Collections.Generic.Dictionary<global::tk2dRuntime.TileMap.Layer, bool> dictionary);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetExistingTilePrefabInstance(global::tk2dTileMap tk2dTileMap, int num, int num1, int num2);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetExistingTilePrefabInstance(orig_GetExistingTilePrefabInstance orig, global::tk2dTileMap tk2dTileMap, int num, int num1, int num2);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetTilePosition(global::tk2dTileMap tk2dTileMap, int num, int num1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetTilePosition(orig_GetTilePosition orig, global::tk2dTileMap tk2dTileMap, int num, int num1);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_HideTileMapPrefabs(global::tk2dRuntime.TileMap.BuilderUtil self, global::tk2dTileMap tk2dTileMap);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_HideTileMapPrefabs(orig_HideTileMapPrefabs orig, global::tk2dRuntime.TileMap.BuilderUtil self, global::tk2dTileMap tk2dTileMap);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_InitDataStore(global::tk2dRuntime.TileMap.BuilderUtil self, global::tk2dTileMap tk2dTileMap);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_InitDataStore(orig_InitDataStore orig, global::tk2dRuntime.TileMap.BuilderUtil self, global::tk2dTileMap tk2dTileMap);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SpawnPrefabs(global::tk2dRuntime.TileMap.BuilderUtil self, global::tk2dTileMap tk2dTileMap, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SpawnPrefabs(orig_SpawnPrefabs orig, global::tk2dRuntime.TileMap.BuilderUtil self, global::tk2dTileMap tk2dTileMap, bool flag);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SpawnPrefabsForChunk(global::tk2dRuntime.TileMap.BuilderUtil self, global::tk2dTileMap tk2dTileMap, global::tk2dRuntime.TileMap.SpriteChunk spriteChunk, int num, int num1, int num2, int[] numArray);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SpawnPrefabsForChunk(orig_SpawnPrefabsForChunk orig, global::tk2dRuntime.TileMap.BuilderUtil self, global::tk2dTileMap tk2dTileMap, global::tk2dRuntime.TileMap.SpriteChunk spriteChunk, int num, int num1, int num2, int[] numArray);
     }
 }

@@ -157,5 +157,13 @@ namespace On.tk2dRuntime.TileMap
                         null),
                 value);
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Build(global::tk2dRuntime.TileMap.ColliderBuilder3D self, global::tk2dTileMap tk2dTileMap, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Build(orig_Build orig, global::tk2dRuntime.TileMap.ColliderBuilder3D self, global::tk2dTileMap tk2dTileMap, bool flag);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_BuildForChunk(global::tk2dRuntime.TileMap.ColliderBuilder3D self, global::tk2dTileMap tk2dTileMap, global::tk2dRuntime.TileMap.SpriteChunk spriteChunk, int num, int num1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_BuildForChunk(orig_BuildForChunk orig, global::tk2dRuntime.TileMap.ColliderBuilder3D self, global::tk2dTileMap tk2dTileMap, global::tk2dRuntime.TileMap.SpriteChunk spriteChunk, int num, int num1);
     }
 }

@@ -398,5 +398,9 @@ namespace On.tk2dRuntime.TileMap {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor_int_int_int_int(global::tk2dRuntime.TileMap.ColorChannel self, int width, int height, int divX, int divY);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetColor(global::tk2dRuntime.TileMap.ColorChannel self, int num, int num1);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetColor(orig_GetColor orig, global::tk2dRuntime.TileMap.ColorChannel self, int num, int num1);
     }
 }

@@ -674,5 +674,7 @@ namespace On.tk2dRuntime.TileMap
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::tk2dRuntime.TileMap.Layer self, int hash, int width, int height, int divX, int divY);
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_DestroyGameData(global::tk2dRuntime.TileMap.Layer self, global::tk2dTileMap map);
     }
 }

@@ -29,14 +29,14 @@ namespace On.tk2dRuntime.TileMap {
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SpriteChunk.hook_DestroyGameData>(typeof(global::tk2dRuntime.TileMap.SpriteChunk).GetMethod("DestroyGameData", new Type[]
                 {
-                    typeof(tk2dTileMap)
+                    typeof(global::tk2dTileMap)
                 }), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SpriteChunk.hook_DestroyGameData>(typeof(global::tk2dRuntime.TileMap.SpriteChunk).GetMethod("DestroyGameData", new Type[]
                 {
-                    typeof(tk2dTileMap)
+                    typeof(global::tk2dTileMap)
                 }), value);
             }
         }
@@ -51,14 +51,14 @@ namespace On.tk2dRuntime.TileMap {
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SpriteChunk.hook_DestroyColliderData>(typeof(global::tk2dRuntime.TileMap.SpriteChunk).GetMethod("DestroyColliderData", new Type[]
                 {
-                    typeof(tk2dTileMap)
+                    typeof(global::tk2dTileMap)
                 }), value);
             }
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SpriteChunk.hook_DestroyColliderData>(typeof(global::tk2dRuntime.TileMap.SpriteChunk).GetMethod("DestroyColliderData", new Type[]
                 {
-                    typeof(tk2dTileMap)
+                    typeof(global::tk2dTileMap)
                 }), value);
             }
         }
@@ -75,5 +75,13 @@ namespace On.tk2dRuntime.TileMap {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::tk2dRuntime.TileMap.SpriteChunk self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DestroyColliderData(global::tk2dRuntime.TileMap.SpriteChunk self, global::tk2dTileMap tk2dTileMap);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DestroyColliderData(orig_DestroyColliderData orig, global::tk2dRuntime.TileMap.SpriteChunk self, global::tk2dTileMap tk2dTileMap);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DestroyGameData(global::tk2dRuntime.TileMap.SpriteChunk self, global::tk2dTileMap tk2dTileMap);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DestroyGameData(orig_DestroyGameData orig, global::tk2dRuntime.TileMap.SpriteChunk self, global::tk2dTileMap tk2dTileMap);
     }
 }

@@ -5,11 +5,9 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using global::System.Text;
     using global::System.Collections.Generic;
     using global::System.Reflection;
-    using PlayMaker;
     using On;
-    using Modding;
-    using UnityEngine;
-    using UnityEngine.UI;
+    using global::UnityEngine;
+    using global::UnityEngine.UI;
     using MonoMod;
     
     /// <summary>

@@ -5,7 +5,6 @@ using MonoMod;
 using MonoMod.Cil;
 using System.Collections.Generic;
 using MonoMod.RuntimeDetour;
-using Modding;
 using HutongGames.PlayMaker.Actions;
 using UnityEngine;
 using HutongGames.PlayMaker;

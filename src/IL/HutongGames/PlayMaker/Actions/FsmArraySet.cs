@@ -1,4 +1,3 @@
-using Modding;
 using MonoMod.Cil;
 using System;
 using UnityEngine;

@@ -1,4 +1,3 @@
-using Modding;
 using System;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;

@@ -4,8 +4,8 @@ namespace IL.HutongGames.PlayMaker.Actions
     using System.Reflection;
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour.HookGen;
-    using HutongGames.PlayMaker;
-    using HutongGames.PlayMaker.Actions;
+    using global::HutongGames.PlayMaker;
+    using global::HutongGames.PlayMaker.Actions;
     
     /// <summary>
     /// IL-level hooks for GetFsmTexture; these rewrite method bodies, while the On-side class wraps

@@ -3,7 +3,6 @@ using System.Reflection;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using Target = HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxis;
 
 namespace IL.HutongGames.PlayMaker.Actions {

@@ -2,7 +2,6 @@ using System;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using Target = HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector;
 
 namespace IL.HutongGames.PlayMaker.Actions {

@@ -5,7 +5,6 @@ using System.Reflection;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
 using MonoMod.Cil;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 

@@ -6,7 +6,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using On.HutongGames.PlayMaker.Actions;
 using UnityEngine;
 using UnityEngine.Audio;

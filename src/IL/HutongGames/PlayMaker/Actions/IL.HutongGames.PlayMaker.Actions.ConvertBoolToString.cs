@@ -6,8 +6,7 @@ namespace IL.HutongGames.PlayMaker.Actions
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
-    using UnityEngine;
+    using global::UnityEngine;
 
     /// <summary>
     /// Events here take IL manipulators that rewrite the method body of the PlayMaker action; the

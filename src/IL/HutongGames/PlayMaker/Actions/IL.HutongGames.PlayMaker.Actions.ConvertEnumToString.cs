@@ -6,8 +6,7 @@ namespace IL.HutongGames.PlayMaker.Actions
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
-    using UnityEngine;
+    using global::UnityEngine;
 
     /// <summary>
     /// Events here apply IL manipulators to the enum-to-text action; the On hook type only picks

@@ -6,8 +6,7 @@ namespace IL.HutongGames.PlayMaker.Actions
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
-    using UnityEngine;
+    using global::UnityEngine;
 
     /// <summary>
     /// Events here rewrite the IL of the decimal-to-whole-number action; the hook type argument

@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.Assertions;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;
-using Modding;
 using MonoMod;
 using MonoMod.Cil;
 

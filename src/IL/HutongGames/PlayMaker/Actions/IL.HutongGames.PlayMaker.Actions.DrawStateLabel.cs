@@ -3,7 +3,6 @@ using Mono.Cecil.Cil;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;

@@ -3,7 +3,6 @@ using System.Reflection;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.Cil;
-using MonoMod.Utils;
 using global::MonoMod.RuntimeDetour.HookGen;
 using global::System.ComponentModel;
 

@@ -4,7 +4,6 @@ using MonoMod.RuntimeDetour;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
 using Mono.Cecil;
-using MonoMod.Utils;
 
 namespace IL.HutongGames.PlayMaker.Actions {
   /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Modding;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Object = UnityEngine.Object;

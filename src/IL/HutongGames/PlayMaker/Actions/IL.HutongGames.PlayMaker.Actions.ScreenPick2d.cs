@@ -2,7 +2,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
     using System;
     using System.CodeDom.Compiler;
     using System.Diagnostics.CodeAnalysis;

@@ -8,7 +8,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 namespace IL.HutongGames.PlayMaker.Actions {
     /// <summary>
     /// Exposes IL manipulator events for the SetAngularVelocity2d action; each one rewrites the

@@ -8,7 +8,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 namespace IL.HutongGames.PlayMaker.Actions {
 	/// <summary>
 	/// IL manipulator counterparts for SetAudioSource; these edit method bodies, while the On class

@@ -8,7 +8,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 namespace IL.HutongGames.PlayMaker.Actions {
 	/// <summary>
 	/// IL manipulators for SetBoxCollider2DSize, sharing endpoints with the On hooks through the

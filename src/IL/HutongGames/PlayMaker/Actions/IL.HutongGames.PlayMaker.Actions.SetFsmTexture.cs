@@ -3,14 +3,11 @@ using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
-using MonoMod.Utils;
 using On.HutongGames.PlayMaker.Actions;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.Networking;
 using UnityEngine.Networking.PlayerConnection;
-using Modding;
-using Modding.Patches;
 using GlobalEnums;
 using HutongGames.PlayMaker;
 

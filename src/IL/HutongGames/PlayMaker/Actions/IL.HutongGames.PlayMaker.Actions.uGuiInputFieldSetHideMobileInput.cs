@@ -1,12 +1,10 @@
 namespace IL.HutongGames.PlayMaker.Actions {
     using Cil = Mono.Cecil.Cil;
-    using MD = MonoMod.Cil.OpCodeEmitter;
     using MethodDefinition = Mono.Cecil.MethodDefinition;
     using ConstructorInfo = System.Reflection.ConstructorInfo;
     using MethodInfo = System.Reflection.MethodInfo;
 
     using System;
-    using ILCursor = MonoMod.Cil.ILCursor;
     using ILContext = MonoMod.Cil.ILContext;
     using RuntimeDetour = MonoMod.RuntimeDetour.HookGen.HookEndpointManager;
 

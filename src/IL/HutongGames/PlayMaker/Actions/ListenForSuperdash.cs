@@ -6,7 +6,6 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using MonoMod.Utils;
 namespace IL.HutongGames.PlayMaker.Actions {
   /// <summary>
   /// IL manipulators for ListenForSuperdash; each one is handed an ILContext over the target

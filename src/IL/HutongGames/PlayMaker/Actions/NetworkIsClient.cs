@@ -5,8 +5,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
-using Modding;
 
 #pragma warning disable
 namespace IL.HutongGames.PlayMaker.Actions

@@ -8,7 +8,6 @@ using Mono.Cecil.Cil;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 namespace IL.HutongGames.PlayMaker.Actions {
   /// <summary>

@@ -3,7 +3,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using global::System;
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
-    using global::MonoMod.Utils;
     using global::System.Collections.Generic;
     using global::System.Linq;
     using global::System.Text;

@@ -1,7 +1,6 @@
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.Reflection;
 using System.Reflection.Emit;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Modding;
 using MonoMod.Cil;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;

@@ -1,6 +1,5 @@
 using System;
 using MonoMod.Cil;
-using Modding;
 using MonoMod;
 namespace IL.HutongGames.PlayMaker.Actions
 {

@@ -96,8 +96,8 @@ namespace IL.HutongGames.PlayMaker.Actions
 				// manipulator is applied to no method.
 				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents.hook_AnimationEventDelegate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents).GetMethod("AnimationEventDelegate", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(tk2dSpriteAnimator),
-					typeof(tk2dSpriteAnimationClip),
+					typeof(global::tk2dSpriteAnimator),
+					typeof(global::tk2dSpriteAnimationClip),
 					typeof(int)
 				}, null), value);
 			}
@@ -105,8 +105,8 @@ namespace IL.HutongGames.PlayMaker.Actions
 			{
 				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents.hook_AnimationEventDelegate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents).GetMethod("AnimationEventDelegate", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(tk2dSpriteAnimator),
-					typeof(tk2dSpriteAnimationClip),
+					typeof(global::tk2dSpriteAnimator),
+					typeof(global::tk2dSpriteAnimationClip),
 					typeof(int)
 				}, null), value);
 			}
@@ -119,16 +119,16 @@ namespace IL.HutongGames.PlayMaker.Actions
 				// Two parameters, animator then clip; the order matters for overload resolution.
 				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents.hook_AnimationCompleteDelegate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents).GetMethod("AnimationCompleteDelegate", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(tk2dSpriteAnimator),
-					typeof(tk2dSpriteAnimationClip)
+					typeof(global::tk2dSpriteAnimator),
+					typeof(global::tk2dSpriteAnimationClip)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents.hook_AnimationCompleteDelegate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents).GetMethod("AnimationCompleteDelegate", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(tk2dSpriteAnimator),
-					typeof(tk2dSpriteAnimationClip)
+					typeof(global::tk2dSpriteAnimator),
+					typeof(global::tk2dSpriteAnimationClip)
 				}, null), value);
 			}
 		}

@@ -17,7 +17,6 @@ using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;
 using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 namespace IL.HutongGames.PlayMaker.Actions {
   /// <summary>
@@ -72,38 +71,5 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // none.
       remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_DoVector3ClampMagnitude>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("DoVector3ClampMagnitude", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
     }
-  }
-}
-
-namespace On.HutongGames.PlayMaker.Actions {
-  /// <summary>
-  /// Delegate shapes for the clamp-magnitude action. The IL events above use the hook_ types as
-  /// their key for Modify and Unmodify.
-  /// </summary>
-  public static class Vector3ClampMagnitude {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(global::On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.orig_ctor orig, global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Reset(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Reset(global::On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.orig_Reset orig, global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnEnter(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnEnter(global::On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.orig_OnEnter orig, global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnUpdate(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnUpdate(global::On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.orig_OnUpdate orig, global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_DoVector3ClampMagnitude(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_DoVector3ClampMagnitude(global::On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.orig_DoVector3ClampMagnitude orig, global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude self);
   }
 }

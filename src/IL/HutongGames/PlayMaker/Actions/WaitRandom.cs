@@ -1,8 +1,6 @@
 using MonoMod;
 using System;
-using Modding;
 using UnityEngine;
-using Satchel;
 using HutongGames.PlayMaker;
 using MonoMod.Cil; 
 

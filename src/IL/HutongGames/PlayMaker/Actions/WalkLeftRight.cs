@@ -3,7 +3,6 @@ using System.Reflection;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using Target = HutongGames.PlayMaker.Actions.WalkLeftRight;
 
 namespace IL.HutongGames.PlayMaker.Actions {

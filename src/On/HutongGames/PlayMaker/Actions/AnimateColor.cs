@@ -7,7 +7,6 @@ using HutongGames.PlayMaker;
 using UnityEngine.SceneManagement;
 using UnityEngine;
 using UnityEngine.Audio;
-using Modding.Converters;
 using UnityEngine.EventSystems;
 
 namespace On.HutongGames.PlayMaker.Actions

@@ -6,7 +6,6 @@ namespace On.HutongGames.PlayMaker.Actions
     using global::System.Linq;
     using global::System.Runtime.CompilerServices;
     using global::HutongGames.PlayMaker.Actions;
-    using global::Modding;
     using global::UnityEngine;
 
     /// <summary>

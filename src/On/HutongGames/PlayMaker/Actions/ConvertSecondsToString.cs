@@ -7,7 +7,6 @@ using Mono.Cecil.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
-using MonoMod.InlineRT;
 using MonoMod;
 
 namespace On.HutongGames.PlayMaker.Actions {

@@ -1,5 +1,3 @@
-using Modding;
-using Modding.Converters;
 using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
@@ -11,7 +9,6 @@ using HutongGames.PlayMaker.Actions;
 using System;
 using System.ComponentModel;
 using UnityEngine;
-using Satchel;
 namespace On.HutongGames.PlayMaker.Actions {
     /// <summary>
     /// Hook points for the game's DontDestroyOnLoad action, resolved by reflection on the real type

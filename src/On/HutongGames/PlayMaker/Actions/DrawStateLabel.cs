@@ -1,5 +1,3 @@
-using Modding;
-using Modding.Converters;
 using MonoMod;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
@@ -10,7 +8,6 @@ using HutongGames.PlayMaker.Actions;
 using System;
 using System.ComponentModel;
 using UnityEngine;
-using Satchel;
 namespace On.HutongGames.PlayMaker.Actions {
     /// <summary>
     /// Hook points for the game's DrawStateLabel action, resolved by reflection on each add or

@@ -4,7 +4,6 @@ namespace On.HutongGames.PlayMaker.Actions {
     using global::System.ComponentModel;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
     using global::HutongGames.PlayMaker.Actions;
     
     
@@ -187,7 +186,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
     using global::HutongGames.PlayMaker.Actions;
     
     

@@ -1,13 +1,11 @@
 using System;
 using System.Reflection;
 using MonoMod.Cil;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Collections.Generic;
 using On;
 using UnityEngine;
-using Modding;
 using System.ComponentModel;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;

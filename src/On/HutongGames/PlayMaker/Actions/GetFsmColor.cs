@@ -1,4 +1,3 @@
-using Modding;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

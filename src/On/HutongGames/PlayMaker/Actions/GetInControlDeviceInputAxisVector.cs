@@ -5,7 +5,6 @@ using Mono.Cecil;
 using Mono.Cecil.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using Target = HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector;
 
 namespace On.HutongGames.PlayMaker.Actions {

@@ -113,5 +113,9 @@ namespace On.HutongGames.PlayMaker.Actions
                 HookEndpointManager.Remove<GetNextRayCast2d.hook_GetRayCastAll>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("GetRayCastAll", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetRayCastAll(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetRayCastAll(orig_GetRayCastAll orig, global::HutongGames.PlayMaker.Actions.GetNextRayCast2d self);
     }
 }

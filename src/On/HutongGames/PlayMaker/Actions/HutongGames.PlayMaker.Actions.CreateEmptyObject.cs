@@ -7,7 +7,7 @@ namespace On.HutongGames.PlayMaker.Actions
     using System.Diagnostics.CodeAnalysis;
     using System.Reflection;
     using System.Runtime.CompilerServices;
-    using UnityEngine;
+    using global::UnityEngine;
 
 
     /// <summary>
@@ -88,7 +88,7 @@ namespace IL.HutongGames.PlayMaker.Actions
     using System.Diagnostics.CodeAnalysis;
     using System.Reflection;
     using System.Runtime.CompilerServices;
-    using UnityEngine;
+    using global::UnityEngine;
 
 
     /// <summary>

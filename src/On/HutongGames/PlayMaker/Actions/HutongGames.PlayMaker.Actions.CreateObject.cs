@@ -7,7 +7,7 @@ namespace On.HutongGames.PlayMaker.Actions
     using System.Diagnostics.CodeAnalysis;
     using System.Reflection;
     using System.Runtime.CompilerServices;
-    using UnityEngine;
+    using global::UnityEngine;
 
 
     /// <summary>
@@ -85,7 +85,7 @@ namespace IL.HutongGames.PlayMaker.Actions
     using System.Diagnostics.CodeAnalysis;
     using System.Reflection;
     using System.Runtime.CompilerServices;
-    using UnityEngine;
+    using global::UnityEngine;
 
 
     /// <summary>

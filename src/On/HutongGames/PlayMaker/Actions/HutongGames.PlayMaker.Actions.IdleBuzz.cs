@@ -7,7 +7,6 @@ using HutongGames.PlayMaker;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using On.HutongGames.PlayMaker.Actions;
 using UnityEngine;
 using UnityEngine.Audio;

@@ -3,7 +3,6 @@ namespace On.HutongGames.PlayMaker.Actions;
 using System;
 using System.ComponentModel;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using global::HutongGames.PlayMaker.Actions;
 using MonoMod.Cil;
 

@@ -7,7 +7,6 @@ namespace On.HutongGames.PlayMaker.Actions
     using System.ComponentModel;
     using System.Reflection;
     using System.Runtime.CompilerServices;
-    using Modding;
     using Mono.Cecil;
     using Mono.Cecil.Cil;
     using Mono.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using MonoMod.RuntimeDetour.HookGen;
-using ReflectionHelper = MonoMod.Utils.ReflectionHelper;
 namespace On.HutongGames.PlayMaker.Actions {
     /// <summary>
     /// Instance hooks take self after orig. The hook must forward both to run the action's own
@@ -50,7 +49,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using global::System.Collections.Generic;
     using global::System.Linq;
     using global::System.Text;
-    using ReflectionHelper = global::MonoMod.Utils.ReflectionHelper;
     using global::MonoMod.RuntimeDetour.HookGen;
     /// <summary>
     /// Each manipulator is keyed by the hook delegate type from the On namespace plus the resolved

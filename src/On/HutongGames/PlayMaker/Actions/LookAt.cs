@@ -129,5 +129,13 @@ namespace On.HutongGames.PlayMaker.Actions {
     public delegate bool orig_UpdateLookAtPosition(global::HutongGames.PlayMaker.Actions.LookAt self);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool hook_UpdateLookAtPosition(orig_UpdateLookAtPosition orig, global::HutongGames.PlayMaker.Actions.LookAt self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_GetLookAtPosition(global::HutongGames.PlayMaker.Actions.LookAt self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_GetLookAtPosition(orig_GetLookAtPosition orig, global::HutongGames.PlayMaker.Actions.LookAt self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_GetLookAtPositionWithVertical(global::HutongGames.PlayMaker.Actions.LookAt self);
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_GetLookAtPositionWithVertical(orig_GetLookAtPositionWithVertical orig, global::HutongGames.PlayMaker.Actions.LookAt self);
   }
 }

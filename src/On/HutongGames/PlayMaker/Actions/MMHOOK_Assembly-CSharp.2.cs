@@ -125,6 +125,10 @@ namespace On.HutongGames.PlayMaker.Actions
                 HookEndpointManager.Remove<hook_GetOverlapCircleAll>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("GetOverlapCircleAll", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetOverlapCircleAll(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetOverlapCircleAll(orig_GetOverlapCircleAll orig, global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d self);
     }
 
     public static partial class GetNextOverlapPoint2d
@@ -224,5 +228,9 @@ namespace On.HutongGames.PlayMaker.Actions
                 HookEndpointManager.Remove<hook_GetOverlapPointAll>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapPoint2d).GetMethod("GetOverlapPointAll", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
             }
         }
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetOverlapPointAll(global::HutongGames.PlayMaker.Actions.GetNextOverlapPoint2d self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_GetOverlapPointAll(orig_GetOverlapPointAll orig, global::HutongGames.PlayMaker.Actions.GetNextOverlapPoint2d self);
     }
 }

@@ -5,7 +5,6 @@ using System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 namespace On.HutongGames.PlayMaker.Actions {
     /// <summary>

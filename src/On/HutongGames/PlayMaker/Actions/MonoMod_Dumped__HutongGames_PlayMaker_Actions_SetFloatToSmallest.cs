@@ -19,7 +19,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using On.HutongGames.PlayMaker.Actions;
 namespace On.HutongGames.PlayMaker.Actions
 {

@@ -142,6 +142,14 @@ namespace On.HutongGames.PlayMaker.Actions
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_UpdateTargetPos(global::On.HutongGames.PlayMaker.Actions.MoveTowards.orig_UpdateTargetPos orig, global::HutongGames.PlayMaker.Actions.MoveTowards self);
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetTargetPos(global::HutongGames.PlayMaker.Actions.MoveTowards self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetTargetPos(orig_GetTargetPos orig, global::HutongGames.PlayMaker.Actions.MoveTowards self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_GetTargetPosWithVertical(global::HutongGames.PlayMaker.Actions.MoveTowards self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_GetTargetPosWithVertical(orig_GetTargetPosWithVertical orig, global::HutongGames.PlayMaker.Actions.MoveTowards self);
     }
 }
 namespace IL.HutongGames.PlayMaker.Actions {

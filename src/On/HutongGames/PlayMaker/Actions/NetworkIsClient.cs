@@ -7,8 +7,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
-using Modding;
 
 #pragma warning disable
 namespace On.HutongGames.PlayMaker.Actions

@@ -1,49 +1,4 @@
 #pragma warning disable CS0108 // Member hides inherited member; missing new keyword
-namespace On.HutongGames.PlayMaker.Actions {
-    using global::MonoMod.RuntimeDetour.HookGen;
-    using global::System;
-    using global::System.Collections;
-    using global::System.ComponentModel;
-    using global::System.Reflection;
-    
-    /// <summary>
-    /// Delegate shapes for hooking the NetworkIsServer action. Each orig_ delegate stands for the
-    /// original method body, and each hook_ delegate takes that orig plus the instance, so a hook
-    /// can run code before or after the original, or skip it.
-    /// </summary>
-    public static class NetworkIsServer {
-        /// <summary>
-        /// The EditorBrowsable Never attribute hides these delegate types from IntelliSense. They
-        /// are still public, so lambdas passed to the hook events are checked against them at
-        /// compile time.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HutongGames.PlayMaker.Actions.NetworkIsServer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::HutongGames.PlayMaker.Actions.NetworkIsServer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::HutongGames.PlayMaker.Actions.NetworkIsServer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DoCheckIsServer(global::HutongGames.PlayMaker.Actions.NetworkIsServer self);
-        /// <summary>
-        /// A hook_ctor that never invokes orig leaves the action's field initialisers and base
-        /// constructor unrun for that instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HutongGames.PlayMaker.Actions.NetworkIsServer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Reset(orig_Reset orig, global::HutongGames.PlayMaker.Actions.NetworkIsServer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::HutongGames.PlayMaker.Actions.NetworkIsServer self);
-        /// <summary>
-        /// DoCheckIsServer is non-public on the target type. Only its delegate shape is declared in
-        /// this class, so a detour of it must be attached by reflection or through the matching IL
-        /// event.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DoCheckIsServer(orig_DoCheckIsServer orig, global::HutongGames.PlayMaker.Actions.NetworkIsServer self);
-    }
-}
 namespace IL.HutongGames.PlayMaker.Actions {
     using global::Mono.Cecil;
     using global::Mono.Cecil.Cil;

@@ -7,7 +7,7 @@ namespace On.HutongGames.PlayMaker.Actions
     using MonoMod;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
-    using UnityEngine;
+    using global::UnityEngine;
 
     /// <summary>
     /// Events here add detours that wrap the action's methods; each handler gets the orig delegate

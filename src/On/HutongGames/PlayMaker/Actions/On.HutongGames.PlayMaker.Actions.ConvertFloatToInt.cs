@@ -7,7 +7,7 @@ namespace On.HutongGames.PlayMaker.Actions
     using MonoMod;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
-    using UnityEngine;
+    using global::UnityEngine;
 
     /// <summary>
     /// Events here wrap the decimal-to-whole-number action; each handler decides whether and when

@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.Assertions;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;
-using Modding;
 using MonoMod;
 
 namespace On.HutongGames.PlayMaker.Actions {

@@ -3,7 +3,6 @@ using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
-using MonoMod.Utils;
 using UnityEngine;
 
 namespace On.HutongGames.PlayMaker.Actions {

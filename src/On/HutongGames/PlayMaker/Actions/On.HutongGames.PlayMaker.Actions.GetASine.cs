@@ -1,7 +1,6 @@
 using System;
 using MonoMod.RuntimeDetour;
 using System.Reflection;
-using MonoMod.Utils;
 using global::System.ComponentModel;
 
 namespace On.HutongGames.PlayMaker.Actions {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Modding;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Object = UnityEngine.Object;

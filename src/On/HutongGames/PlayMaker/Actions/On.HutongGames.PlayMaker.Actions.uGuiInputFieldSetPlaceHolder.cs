@@ -1,6 +1,5 @@
 namespace On.HutongGames.PlayMaker.Actions {
     using Cil = Mono.Cecil.Cil;
-    using MD = MonoMod.Cil.OpCodeEmitter;
     using MethodDefinition = Mono.Cecil.MethodDefinition;
     using ConstructorInfo = System.Reflection.ConstructorInfo;
     using MethodInfo = System.Reflection.MethodInfo;

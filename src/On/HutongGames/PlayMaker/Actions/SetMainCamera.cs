@@ -1,7 +1,6 @@
 #pragma warning disable CS1591
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.Collections.Generic;
 using System.Reflection;

@@ -107,7 +107,7 @@ namespace On.HutongGames.PlayMaker.Actions{
 
 namespace IL.HutongGames.PlayMaker.Actions{
     using MonoMod.Cil;
-    using HutongGames.PlayMaker;
+    using global::HutongGames.PlayMaker;
     using System;
     using System.Collections.Generic;
     using On.HutongGames.PlayMaker.Actions;  

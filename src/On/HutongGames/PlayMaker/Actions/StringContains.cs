@@ -118,7 +118,7 @@ namespace On.HutongGames.PlayMaker.Actions{
 
 namespace IL.HutongGames.PlayMaker.Actions{
     using MonoMod.Cil;
-    using HutongGames.PlayMaker;
+    using global::HutongGames.PlayMaker;
     using System;
     using System.Collections.Generic;
     using global::On.HutongGames.PlayMaker.Actions;   

@@ -1,7 +1,6 @@
 using global::System;
 using global::System.Reflection;
 using global::MonoMod.RuntimeDetour.HookGen;
-using global::MonoMod.Utils;
 
 namespace On.HutongGames.PlayMaker.Actions {
     /// <summary>

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
-using MonoMod.Utils;
 using System.ComponentModel;
 
 namespace On.HutongGames.PlayMaker.Actions {

@@ -1,5 +1,4 @@
 using System;
-using Modding;
 using MonoMod;
 using UnityEngine;
 namespace On.HutongGames.PlayMaker.Actions

@@ -112,8 +112,8 @@ namespace On.HutongGames.PlayMaker.Actions
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Tk2dWatchAnimationEvents.hook_AnimationEventDelegate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents).GetMethod("AnimationEventDelegate", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(tk2dSpriteAnimator),
-					typeof(tk2dSpriteAnimationClip),
+					typeof(global::tk2dSpriteAnimator),
+					typeof(global::tk2dSpriteAnimationClip),
 					typeof(int)
 				}, null), value);
 			}
@@ -123,8 +123,8 @@ namespace On.HutongGames.PlayMaker.Actions
 				// passed to detach it.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Tk2dWatchAnimationEvents.hook_AnimationEventDelegate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents).GetMethod("AnimationEventDelegate", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(tk2dSpriteAnimator),
-					typeof(tk2dSpriteAnimationClip),
+					typeof(global::tk2dSpriteAnimator),
+					typeof(global::tk2dSpriteAnimationClip),
 					typeof(int)
 				}, null), value);
 			}
@@ -140,16 +140,16 @@ namespace On.HutongGames.PlayMaker.Actions
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Tk2dWatchAnimationEvents.hook_AnimationCompleteDelegate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents).GetMethod("AnimationCompleteDelegate", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(tk2dSpriteAnimator),
-					typeof(tk2dSpriteAnimationClip)
+					typeof(global::tk2dSpriteAnimator),
+					typeof(global::tk2dSpriteAnimationClip)
 				}, null), value);
 			}
 			remove
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Tk2dWatchAnimationEvents.hook_AnimationCompleteDelegate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents).GetMethod("AnimationCompleteDelegate", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(tk2dSpriteAnimator),
-					typeof(tk2dSpriteAnimationClip)
+					typeof(global::tk2dSpriteAnimator),
+					typeof(global::tk2dSpriteAnimationClip)
 				}, null), value);
 			}
 		}
@@ -197,5 +197,13 @@ namespace On.HutongGames.PlayMaker.Actions
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_AnimationCompleteDelegate(global::HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents self, global::tk2dSpriteAnimator tk2dSpriteAnimator, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_AnimationCompleteDelegate(orig_AnimationCompleteDelegate orig, global::HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents self, global::tk2dSpriteAnimator tk2dSpriteAnimator, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_AnimationEventDelegate(global::HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents self, global::tk2dSpriteAnimator tk2dSpriteAnimator, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, int num);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_AnimationEventDelegate(orig_AnimationEventDelegate orig, global::HutongGames.PlayMaker.Actions.Tk2dWatchAnimationEvents self, global::tk2dSpriteAnimator tk2dSpriteAnimator, global::tk2dSpriteAnimationClip tk2dSpriteAnimationClip, int num);
 	}
 }

@@ -18,7 +18,6 @@ using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;
 using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 namespace On.HutongGames.PlayMaker.Actions {
   /// <summary>

@@ -1,9 +1,7 @@
 using MonoMod;
 using System;
 using System.Collections.Generic;
-using Modding;
 using UnityEngine;
-using Satchel;
 using HutongGames.PlayMaker;
 
 namespace On.HutongGames.PlayMaker.Actions

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 
 using MonoMod;
-using Modding;
 using System.Collections;
 using UnityEngine;
 using MonoMod.RuntimeDetour.HookGen;
-using Satchel;
 using HutongGames.PlayMaker;
 
 

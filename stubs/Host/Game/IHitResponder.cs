@@ -1,0 +1,5 @@
+// Stands in for the game's IHitResponder: a component that reacts to a hit (see HitTaker.Hit).
+public partial interface IHitResponder
+{
+    void Hit(HitInstance damageInstance);
+}
