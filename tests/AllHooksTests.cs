@@ -80,19 +80,25 @@ public class AllHooksTests
             MethodBase target = Detours.LastTarget;
             if (target == null)
                 return "adding it hooks no method";
+            // Static constructors run first, unhooked, so that the calls they make reach neither handler.
+            e.RemoveMethod.Invoke(null, new object[] { first });
+            foreach (Type type in target.GetParameters().Select(p => p.ParameterType).Append(target.DeclaringType))
+                if (!type.IsPointer && !type.ContainsGenericParameters)
+                    RuntimeHelpers.RunClassConstructor((type.IsByRef ? type.GetElementType() : type).TypeHandle);
+            e.AddMethod.Invoke(null, new object[] { first });
             e.AddMethod.Invoke(null, new object[] { handler });
             object self = target.IsStatic || target.DeclaringType.IsAbstract ? null : RuntimeHelpers.GetUninitializedObject(target.DeclaringType);
-            object[] args = target.GetParameters().Select(p => Sample(p.ParameterType)).ToArray();
+            object[] args = target.GetParameters().Select(Sample).ToArray();
             object[] expected = (target.IsStatic ? args : args.Prepend(self)).ToArray();
             Call(target, self, args);
             if (record.Calls != 1 || guard.Calls != 0)
                 return $"a call ran the handler {record.Calls} times and the one added before it {guard.Calls} times";
             if (!expected.SequenceEqual(record.Args, new Same()))
-                return "the handler got other self or arguments than the call's";
+                return $"the handler got ({string.Join(", ", record.Args)}) for the call's ({string.Join(", ", expected)})";
             e.RemoveMethod.Invoke(null, new object[] { handler });
             Call(target, self, args);
             if (record.Calls != 1 || guard.Calls != 1)
-                return "removing it leaves the handler in place";
+                return $"after removing it, a call ran it {record.Calls - 1} times and the one added before it {guard.Calls} times";
             return null;
         }
         finally
@@ -169,9 +175,12 @@ public class AllHooksTests
         return Expression.Lambda<Func<Record, Delegate>>(Expression.Lambda(hookType, body, ps), record).Compile(preferInterpretation: true);
     }
 
-    private static object Sample(Type type)
+    /// <summary>An argument for the parameter: a set value for common types, else the default (always for out).</summary>
+    private static object Sample(ParameterInfo parameter)
     {
-        type = type.IsByRef ? type.GetElementType() : type;
+        Type type = parameter.ParameterType.IsByRef ? parameter.ParameterType.GetElementType() : parameter.ParameterType;
+        if (parameter.IsOut)
+            return type.IsValueType ? RuntimeHelpers.GetUninitializedObject(type) : null;
         return type == typeof(int) ? 7 : type == typeof(string) ? "s" : type == typeof(bool) ? true : type == typeof(float) ? 1.5f
             : type.IsValueType ? RuntimeHelpers.GetUninitializedObject(type) : null;
     }

@@ -19,7 +19,6 @@ public class ComponentTests
     [Fact]
     public void PlayerdataFalseAndTrueSwitchOffByTheBoolAtStartAndOnReEnable()
     {
-        PlayerData.instance = new PlayerData();
         PlayerData.instance.SetBool("flag", true);
         GameObject offIfFalse = Make<DeactivateIfPlayerdataFalse>("flag"), offIfTrue = Make<DeactivateIfPlayerdataTrue>("flag");
         Assert.Equal((true, false), (offIfFalse.activeSelf, offIfTrue.activeSelf));
@@ -38,7 +37,6 @@ public class ComponentTests
     [Fact]
     public void PlayerdataFalseDelayedSwitchesOffOnlyIfStillFalseAfterTheWait()
     {
-        PlayerData.instance = new PlayerData();
         GameObject stillFalse = Make<DeactivateIfPlayerdataFalseDelayed>("a"), setTrue = Make<DeactivateIfPlayerdataFalseDelayed>("b");
         Frame.Step(0.25f);
         Assert.Equal((true, true), (stillFalse.activeSelf, setTrue.activeSelf));

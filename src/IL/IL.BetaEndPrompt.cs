@@ -1,4 +1,3 @@
-using Microsoft.CodeAnalysis;
 using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;

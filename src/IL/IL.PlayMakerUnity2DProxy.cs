@@ -85,11 +85,11 @@ namespace IL {
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PlayMakerUnity2DProxy.hook_help>(typeof(global::PlayMakerUnity2DProxy).GetMethod("help", new global::System.Type[] { }), value);
         }
         public static event MonoMod.Cil.ILContext.Manipulator Start {
-            // Start is resolved by the public lookup with no parameters. Unity invokes it once
+            // Start is resolved as a non-public instance method with no parameters. Unity invokes it once
             // before the component's first frame, so a rewrite added after that point does not
             // affect components that have already started.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PlayMakerUnity2DProxy.hook_Start>(typeof(global::PlayMakerUnity2DProxy).GetMethod("Start", new global::System.Type[] { }), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PlayMakerUnity2DProxy.hook_Start>(typeof(global::PlayMakerUnity2DProxy).GetMethod("Start", new global::System.Type[] { }), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PlayMakerUnity2DProxy.hook_Start>(typeof(global::PlayMakerUnity2DProxy).GetMethod("Start", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PlayMakerUnity2DProxy.hook_Start>(typeof(global::PlayMakerUnity2DProxy).GetMethod("Start", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
         public static event MonoMod.Cil.ILContext.Manipulator RefreshImplementation {
             // RefreshImplementation is resolved as a public method with no parameters.

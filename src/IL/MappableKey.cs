@@ -7,7 +7,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Audio;
-using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using InControl;

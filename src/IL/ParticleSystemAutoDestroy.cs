@@ -652,6 +652,9 @@ namespace On
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, object self);
         }
+    }
+    public static partial class CoreLoop
+    {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::CoreLoop self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -10,7 +10,6 @@ using GlobalEnums;
 
 using TMPro;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 namespace IL {
     /// <summary>

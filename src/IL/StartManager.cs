@@ -1,7 +1,6 @@
 using System;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine;
 using Object = UnityEngine.Object;

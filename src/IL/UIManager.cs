@@ -486,8 +486,8 @@ namespace IL
         {
             // The parameter is the nested type CinematicSkipPopup.Texts. The lookup matches only
             // while the method takes exactly that type.
-            add => HookEndpointManager.Modify<On.UIManager.hook_ShowCutscenePrompt>(typeof(global::UIManager).GetMethod("ShowCutscenePrompt", new Type[] { typeof(CinematicSkipPopup.Texts) }), value);
-            remove => HookEndpointManager.Unmodify<On.UIManager.hook_ShowCutscenePrompt>(typeof(global::UIManager).GetMethod("ShowCutscenePrompt", new Type[] { typeof(CinematicSkipPopup.Texts) }), value);
+            add => HookEndpointManager.Modify<On.UIManager.hook_ShowCutscenePrompt>(typeof(global::UIManager).GetMethod("ShowCutscenePrompt", new Type[] { typeof(global::CinematicSkipPopup.Texts) }), value);
+            remove => HookEndpointManager.Unmodify<On.UIManager.hook_ShowCutscenePrompt>(typeof(global::UIManager).GetMethod("ShowCutscenePrompt", new Type[] { typeof(global::CinematicSkipPopup.Texts) }), value);
         }
 
         public static event ILContext.Manipulator HideCutscenePrompt

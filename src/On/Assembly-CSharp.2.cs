@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Timers;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 using UnityEngine.Events;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;

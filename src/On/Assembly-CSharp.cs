@@ -16,7 +16,6 @@ using UnityEngine.Audio;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 using System.Xml.Schema;
 
 namespace On {

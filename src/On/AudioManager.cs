@@ -160,6 +160,9 @@ namespace On
         }
         #endregion
 
+    }
+    public static partial class AudioManager
+    {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ApplyAtmosCue(global::AudioManager self, global::AtmosCue atmosCue, float value);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -208,6 +208,9 @@ namespace On
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeCompleteUI.BindingIcon.hook_SetAllUnlocked>(typeof(global::BossDoorChallengeCompleteUI.BindingIcon).GetMethod("SetAllUnlocked", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
+        }
+        public static partial class BindingIcon
+        {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::BossDoorChallengeCompleteUI.BindingIcon self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -229,6 +232,9 @@ namespace On
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_SetAlreadyVisible(orig_SetAlreadyVisible orig, global::BossDoorChallengeCompleteUI.BindingIcon self, bool flag, bool flag1);
         }
+    }
+    public static partial class BossDoorChallengeCompleteUI
+    {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::BossDoorChallengeCompleteUI self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -39,6 +39,9 @@ namespace On
             add { HookEndpointManager.Add<hook_OnEnable>(OnEnableMethod, value); }
             remove { HookEndpointManager.Remove<hook_OnEnable>(OnEnableMethod, value); }
         }
+    }
+    public static partial class BrummFlamePin
+    {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::BrummFlamePin self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -19,6 +19,8 @@ namespace On {
 				HookEndpointManager.Remove<ConveyorBelt.hook_ctor>(typeof(global::ConveyorBelt).GetConstructor(new Type[] {}), value);
 			}
 		}
+	}
+	public static partial class ConveyorBelt {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::ConveyorBelt self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -91,6 +93,8 @@ namespace On {
 				HookEndpointManager.Remove<ConveyorMovement.hook_LateUpdate>(typeof(global::ConveyorMovement).GetMethod("LateUpdate", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 			}
 		}
+	}
+	public static partial class ConveyorMovement {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::ConveyorMovement self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -173,6 +177,8 @@ namespace On {
 				HookEndpointManager.Remove<ConveyorMovementHero.hook_LateUpdate>(typeof(global::ConveyorMovementHero).GetMethod("LateUpdate", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 			}
 		}
+	}
+	public static partial class ConveyorMovementHero {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::ConveyorMovementHero self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -206,6 +212,8 @@ namespace On {
 				HookEndpointManager.Remove<ConveyorSpeedZone.hook_ctor>(typeof(global::ConveyorSpeedZone).GetConstructor(new Type[] {}), value);
 			}
 		}
+	}
+	public static partial class ConveyorSpeedZone {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::ConveyorSpeedZone self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -233,6 +241,8 @@ namespace On {
 				HookEndpointManager.Remove<ConveyorZone.hook_Start>(typeof(global::ConveyorZone).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 			}
 		}
+	}
+	public static partial class ConveyorZone {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::ConveyorZone self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

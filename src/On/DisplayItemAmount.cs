@@ -23,6 +23,8 @@ namespace On {
 			add { HookEndpointManager.Add(typeof(global::DisplayItemAmount).GetMethod("OnEnable", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate) value); }
 			remove { HookEndpointManager.Remove(typeof(global::DisplayItemAmount).GetMethod("OnEnable", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate) value); }
 		}
+	}
+	public static partial class DisplayItemAmount {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::DisplayItemAmount self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

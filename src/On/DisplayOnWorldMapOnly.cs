@@ -23,6 +23,8 @@ namespace On {
 			add { HookEndpointManager.Add(typeof(global::DisplayOnWorldMapOnly).GetMethod("OnEnable", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate) value); }
 			remove { HookEndpointManager.Remove(typeof(global::DisplayOnWorldMapOnly).GetMethod("OnEnable", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate) value); }
 		}
+	}
+	public static partial class DisplayOnWorldMapOnly {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::DisplayOnWorldMapOnly self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

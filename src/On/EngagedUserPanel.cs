@@ -39,6 +39,8 @@ namespace On {
 			add { HookEndpointManager.Add(typeof(global::EngagedUserPanel).GetMethod("UpdateContent", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate) value); }
 			remove { HookEndpointManager.Remove(typeof(global::EngagedUserPanel).GetMethod("UpdateContent", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate) value); }
 		}
+	}
+	public static partial class EngagedUserPanel {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Awake(global::EngagedUserPanel self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

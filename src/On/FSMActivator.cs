@@ -80,6 +80,8 @@ namespace On {
             // This mirrors the add lookup for removal.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DeactivateStaggered>(typeof(global::FSMActivator).GetMethod("DeactivateStaggered", new System.Type[]{  }), value);
         }
+    }
+    public static partial class FSMActivator {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Activate(global::FSMActivator self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

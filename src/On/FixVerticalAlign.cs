@@ -71,6 +71,8 @@ namespace On {
             // This mirrors the add lookup for removal.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AlignTextKeymap>(typeof(global::FixVerticalAlign).GetMethod("AlignTextKeymap", new System.Type[]{  }), value);
         }
+    }
+    public static partial class FixVerticalAlign {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AlignText(global::FixVerticalAlign self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -1273,9 +1273,9 @@ namespace On {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.SavePersistentState self, AsyncCallback asyncCallback, object obj);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::GameManager.SavePersistentState self, object obj, nint intPtr);
+            public delegate void orig_ctor(global::GameManager.SavePersistentState self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::GameManager.SavePersistentState self, object obj, nint intPtr);
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.SavePersistentState self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::GameManager.SavePersistentState self, IAsyncResult iAsyncResult);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1318,9 +1318,9 @@ namespace On {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.ResetSemiPersistentState self, AsyncCallback asyncCallback, object obj);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::GameManager.ResetSemiPersistentState self, object obj, nint intPtr);
+            public delegate void orig_ctor(global::GameManager.ResetSemiPersistentState self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::GameManager.ResetSemiPersistentState self, object obj, nint intPtr);
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.ResetSemiPersistentState self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::GameManager.ResetSemiPersistentState self, IAsyncResult iAsyncResult);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1363,9 +1363,9 @@ namespace On {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.DestroyPooledObjects self, AsyncCallback asyncCallback, object obj);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::GameManager.DestroyPooledObjects self, object obj, nint intPtr);
+            public delegate void orig_ctor(global::GameManager.DestroyPooledObjects self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::GameManager.DestroyPooledObjects self, object obj, nint intPtr);
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.DestroyPooledObjects self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::GameManager.DestroyPooledObjects self, IAsyncResult iAsyncResult);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1408,9 +1408,9 @@ namespace On {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.UnloadLevel self, AsyncCallback asyncCallback, object obj);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::GameManager.UnloadLevel self, object obj, nint intPtr);
+            public delegate void orig_ctor(global::GameManager.UnloadLevel self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::GameManager.UnloadLevel self, object obj, nint intPtr);
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.UnloadLevel self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::GameManager.UnloadLevel self, IAsyncResult iAsyncResult);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1453,9 +1453,9 @@ namespace On {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.RefreshLanguage self, AsyncCallback asyncCallback, object obj);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::GameManager.RefreshLanguage self, object obj, nint intPtr);
+            public delegate void orig_ctor(global::GameManager.RefreshLanguage self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::GameManager.RefreshLanguage self, object obj, nint intPtr);
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.RefreshLanguage self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::GameManager.RefreshLanguage self, IAsyncResult iAsyncResult);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1498,9 +1498,9 @@ namespace On {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.RefreshParticles self, AsyncCallback asyncCallback, object obj);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::GameManager.RefreshParticles self, object obj, nint intPtr);
+            public delegate void orig_ctor(global::GameManager.RefreshParticles self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::GameManager.RefreshParticles self, object obj, nint intPtr);
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.RefreshParticles self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::GameManager.RefreshParticles self, IAsyncResult iAsyncResult);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1543,9 +1543,9 @@ namespace On {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.BossLoad self, AsyncCallback asyncCallback, object obj);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::GameManager.BossLoad self, object obj, nint intPtr);
+            public delegate void orig_ctor(global::GameManager.BossLoad self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::GameManager.BossLoad self, object obj, nint intPtr);
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.BossLoad self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::GameManager.BossLoad self, IAsyncResult iAsyncResult);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1588,9 +1588,9 @@ namespace On {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.EnterSceneEvent self, AsyncCallback asyncCallback, object obj);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::GameManager.EnterSceneEvent self, object obj, nint intPtr);
+            public delegate void orig_ctor(global::GameManager.EnterSceneEvent self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::GameManager.EnterSceneEvent self, object obj, nint intPtr);
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.EnterSceneEvent self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::GameManager.EnterSceneEvent self, IAsyncResult iAsyncResult);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1633,9 +1633,9 @@ namespace On {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.SceneTransitionFinishEvent self, AsyncCallback asyncCallback, object obj);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::GameManager.SceneTransitionFinishEvent self, object obj, nint intPtr);
+            public delegate void orig_ctor(global::GameManager.SceneTransitionFinishEvent self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::GameManager.SceneTransitionFinishEvent self, object obj, nint intPtr);
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.SceneTransitionFinishEvent self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::GameManager.SceneTransitionFinishEvent self, IAsyncResult iAsyncResult);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -1728,9 +1728,9 @@ namespace On {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::GameManager.SceneTransitionBeganDelegate self, global::SceneLoad sceneLoad, AsyncCallback asyncCallback, object obj);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::GameManager.SceneTransitionBeganDelegate self, object obj, nint intPtr);
+            public delegate void orig_ctor(global::GameManager.SceneTransitionBeganDelegate self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::GameManager.SceneTransitionBeganDelegate self, object obj, nint intPtr);
+            public delegate void hook_ctor(orig_ctor orig, global::GameManager.SceneTransitionBeganDelegate self, object obj, global::System.IntPtr intPtr);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::GameManager.SceneTransitionBeganDelegate self, IAsyncResult iAsyncResult);
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
 using GlobalEnums;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace On;

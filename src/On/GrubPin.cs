@@ -29,6 +29,9 @@ public static partial class GrubPin // ReSharper disable InconsistentNaming
         add => HookEndpointManager.Add(typeof(global::GrubPin).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, [], null), value);
         remove => HookEndpointManager.Remove(typeof(global::GrubPin).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, [], null), value);
     }
+}
+public static partial class GrubPin // ReSharper disable InconsistentNaming
+{
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::GrubPin self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -424,9 +424,9 @@ namespace On
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_GetAttackDirection(orig_GetAttackDirection orig, global::HealthManager self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GetIsDead(global::HealthManager self);
+        public delegate bool orig_GetIsDead(global::HealthManager self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetIsDead(orig_GetIsDead orig, global::HealthManager self);
+        public delegate bool hook_GetIsDead(orig_GetIsDead orig, global::HealthManager self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Hit(global::HealthManager self, global::HitInstance hitInstance);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

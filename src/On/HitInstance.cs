@@ -27,6 +27,9 @@ namespace On
                 }), value);
             }
         }
+    }
+    public static partial class HitInstance
+    {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_GetActualDirection(global::HitInstance self, Transform transform);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

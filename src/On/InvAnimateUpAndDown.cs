@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using MonoMod;
 using Mono.Cecil.Cil;
 using MonoMod.Cil;

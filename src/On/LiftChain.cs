@@ -73,6 +73,9 @@ namespace On
 			add { HookEndpointManager.Add<hook_Stop>(StopMethod, value); }
 			remove { HookEndpointManager.Remove<hook_Stop>(StopMethod, value); }
 		}
+	}
+	public static partial class LiftChain
+	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Awake(global::LiftChain self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

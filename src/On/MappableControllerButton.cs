@@ -5,10 +5,8 @@ using System.Reflection;
 using System.Reflection.Emit;
 using InControl;
 using MonoMod.RuntimeDetour.HookGen;
-using TMProOld;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using UnityEngine.Sprites;
 using UnityEngine.UI;
 
 namespace On

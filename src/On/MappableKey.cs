@@ -10,7 +10,6 @@ using global::System.Reflection.Emit;
 using global::MonoMod;
 using global::MonoMod.RuntimeDetour;
 using global::MonoMod.RuntimeDetour.HookGen;
-using global::UnityEngine.SceneManagement;
 
 namespace On {
     /// <summary>

@@ -24,6 +24,8 @@ namespace On {
             add => HookEndpointManager.Add<hook_IsFulfilled>(typeof(global::MenuButtonControllerListCondition).GetMethod("IsFulfilled", new System.Type[]{ }), value);
             remove => HookEndpointManager.Remove<hook_IsFulfilled>(typeof(global::MenuButtonControllerListCondition).GetMethod("IsFulfilled", new System.Type[]{ }), value);
         }
+    }
+    public static partial class MenuButtonControllerListCondition {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::MenuButtonControllerListCondition self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -16,6 +16,8 @@ namespace On {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::MenuButtonIcon).GetConstructor(new System.Type[]{ }), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::MenuButtonIcon).GetConstructor(new System.Type[]{ }), value);
         }
+    }
+    public static partial class MenuButtonIcon {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::MenuButtonIcon self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

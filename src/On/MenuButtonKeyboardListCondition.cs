@@ -23,6 +23,8 @@ namespace On {
             add => HookEndpointManager.Add<hook_IsFulfilled>(typeof(global::MenuButtonKeyboardListCondition).GetMethod("IsFulfilled", new System.Type[]{ }), value);
             remove => HookEndpointManager.Remove<hook_IsFulfilled>(typeof(global::MenuButtonKeyboardListCondition).GetMethod("IsFulfilled", new System.Type[]{ }), value);
         }
+    }
+    public static partial class MenuButtonKeyboardListCondition {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::MenuButtonKeyboardListCondition self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -63,6 +63,9 @@ namespace On
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Unlock(string key);
+    }
+    public static partial class MenuStyleUnlock
+    {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::MenuStyleUnlock self);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -34,6 +34,9 @@ namespace On
                 HookEndpointManager.Remove<ModalDialog.hook_HighlightDefault>(typeof(global::ModalDialog).GetMethod("HighlightDefault", new Type[] { }), value);
             }
         }
+    }
+    public static partial class ModalDialog
+    {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::ModalDialog self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

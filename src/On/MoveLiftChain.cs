@@ -45,6 +45,9 @@ namespace On
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::MoveLiftChain self);
+	}
+	public static partial class MoveLiftChain
+	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Apply(global::MoveLiftChain self, global::LiftChain liftChain);
 		[EditorBrowsable(EditorBrowsableState.Never)]

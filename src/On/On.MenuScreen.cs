@@ -37,6 +37,9 @@ namespace On
 
             }), value);
         }
+    }
+    public static partial class MenuScreen
+    {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::MenuScreen self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -31,6 +31,8 @@ namespace On {
 		public delegate void orig_cctor();
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
+	}
+	public static partial class tk2dFont {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::tk2dFont self);
 		[EditorBrowsable(EditorBrowsableState.Never)]

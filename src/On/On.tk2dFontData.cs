@@ -48,6 +48,8 @@ namespace On {
 			add => HookEndpointManager.Add<tk2dFontData.hook_SetDictionary>(typeof(global::tk2dFontData).GetMethod("SetDictionary", new Type[] { typeof(System.Collections.Generic.Dictionary<int, global::tk2dFontChar>) }), value);
 			remove => HookEndpointManager.Remove<tk2dFontData.hook_SetDictionary>(typeof(global::tk2dFontData).GetMethod("SetDictionary", new Type[] { typeof(System.Collections.Generic.Dictionary<int, global::tk2dFontChar>) }), value);
 		}
+	}
+	public static partial class tk2dFontData {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::tk2dFontData self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -41,6 +41,9 @@ namespace On
                 HookEndpointManager.Remove<PermadeathUnlock.hook_Start>(typeof(global::PermadeathUnlock).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
+    }
+    public static partial class PermadeathUnlock
+    {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::PermadeathUnlock self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -7,7 +7,6 @@ using HutongGames.PlayMaker;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.SceneManagement;
 
 namespace On
 {

@@ -79,6 +79,9 @@ namespace On
                 HookEndpointManager.Remove<PersonalObjectPool.hook_DestroyMyPooledObjects>(typeof(global::PersonalObjectPool).GetMethod("DestroyMyPooledObjects", Type.EmptyTypes), value);
             }
         }
+    }
+    public static partial class PersonalObjectPool
+    {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CreateStartupPools(global::PersonalObjectPool self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
 using UnityEngine;
-using UnityEngine.Rendering;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace On

@@ -2,7 +2,6 @@ using GlobalEnums;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 namespace On
 {

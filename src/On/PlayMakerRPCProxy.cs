@@ -26,6 +26,9 @@ public static partial class PlayMakerRPCProxy
         add => HookEndpointManager.Add(typeof(global::PlayMakerRPCProxy).GetMethod("ForwardEvent", new Type[1] { typeof(string) }), (Delegate)value);
         remove => HookEndpointManager.Remove(typeof(global::PlayMakerRPCProxy).GetMethod("ForwardEvent", new Type[1] { typeof(string) }), (Delegate)value);
     }
+}
+public static partial class PlayMakerRPCProxy
+{
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::PlayMakerRPCProxy self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -18,6 +18,8 @@ namespace On{
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::RegionSetAudio).GetConstructor(new Type[] {}), value);
             }
         }
+    }
+    public static partial class RegionSetAudio {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::RegionSetAudio self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -10,7 +10,6 @@ using GlobalEnums;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 
 namespace On { 
     public static partial class SceneManager {

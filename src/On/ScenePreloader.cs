@@ -21,19 +21,19 @@ namespace On
                 add => HookEndpointManager.Add<ScenePreloader.SceneLoadOp.hook_ctor>(typeof(global::ScenePreloader.SceneLoadOp).GetConstructor(new Type[]
                 {
                     typeof(string),
-                    typeof(AsyncOperation)
+                    typeof(global::UnityEngine.AsyncOperation)
                 }), value);
 
                 remove => HookEndpointManager.Remove<ScenePreloader.SceneLoadOp.hook_ctor>(typeof(global::ScenePreloader.SceneLoadOp).GetConstructor(new Type[]
                 {
                     typeof(string),
-                    typeof(AsyncOperation)
+                    typeof(global::UnityEngine.AsyncOperation)
                 }), value);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::ScenePreloader.SceneLoadOp self, string str, AsyncOperation asyncOperation);
+            public delegate void orig_ctor(global::ScenePreloader.SceneLoadOp self, string str, global::UnityEngine.AsyncOperation asyncOperation);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::ScenePreloader.SceneLoadOp self, string str, AsyncOperation asyncOperation);
+            public delegate void hook_ctor(orig_ctor orig, global::ScenePreloader.SceneLoadOp self, string str, global::UnityEngine.AsyncOperation asyncOperation);
         }
 
         /// <summary>
@@ -251,13 +251,13 @@ namespace IL
                 add => HookEndpointManager.Modify<On.ScenePreloader.SceneLoadOp.hook_ctor>(typeof(global::ScenePreloader.SceneLoadOp).GetConstructor(new Type[]
                 {
                     typeof(string),
-                    typeof(AsyncOperation)
+                    typeof(global::UnityEngine.AsyncOperation)
                 }), value);
 
                 remove => HookEndpointManager.Unmodify<On.ScenePreloader.SceneLoadOp.hook_ctor>(typeof(global::ScenePreloader.SceneLoadOp).GetConstructor(new Type[]
                 {
                     typeof(string),
-                    typeof(AsyncOperation)
+                    typeof(global::UnityEngine.AsyncOperation)
                 }), value);
             }
         }

@@ -45,6 +45,9 @@ namespace On
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::StopLiftChain self);
+	}
+	public static partial class StopLiftChain
+	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Apply(global::StopLiftChain self, global::LiftChain liftChain);
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -156,29 +156,29 @@ namespace On {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Dispose(orig_Dispose orig, global::iTween self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawLine_TransformArray(global::iTween self, Transform[] transformArray);
+        public delegate void orig_DrawLine_TransformArray(global::iTween self, global::UnityEngine.Transform[] transformArray);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawLine_TransformArray(orig_DrawLine_TransformArray orig, global::iTween self, Transform[] transformArray);
+        public delegate void hook_DrawLine_TransformArray(orig_DrawLine_TransformArray orig, global::iTween self, global::UnityEngine.Transform[] transformArray);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawLineGizmos_TransformArray(global::iTween self, Transform[] transformArray);
+        public delegate void orig_DrawLineGizmos_TransformArray(global::iTween self, global::UnityEngine.Transform[] transformArray);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawLineGizmos_TransformArray(orig_DrawLineGizmos_TransformArray orig, global::iTween self, Transform[] transformArray);
+        public delegate void hook_DrawLineGizmos_TransformArray(orig_DrawLineGizmos_TransformArray orig, global::iTween self, global::UnityEngine.Transform[] transformArray);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawLineHandles_TransformArray(global::iTween self, Transform[] transformArray);
+        public delegate void orig_DrawLineHandles_TransformArray(global::iTween self, global::UnityEngine.Transform[] transformArray);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawLineHandles_TransformArray(orig_DrawLineHandles_TransformArray orig, global::iTween self, Transform[] transformArray);
+        public delegate void hook_DrawLineHandles_TransformArray(orig_DrawLineHandles_TransformArray orig, global::iTween self, global::UnityEngine.Transform[] transformArray);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawPath_TransformArray(global::iTween self, Transform[] transformArray);
+        public delegate void orig_DrawPath_TransformArray(global::iTween self, global::UnityEngine.Transform[] transformArray);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawPath_TransformArray(orig_DrawPath_TransformArray orig, global::iTween self, Transform[] transformArray);
+        public delegate void hook_DrawPath_TransformArray(orig_DrawPath_TransformArray orig, global::iTween self, global::UnityEngine.Transform[] transformArray);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawPathGizmos_TransformArray(global::iTween self, Transform[] transformArray);
+        public delegate void orig_DrawPathGizmos_TransformArray(global::iTween self, global::UnityEngine.Transform[] transformArray);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawPathGizmos_TransformArray(orig_DrawPathGizmos_TransformArray orig, global::iTween self, Transform[] transformArray);
+        public delegate void hook_DrawPathGizmos_TransformArray(orig_DrawPathGizmos_TransformArray orig, global::iTween self, global::UnityEngine.Transform[] transformArray);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawPathHandles_TransformArray(global::iTween self, Transform[] transformArray);
+        public delegate void orig_DrawPathHandles_TransformArray(global::iTween self, global::UnityEngine.Transform[] transformArray);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawPathHandles_TransformArray(orig_DrawPathHandles_TransformArray orig, global::iTween self, Transform[] transformArray);
+        public delegate void hook_DrawPathHandles_TransformArray(orig_DrawPathHandles_TransformArray orig, global::iTween self, global::UnityEngine.Transform[] transformArray);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_easeInBack(global::iTween self, float value, float value1, float value2);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -440,9 +440,9 @@ namespace On {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnEnable(orig_OnEnable orig, global::iTween self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PathLength_TransformArray(global::iTween self, Transform[] transformArray);
+        public delegate void orig_PathLength_TransformArray(global::iTween self, global::UnityEngine.Transform[] transformArray);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PathLength_TransformArray(orig_PathLength_TransformArray orig, global::iTween self, Transform[] transformArray);
+        public delegate void hook_PathLength_TransformArray(orig_PathLength_TransformArray orig, global::iTween self, global::UnityEngine.Transform[] transformArray);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Pause(global::iTween self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -452,17 +452,17 @@ namespace On {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Pause_string(orig_Pause_string orig, global::iTween self, string str);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PointOnPath_TransformArray_float(global::iTween self, Transform[] transformArray, float value);
+        public delegate void orig_PointOnPath_TransformArray_float(global::iTween self, global::UnityEngine.Transform[] transformArray, float value);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PointOnPath_TransformArray_float(orig_PointOnPath_TransformArray_float orig, global::iTween self, Transform[] transformArray, float value);
+        public delegate void hook_PointOnPath_TransformArray_float(orig_PointOnPath_TransformArray_float orig, global::iTween self, global::UnityEngine.Transform[] transformArray, float value);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_punch(global::iTween self, float value, float value1);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_punch(orig_punch orig, global::iTween self, float value, float value1);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PutOnPath_Transform_TransformArray_float(global::iTween self, Transform transform, Transform[] transformArray, float value);
+        public delegate void orig_PutOnPath_Transform_TransformArray_float(global::iTween self, global::UnityEngine.Transform transform, global::UnityEngine.Transform[] transformArray, float value);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PutOnPath_Transform_TransformArray_float(orig_PutOnPath_Transform_TransformArray_float orig, global::iTween self, Transform transform, Transform[] transformArray, float value);
+        public delegate void hook_PutOnPath_Transform_TransformArray_float(orig_PutOnPath_Transform_TransformArray_float orig, global::iTween self, global::UnityEngine.Transform transform, global::UnityEngine.Transform[] transformArray, float value);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Resume(global::iTween self);
         [EditorBrowsable(EditorBrowsableState.Never)]

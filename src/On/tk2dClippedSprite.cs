@@ -100,6 +100,8 @@ namespace On {
             add => HookEndpointManager.Add<tk2dClippedSprite.hook_GetCurrentVertexCount>(typeof(global::tk2dClippedSprite).GetMethod("GetCurrentVertexCount", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             remove => HookEndpointManager.Remove<tk2dClippedSprite.hook_GetCurrentVertexCount>(typeof(global::tk2dClippedSprite).GetMethod("GetCurrentVertexCount", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
+    }
+    public static partial class tk2dClippedSprite {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::tk2dClippedSprite self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -78,6 +78,8 @@ namespace On {
             remove => HookEndpointManager.Remove<hook_HandleSpriteChanged>(typeof(global::tk2dSpriteAttachPoint).GetMethod("HandleSpriteChanged", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::tk2dBaseSprite) }, null), value);
         }
 
+    }
+    public static partial class tk2dSpriteAttachPoint {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::tk2dSpriteAttachPoint self);
         [EditorBrowsable(EditorBrowsableState.Never)]

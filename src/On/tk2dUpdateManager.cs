@@ -145,6 +145,9 @@ namespace On
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_FlushQueues();
+	}
+	public static partial class tk2dUpdateManager
+	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_coSuperLateUpdate(global::tk2dUpdateManager self);
 		[EditorBrowsable(EditorBrowsableState.Never)]

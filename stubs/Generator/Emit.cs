@@ -29,16 +29,18 @@ namespace Generator
             bool isStatic;
             if (lk.Kind == MK.Cctor) isStatic = true;
             else if (lk.Flags is int f && ((f & FStatic) != 0) != ((f & FInstance) != 0)) isStatic = (f & FStatic) != 0;
-            else if (ops != null && ops.Count > 0 && ops[0].Identifier.Text == "self") isStatic = false;
-            else if (ops != null && types && ops.Count == lk.Types.Items.Count) isStatic = true;
             else if (lk.Kind == MK.Ctor) isStatic = false;
+            else if (ops != null && types && ops.Count == lk.Types.Items.Count) isStatic = true;
             else if (ops != null && types && ops.Count == lk.Types.Items.Count + 1) isStatic = false;
+            else if (ops != null && ops.Count > 0 && ops[0].Identifier.Text == "self") isStatic = false;
             else if (ops != null && !types && ops.Count == 0) isStatic = true;
             else isStatic = false;
             if (lk.Kind == MK.Ctor) isStatic = false;
 
             var m = new Member { Kind = lk.Kind, Name = lk.Name, IsStatic = isStatic, Where = where };
-            m.IsPublic = lk.Flags is not int fl || (fl & FPublic) != 0 || (fl & FNonPublic) == 0;
+            m.NeedPublic = lk.Flags is not int fl || (fl & FNonPublic) == 0;
+            m.NeedPrivate = lk.Flags is int fl2 && (fl2 & FNonPublic) != 0 && (fl2 & FPublic) == 0;
+            m.IsPublic = m.NeedPublic || !m.NeedPrivate;
             var selfSkip = isStatic || ops == null || ops.Count == 0 ? 0 : 1;
             bool structSelf = !isStatic && ops != null && ops.Count > 0 && ops[0].Modifiers.Any(SyntaxKind.RefKeyword);
             if (types)
@@ -76,6 +78,7 @@ namespace Generator
             {
                 var r = Resolve(retSyntax, true);
                 m.Ret = r.Code ?? "object";
+                m.RetKnown = r.Code != null;
                 if (r.Code == null) Notes.Add(where + ": return type unresolved (" + retSyntax + ")");
             }
             if (m.Params.Any(p => p.Code.StartsWith("ref "))) { skippedMembers++; return; }
@@ -84,14 +87,53 @@ namespace Generator
             var h = owner.Host;
             if (h == null) return;
             MarkDeclared(h);
-            if (structSelf && ops[0].Type is TypeSyntax st && Resolve(st, false).Host == h) h.IsStruct = true;
+            if (lk.Kind == MK.Method && m.Name.Contains('.') && !m.Name.StartsWith("<"))
+            {
+                // explicit interface implementation, named "<interface>.<member>"
+                var cut = m.Name.LastIndexOf('.');
+                var ifPath = m.Name.Substring(0, cut);
+                // bind the dotted name as C# does inside the implementing type's namespace
+                var ownerNs = h.Ns;
+                var ifSegs = SegsOf(ifPath);
+                for (var n = ownerNs; n.Length > 0; n = n.Contains('.') ? n.Substring(0, n.LastIndexOf('.')) : "")
+                    if (ExistsFirst(Keys(SegsOf(n).Concat(ifSegs.Take(1)).ToList()), ifSegs.Count == 1)) { ifSegs = SegsOf(n).Concat(ifSegs).ToList(); break; }
+                var ir = ResolveAbs(ifSegs, true);
+                if (ir.Code == null || (ir.Kind != RK.Host && ir.Kind != RK.Bcl)) { Notes.Add(where + ": interface " + ifPath + " not resolved"); return; }
+                var im = new Member { Kind = MK.Method, Name = m.Name.Substring(cut + 1), Params = m.Params, Ret = m.Ret, IsPublic = true, Where = where };
+                if (ir.Kind == RK.Host)
+                {
+                    if (HandTypes.TryGetValue(ir.Host.Path, out var hi) && !AllSigs(hi, new HashSet<string>()).Contains(SigKey(im)))
+                    { Notes.Add(where + ": stubs/Host interface " + ifPath + " lacks " + im.Name + "; explicit implementation not emitted"); return; }
+                    ir.Host.IsInterface = true;
+                    im.RetKnown = m.RetKnown;
+                    if (!HandTypes.ContainsKey(ir.Host.Path) && !ir.Host.Members.TryAdd(im.Kind + " " + im.Sig, im))
+                    {
+                        var oi = ir.Host.Members[im.Kind + " " + im.Sig];
+                        if (im.RetKnown && (!oi.RetKnown || oi.Ret == "void")) { oi.Ret = im.Ret; oi.RetKnown = true; }
+                    }
+                }
+                h.Interfaces.Add(ir.Code);
+                m.Explicit = ifPath; // written as looked up: the metadata name is the specifier's text
+                m.Name = im.Name;
+            }
+            if (structSelf) h.IsStruct = true;
+            else if (!isStatic && ops != null && ops.Count > 0 && Resolve(ops[0].Type, false) is { Kind: RK.Host, Host: not null } sr && sr.Host != h && !sr.Code.EndsWith("]"))
+                h.BaseHint ??= sr;  // self typed as another host type: the class it derives from
             if (lk.Kind == MK.Method && (m.Name == "Invoke" || m.Name == "BeginInvoke" || m.Name == "EndInvoke"))
             {
                 if (m.Name == "Invoke") { h.InvokeSeen = true; h.DelegateSig ??= m; }
                 else h.BeginInvokeSeen = true;
             }
-            var key = m.Kind + " " + m.Sig;
-            if (h.Members.TryGetValue(key, out var old)) { old.IsPublic |= m.IsPublic; return; }
+            var key = m.Kind + " " + m.Explicit + m.Sig;
+            if (h.Members.TryGetValue(key, out var old))
+            {
+                old.NeedPublic |= m.NeedPublic; old.NeedPrivate |= m.NeedPrivate;
+                if (m.RetKnown && NormCode(m.Ret) != NormCode(old.Ret) && old.RetKnown) Notes.Add(h.Path + "." + m.Name + ": delegates disagree on the return type: " + old.Ret + " (" + old.Where + ") vs " + m.Ret + " (" + where + ")");
+                if (m.RetKnown && (!old.RetKnown || old.Ret == "void")) { old.Ret = m.Ret; old.RetKnown = true; }
+                old.IsPublic = old.NeedPublic || !old.NeedPrivate;
+                if (old.NeedPublic && old.NeedPrivate && !old.Where.Contains(" / ")) { old.Where += " / " + where; Notes.Add(h.Path + ": " + Describe(old) + " looked up as public and as non-public: " + old.Where); }
+                return;
+            }
             h.Members[key] = m;
         }
 
@@ -107,9 +149,10 @@ namespace Generator
             bool has;
             if (m.Kind == MK.Ctor) has = d.CtorSigs.Contains(sig.Substring(sig.IndexOf('('))) || (!d.HasInstanceCtor && m.Params.Count == 0);
             else if (m.Kind == MK.Cctor) has = d.HasStaticCtor;
-            else has = AllSigs(d, new HashSet<string>()).Contains(sig);
+            else has = d.MethodSigs.Contains(sig);
             if (has) return;
-            var text = path + ": " + Describe(m);
+            var inherited = m.Kind == MK.Method && AllSigs(d, new HashSet<string>()).Contains(sig);
+            var text = path + ": " + Describe(m) + (inherited ? "  (only inherited: the lookup finds the base class's method)" : "");
             if (srcGapKeys.Add(text)) SrcGaps.Add(text + "   <- " + m.Where);
         }
 
@@ -154,6 +197,43 @@ namespace Generator
                 if (bd != null) res.UnionWith(AllNames(bd, seen));
             }
             return res;
+        }
+
+        // Is `a` (through generated base hints and hand-written bases) derived from `b`, or is it `b`?
+        bool DerivesFrom(HostType a, HostType b)
+        {
+            for (int i = 0; a != null && i < 50; i++)
+            {
+                if (a == b) return true;
+                if (HandTypes.TryGetValue(a.Path, out var ad) && ad.Bases.Count > 0)
+                {
+                    var bd = FindDeclBySimpleName(NormType(ad.Bases[0]).Split('<')[0], ad);
+                    a = bd != null && Hosts.TryGetValue(bd.Path, out var bhh) ? bhh : null;
+                }
+                else a = a.BaseHint?.Host;
+            }
+            return a != null;
+        }
+
+        bool CanDeriveFrom(HostType b)
+        {
+            if (b.IsStruct || b.IsInterface || b.IsDelegate) return false;
+            if (HandTypes.TryGetValue(b.Path, out var d))
+                return d.Kind == "class" && !d.Static && !d.Parts.Any(p => p.Modifiers.Any(SyntaxKind.SealedKeyword)) && (!d.HasInstanceCtor || d.CtorSigs.Contains("()"))
+                    && !d.Parts.OfType<TypeDeclarationSyntax>().Any(p => p.Members.OfType<MethodDeclarationSyntax>().Any(md => md.Modifiers.Any(SyntaxKind.AbstractKeyword)));
+            // a generated class whose parameterless constructor stays accessible
+            return !b.Members.Values.Any(mm => mm.Kind == MK.Ctor && mm.Params.Count == 0 && !mm.IsPublic && false);
+        }
+
+        bool BaseLacksDefaultCtor(Decl d)
+        {
+            if (d.Kind != "class") return false;
+            foreach (var b in d.Bases)
+            {
+                var bd = FindDeclBySimpleName(NormType(b).Split('<')[0], d);
+                if (bd != null && bd.Kind == "class") return bd.HasInstanceCtor && !bd.CtorSigs.Contains("()");
+            }
+            return false;
         }
 
         Decl FindDeclBySimpleName(string name, Decl from)
@@ -215,7 +295,7 @@ namespace Generator
             {
                 var sb = new StringBuilder();
                 sb.AppendLine("// Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.");
-                sb.AppendLine("// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.");
+                sb.AppendLine("// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.");
                 foreach (var nsGroup in list.GroupBy(h => h.Ns))
                 {
                     var ind = "";
@@ -250,12 +330,19 @@ namespace Generator
                 sb.AppendLine(ind + "public delegate " + d.Ret + " " + Id(h.Name) + tpl + "(" + Params(d) + ");");
                 return;
             }
-            string kind = hd?.Kind ?? (h.IsStruct ? "struct" : "class");
+            string kind = hd?.Kind ?? (h.IsInterface ? "interface" : h.IsStruct ? "struct" : "class");
             bool isStatic = hd?.Static ?? false;
             string mods = hd != null ? (isStatic ? "static partial " : "partial ") : "public partial ";
-            if (kind.StartsWith("record")) kind = kind;
-            sb.AppendLine(ind + mods + kind + " " + Id(h.Name) + tpl);
+            var baseList = new List<string>();
+            var bh = h.BaseHint?.Host;
+            if (bh != null && kind == "class" && (hd == null || hd.Bases.Count == 0) && !DerivesFrom(bh, h) && CanDeriveFrom(bh)) baseList.Add(h.BaseHint.Code);
+            baseList.AddRange(h.Interfaces);
+            var bases = baseList.Count > 0 ? " : " + string.Join(", ", baseList) : "";
+            var head = ind + mods + kind + " " + Id(h.Name) + tpl + bases;
+            var bodyStart = sb.Length;
+            sb.AppendLine(head);
             sb.AppendLine(ind + "{");
+            var bodyFrom = sb.Length;
             var inner = ind + "    ";
             var handSigs = hd != null ? AllSigs(hd, new HashSet<string>()) : new HashSet<string>();
             var handNames = hd != null ? AllNames(hd, new HashSet<string>()) : new HashSet<string>();
@@ -276,13 +363,32 @@ namespace Generator
                         break;
                     case MK.Ctor:
                         if (isStatic) { Skip(h, m, "static class"); break; }
-                        if (hd != null && (hd.CtorSigs.Contains(sig) || (!hd.HasInstanceCtor && m.Params.Count == 0 && !struct_))) break;
+                        if (kind == "interface") { Skip(h, m, "interface"); break; }
+                        if (hd != null && BaseLacksDefaultCtor(hd)) { Skip(h, m, "the stubs/Host base class has no parameterless constructor"); break; }
+                        if (hd != null && hd.CtorSigs.Contains(sig)) break;
+                        if (hd != null && !hd.HasInstanceCtor && m.Params.Count == 0 && !struct_ && (m.IsPublic || CreatedOutside.Contains(h.Name)))
+                        {
+                            if (!m.IsPublic) Skip(h, m, "stubs/Host relies on its implicit public constructor");
+                            break;
+                        }
                         if (!emitted.Add("ctor" + sig)) break;
                         if (struct_ && m.Params.Count == 0 && !m.IsPublic) m.IsPublic = true; // struct parameterless constructors must be public
                         anyCtor = true; if (m.Params.Count == 0) parameterless = true;
-                        line = (m.IsPublic ? "public " : "private ") + Id(h.Name) + "(" + Params(m) + ") " + Body(m, true);
+                        line = (m.IsPublic ? "public " : struct_ ? "private " : "protected ") + Id(h.Name) + "(" + Params(m) + ") " + Body(m, true);
                         break;
                     default:
+                        if (m.Explicit != null)
+                        {
+                            if (!emitted.Add(m.Explicit + m.Sig)) break;
+                            line = ExplicitOrProperty(m, m.Explicit + ".");
+                            break;
+                        }
+                        if (kind == "interface" && (m.Name.StartsWith("get_") || m.Name.StartsWith("set_")))
+                        {
+                            if (m.Name.StartsWith("set_") || !emitted.Add("prop " + m.Name)) break;
+                            line = "public " + ExplicitOrProperty(m, "");
+                            break;
+                        }
                         if (!ValidId(m.Name)) { Skip(h, m, "not an identifier"); break; }
                         if (handSigs.Contains(sig)) break;
                         if ((m.Name.StartsWith("get_") || m.Name.StartsWith("set_") || m.Name.StartsWith("add_") || m.Name.StartsWith("remove_")) && handNames.Contains(m.Name)) break;
@@ -297,10 +403,29 @@ namespace Generator
                 }
                 if (line != null) { sb.AppendLine(inner + line); memberCount++; }
             }
-            if (anyCtor && !parameterless && !struct_ && (hd == null || !hd.HasInstanceCtor))
+            if (anyCtor && !parameterless && !struct_ && kind != "interface" && (hd == null || !hd.HasInstanceCtor))
                 sb.AppendLine(inner + "public " + Id(h.Name) + "() { }");
-            foreach (var n in h.Nested.Where(n => n.Declared).OrderBy(n => n.Path, StringComparer.Ordinal)) EmitType(sb, n, inner);
-            sb.AppendLine(ind + "}");
+            foreach (var n in h.Nested.Where(n => n.Declared).OrderBy(n => n.Path, StringComparer.Ordinal))
+            {
+                if (hd != null && !HandTypes.ContainsKey(n.Path) && (hd.MethodNames.Contains(n.Name) || hd.OtherNames.Contains(n.Name)))
+                { Notes.Add(n.Path + ": stubs/Host declares a member of that name; nested type not emitted"); continue; }
+                EmitType(sb, n, inner);
+            }
+            if (sb.Length == bodyFrom)
+            {
+                sb.Length = bodyStart;
+                if (hd == null || baseList.Count > 0) sb.AppendLine(head + " { }"); // stubs/Host already declares it
+                else typeCount--;
+            }
+            else sb.AppendLine(ind + "}");
+        }
+
+        // "R I.M(params) { ... }", or a read-only property for get_X.
+        static string ExplicitOrProperty(Member m, string prefix)
+        {
+            if (m.Name.StartsWith("get_") && m.Params.Count == 0)
+                return m.Ret + " " + prefix + Id(m.Name.Substring(4)) + " { get { return default; } }";
+            return m.Ret + " " + prefix + Id(m.Name) + "(" + Params(m) + ") " + Body(m, false);
         }
 
         void Skip(HostType h, Member m, string why) { skippedMembers++; Notes.Add(h.Path + ": " + Describe(m) + " not emitted: " + why + " <- " + m.Where); }
@@ -315,18 +440,18 @@ namespace Generator
             return "{ " + outs + "return default; }";
         }
 
-        public void WriteReports(string gapsFile)
+        public void WriteReports(string dir)
         {
-            var dir = "/work/scratch/generator";
-            if (Directory.Exists(dir))
+            if (dir != null)
             {
+                Directory.CreateDirectory(dir);
+                File.WriteAllLines(Path.Combine(dir, "src-gaps.txt"), SrcGaps.OrderBy(s => s, StringComparer.Ordinal));
                 File.WriteAllLines(Path.Combine(dir, "notes.txt"), Notes);
                 File.WriteAllLines(Path.Combine(dir, "eval-failures.txt"), evalFailures);
                 File.WriteAllLines(Path.Combine(dir, "lookups.tsv"), LookupTable);
                 File.WriteAllLines(Path.Combine(dir, "shadowed.txt"), Shadowed);
                 File.WriteAllLines(Path.Combine(dir, "unimported.txt"), Unimported);
             }
-            if (gapsFile != null) File.WriteAllLines(gapsFile, SrcGaps.OrderBy(s => s, StringComparer.Ordinal));
             Console.WriteLine($"types emitted: {typeCount}; members emitted: {memberCount}; members skipped: {skippedMembers}");
             Console.WriteLine($"hook manager calls: {lookupCount}; lookups not evaluated: {lookupFailed}; events without a call: {evalFailures.Count - lookupFailed}");
             Console.WriteLine($"src gaps: {SrcGaps.Count}; notes: {Notes.Count}");

@@ -42,6 +42,9 @@ namespace Generator
         public bool IsDelegate;
         public Member DelegateSig;
         public bool InvokeSeen, BeginInvokeSeen;
+        public bool IsInterface;
+        public Res BaseHint;      // a hook's self parameter typed as another host type
+        public SortedSet<string> Interfaces = new SortedSet<string>(StringComparer.Ordinal);
         public Dictionary<string, Member> Members = new Dictionary<string, Member>();
         public string Ns => string.Join(".", Segs.Take(NsLen));
         public string Name => Segs[^1].Split('`')[0];
@@ -56,9 +59,12 @@ namespace Generator
         public string Name;
         public bool IsStatic;
         public bool IsPublic;
+        public bool NeedPublic, NeedPrivate;  // what the lookups require (flags with only Public / only NonPublic)
         public List<(string Code, string Mod)> Params = new List<(string, string)>();
         public string Ret = "void";
+        public bool RetKnown;     // from an orig_/hook_ delegate (else void by default)
         public string Where;
+        public string Explicit;   // interface code for an explicit implementation ("global::IFoo"); Name is then the member's own name
         public string Sig => Name + "(" + string.Join(",", Params.Select(p => p.Code)) + ")";
     }
 
@@ -95,7 +101,6 @@ namespace Generator
         public Dictionary<string, Decl> SrcTypes = new Dictionary<string, Decl>();
         public Dictionary<string, Decl> HandTypes = new Dictionary<string, Decl>();
         public Dictionary<string, Decl> OtherTypes = new Dictionary<string, Decl>();
-        public object HandDecls = new object();
         public Dictionary<string, ClassInfo> Classes = new Dictionary<string, ClassInfo>();
         public HashSet<string> HookNamespaces = new HashSet<string>();
         public HashSet<string> KnownNamespaces = new HashSet<string>();
@@ -108,8 +113,17 @@ namespace Generator
 
         // ---------- declared types (src/, stand-in, MonoMod stand-in) ----------
 
-        public void IndexDeclared(List<SyntaxTree> trees, Dictionary<string, Decl> into, object hand)
+        // Simple names of types that stand-in or src code creates with `new` outside their own declaration.
+        public HashSet<string> CreatedOutside = new HashSet<string>();
+
+        public void IndexDeclared(List<SyntaxTree> trees, Dictionary<string, Decl> into)
         {
+            foreach (var tree in trees)
+                foreach (var oc in tree.GetCompilationUnitRoot().DescendantNodes().OfType<ObjectCreationExpressionSyntax>())
+                {
+                    var n = NormType(oc.Type).Split('<')[0];
+                    if (!oc.Ancestors().OfType<BaseTypeDeclarationSyntax>().Any(t => t.Identifier.Text == n)) CreatedOutside.Add(n);
+                }
             foreach (var tree in trees)
             {
                 var root = tree.GetCompilationUnitRoot();

@@ -1,8 +1,10 @@
 // Generator for stubs/Host/Generated/: reads the hook files (src/On, src/IL, src/PlayMakerUtils.cs) and writes
 // declarations of every host type they name and every method/constructor their event accessors look up, so that
 // the host stand-in (stubs/Host) joins the hand-written part through `partial`. Syntax only: no semantic model.
+// Usage: dotnet run --project stubs/Generator -- <repo root> [<output dir, default stubs/Host/Generated>] [<report dir>]
+// The report dir receives src-gaps.txt (lookups on types that src/ declares and that find no member there),
+// notes.txt, shadowed.txt (short names that bind to a hook class), unimported.txt, lookups.tsv, eval-failures.txt.
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -22,7 +24,7 @@ namespace Generator
         {
             Root = Path.GetFullPath(args.Length > 0 ? args[0] : ".");
             string outDir = args.Length > 1 ? Path.GetFullPath(args[1]) : Path.Combine(Root, "stubs/Host/Generated");
-            string gapsFile = args.Length > 2 ? Path.GetFullPath(args[2]) : null;
+            string reportDir = args.Length > 2 ? Path.GetFullPath(args[2]) : null;
             var src = Path.Combine(Root, "src");
             var hookFiles = Directory.EnumerateFiles(Path.Combine(src, "On"), "*.cs", SearchOption.AllDirectories)
                 .Where(f => !Rel(f).StartsWith("src/On/System/"))
@@ -45,9 +47,9 @@ namespace Generator
 
             var model = new Model();
             model.LoadMetadata();
-            model.IndexDeclared(srcTrees, model.SrcTypes, null);
-            model.IndexDeclared(handTrees, model.HandTypes, model.HandDecls);
-            model.IndexDeclared(monoTrees, model.OtherTypes, null);
+            model.IndexDeclared(srcTrees, model.SrcTypes);
+            model.IndexDeclared(handTrees, model.HandTypes);
+            model.IndexDeclared(monoTrees, model.OtherTypes);
             model.IndexHooks(hookTrees);
             model.CollectEvidence(hookTrees);
             model.DecideUnknownNames(hookTrees);
@@ -55,7 +57,7 @@ namespace Generator
             model.CollectLookups();
             model.Finish();
             model.Emit(outDir);
-            model.WriteReports(gapsFile);
+            model.WriteReports(reportDir);
             return 0;
         }
 
@@ -64,6 +66,7 @@ namespace Generator
         static List<SyntaxTree> Parse(List<string> files)
         {
             var opts = new CSharpParseOptions(LanguageVersion.Preview);
+            files = files.OrderBy(f => f, StringComparer.Ordinal).ToList();
             var res = new SyntaxTree[files.Count];
             Parallel.For(0, files.Count, i => res[i] = CSharpSyntaxTree.ParseText(File.ReadAllText(files[i]), opts, files[i]));
             return res.ToList();

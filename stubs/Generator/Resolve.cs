@@ -186,6 +186,7 @@ namespace Generator
                     {
                         var e = Resolve(nt.ElementType, declare);
                         if (e.Code == null) return e;
+                        if (e.Host != null && declare && !e.Code.EndsWith("]")) e.Host.IsStruct = true; // T? of a value type
                         return new Res { Kind = e.Kind, Host = e.Host, Code = e.Code + "?" };
                     }
                 case PointerTypeSyntax pt:
@@ -386,33 +387,10 @@ namespace Generator
             return !mustBeType && (KnownNamespaces.Contains(path) || Bcl.IsNamespace(path));
         }
 
-        bool Known(List<Seg> abs)
-        {
-            var keys = Keys(abs);
-            var path = string.Join(".", keys);
-            if (IsHookPath(path))
-            {
-                for (int k = 2; k <= keys.Length; k++)
-                {
-                    var pre = string.Join(".", keys.Take(k));
-                    if (Classes.ContainsKey(pre) || (HookNamespaces.Contains(pre) && k < keys.Length)) return true;
-                }
-                return false;
-            }
-            if (Bcl.IsType(path)) return true;
-            if (IsKnownTypePath(path)) return true;
-            if (Classes.ContainsKey(path)) return true;
-            for (int k = 1; k < keys.Length; k++)
-            {
-                var pre = string.Join(".", keys.Take(k));
-                if (IsKnownTypePath(pre)) return true;
-            }
-            return false;
-        }
-
         string ArgsCode(Seg s, bool declare)
         {
             if (s.Arity == 0) return "";
+            if (s.Name == "Nullable" && s.Arity == 1 && declare && Resolve(s.Args[0], declare) is { Host: not null } nh && !nh.Code.EndsWith("]")) nh.Host.IsStruct = true;
             return "<" + string.Join(", ", s.Args.Select(a => { var r = Resolve(a, declare); return r.Code ?? "object"; })) + ">";
         }
 

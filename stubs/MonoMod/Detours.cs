@@ -134,7 +134,7 @@ namespace MonoMod.RuntimeDetour.HookGen
 
         private static bool Fits(Type[] given, Type self, Type[] args) =>
             given.Length == args.Length + (self == null ? 0 : 1)
-            && (self == null || Fits(given[0], self))
+            && (self == null || Fits(given[0], self) || self.IsByRef && given[0] == typeof(ValueType).MakeByRefType())
             && given.Skip(self == null ? 0 : 1).Zip(args, Fits).All(ok => ok);
 
         /// <summary>Whether a value of type <paramref name="from"/> can stand where <paramref name="to"/> is wanted.</summary>

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using MonoMod;
 using Mono.Cecil.Cil;
 using MonoMod.Cil;

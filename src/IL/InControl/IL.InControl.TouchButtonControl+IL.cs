@@ -8,7 +8,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 namespace IL.InControl {
   /// <summary>

@@ -1,5 +1,4 @@
 using MonoMod.RuntimeDetour.HookGen;
-using RainMeadow;
 using UnityEngine;
 
 namespace IL.InControl;

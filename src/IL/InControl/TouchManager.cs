@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using MonoMod.Cil;
-using MonoMod.RuntimeDetour;
+using HookGen = MonoMod.RuntimeDetour.HookGen;
 
 #pragma warning disable CS0108 // hides inherited member
 namespace IL.InControl {

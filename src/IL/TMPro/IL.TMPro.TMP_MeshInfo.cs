@@ -8,7 +8,6 @@ using MonoMod.RuntimeDetour;
 using On.TMPro;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Rendering;
 
 namespace IL.TMPro
 {

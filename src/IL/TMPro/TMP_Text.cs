@@ -7,8 +7,6 @@ using System.Runtime.CompilerServices;
 using System.Reflection;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Rendering;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 using System.Text;

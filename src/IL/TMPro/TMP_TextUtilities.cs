@@ -6,7 +6,6 @@ using Mono.Cecil;
 using Mono.Cecil.Cil;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using UnityEngine.Rendering;
 using UnityEngine.UI;
 
 namespace IL.TMPro {

@@ -210,6 +210,9 @@ namespace On.XInputDotNetPure
       global::XInputDotNetPure.PlayerIndex playerIndex,
       float leftMotor,
       float rightMotor);
+  }
+  public static partial class GamePad
+  {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_GetState(global::XInputDotNetPure.GamePad self, global::XInputDotNetPure.PlayerIndex playerIndex);
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -472,6 +475,9 @@ namespace On.XInputDotNetPure
         typeof (global::XInputDotNetPure.GamePadState.RawState)
       }, (ParameterModifier[]) null), (Delegate) value);
     }
+  }
+  public static partial class GamePadState
+  {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::XInputDotNetPure.GamePadState self, bool flag, global::XInputDotNetPure.GamePadState.RawState rawState);
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -544,11 +550,17 @@ namespace On.XInputDotNetPure
           typeof (float)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
+    }
+    public static partial class StickValue
+    {
       [EditorBrowsable(EditorBrowsableState.Never)]
       public delegate void orig_ctor(global::XInputDotNetPure.GamePadThumbSticks.StickValue self, float value, float value1);
       [EditorBrowsable(EditorBrowsableState.Never)]
       public delegate void hook_ctor(orig_ctor orig, global::XInputDotNetPure.GamePadThumbSticks.StickValue self, float value, float value1);
     }
+  }
+  public static partial class GamePadThumbSticks
+  {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::XInputDotNetPure.GamePadThumbSticks self, global::XInputDotNetPure.GamePadThumbSticks.StickValue stickValue, global::XInputDotNetPure.GamePadThumbSticks.StickValue stickValue1);
     [EditorBrowsable(EditorBrowsableState.Never)]

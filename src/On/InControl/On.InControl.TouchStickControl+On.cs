@@ -9,7 +9,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 namespace On.InControl {
   public static partial class TouchStickControl {

@@ -4,7 +4,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using On.InControl;
 using UnityEngine;
 using System.ComponentModel;
-using UnityEngine.SceneManagement;
 
 namespace On.InControl
 {

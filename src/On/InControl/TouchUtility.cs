@@ -3,7 +3,6 @@ using System.Reflection;
 using MonoMod.RuntimeDetour.HookGen;
 using On.InControl;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 namespace On.InControl
 {

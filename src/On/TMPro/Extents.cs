@@ -3,7 +3,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Rendering;
 using UnityEngine.UI;
 
 namespace On.TMPro

@@ -877,7 +877,7 @@ global::System.Reflection.BindingFlags.Instance | global::System.Reflection.Bind
         /// event.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoStateTransition(orig_DoStateTransition orig, global::TMPro.TMP_InputField self, System.Int32 state, System.Boolean instant);
+        public delegate void hook_DoStateTransition(orig_DoStateTransition orig, global::TMPro.TMP_InputField self, global::UnityEngine.UI.Selectable.SelectionState state, System.Boolean instant);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_EnforceContentType(orig_EnforceContentType orig, global::TMPro.TMP_InputField self);
         /// <summary>
@@ -1079,7 +1079,7 @@ global::System.Reflection.BindingFlags.Instance | global::System.Reflection.Bind
         /// orig expects the state as Int32, matching the hook delegate.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DoStateTransition(global::TMPro.TMP_InputField self, System.Int32 state, System.Boolean instant);
+        public delegate void orig_DoStateTransition(global::TMPro.TMP_InputField self, global::UnityEngine.UI.Selectable.SelectionState state, System.Boolean instant);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EnforceContentType(global::TMPro.TMP_InputField self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

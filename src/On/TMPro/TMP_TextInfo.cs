@@ -164,6 +164,8 @@ namespace On.TMPro {
         public delegate void orig_ClearLineInfo(global::TMPro.TMP_TextInfo self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ClearLineInfo(orig_ClearLineInfo orig, global::TMPro.TMP_TextInfo self);
+    }
+    public static partial class TMP_TextInfo {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CopyMeshInfoVertexData(global::TMPro.TMP_TextInfo self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

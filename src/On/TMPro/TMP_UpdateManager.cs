@@ -8,7 +8,6 @@ using Mono.Cecil.Cil;
 using System.ComponentModel;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using UnityEngine.Rendering;
 using UnityEngine.UI;
 
 namespace On.TMPro {

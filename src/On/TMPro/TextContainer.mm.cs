@@ -5,7 +5,6 @@ using System;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Rendering;
 using System.Collections.Generic;
 using UnityEngine.Events;
 using System.ComponentModel;

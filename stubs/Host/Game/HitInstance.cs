@@ -1,4 +1,4 @@
-// Stands in for the game's HitInstance: the description of one hit, passed by value to each hit responder.
-public partial struct HitInstance
+// Stands in for the game's HitInstance: the description of one hit, passed to each hit responder.
+public partial class HitInstance
 {
 }

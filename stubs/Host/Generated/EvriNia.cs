@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 namespace EvriNia
 {
     public partial class Mask
@@ -15,8 +15,6 @@ namespace EvriNia
         private void Start() { }
         private void Update() { }
         public Mask() { }
-        public partial class MappingAxis
-        {
-        }
+        public partial class MappingAxis { }
     }
 }

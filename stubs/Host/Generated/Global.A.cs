@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class Achievement
 {
     public Achievement() { }
@@ -47,7 +47,7 @@ public partial class AchievementPopupHandler
     private void Awake() { }
     private void DisableAll(global::AchievementPopup p0) { }
     private global::AchievementPopup GetPooledPopup() { return default; }
-    private void HandleAchievementEvent(global::System.String p0) { }
+    private void HandleAchievementEvent(string p0) { }
     public void Setup(global::AchievementHandler p0) { }
     private void Start() { }
     public AchievementPopupHandler() { }
@@ -92,7 +92,7 @@ public partial class ActionButtonIconBase
     private void OnEnable() { }
     public void RefreshButtonIcon() { }
     public void RefreshController() { }
-    private ActionButtonIconBase() { }
+    protected ActionButtonIconBase() { }
     public delegate void IconUpdateEvent();
 }
 public partial class ActionQueue
@@ -119,9 +119,6 @@ public partial class ActiveRegion
 {
     public ActiveRegion() { }
 }
-public partial class ActorStates
-{
-}
 public partial class AddEventRegister
 {
     public void OnEnter() { }
@@ -147,9 +144,6 @@ public partial class AnimSpeedLerp
     public void OnUpdate() { }
     public void Reset() { }
     public AnimSpeedLerp() { }
-}
-public partial class AnimatorControllerParameterType
-{
 }
 public partial class AnimatorSequence
 {
@@ -192,19 +186,11 @@ public partial class AssetNamePickerAttribute
     public AssetNamePickerAttribute(string p0) { }
     public AssetNamePickerAttribute() { }
 }
-public partial class AsyncOperation
-{
-}
-public partial class AtmosChannels
-{
-}
+public partial class AtmosChannels { }
 public partial class AtmosCue
 {
     public bool IsChannelEnabled(global::AtmosChannels p0) { return default; }
     public AtmosCue() { }
-}
-public partial class AttackDirection
-{
 }
 public partial struct AudioEvent
 {

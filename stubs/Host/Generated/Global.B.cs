@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class BasicSpriteAnimator
 {
     private void Animate() { }
@@ -164,9 +164,7 @@ public partial class BossDoorLockUIIcon
     public void SetUnlocked(bool p0, bool p1, int p2) { }
     public BossDoorLockUIIcon() { }
 }
-public partial class BossScene
-{
-}
+public partial class BossScene { }
 public partial class BossSceneController
 {
     public void ApplyBindings() { }
@@ -231,9 +229,7 @@ public partial class BossSequenceController
     {
         public BossSequenceData() { }
     }
-    public partial class ChallengeBindings
-    {
-    }
+    public partial class ChallengeBindings { }
 }
 public partial class BossSequenceDoor
 {
@@ -246,9 +242,7 @@ public partial class BossSequenceDoor
     private void StartShake() { }
     private void StopShake() { }
     public BossSequenceDoor() { }
-    public partial class Completion
-    {
-    }
+    public partial class Completion { }
 }
 public partial class BossStatue
 {
@@ -264,9 +258,7 @@ public partial class BossStatue
     private void SwapStatues(bool p0) { }
     private void UpdateDetails() { }
     public BossStatue() { }
-    public partial class Completion
-    {
-    }
+    public partial class Completion { }
     public delegate void SeenNewStatueEvent();
     public delegate void StatueSwapEndEvent();
 }
@@ -283,9 +275,7 @@ public partial class BossStatueCompletionStates
     {
         public void SetActive(bool p0) { }
     }
-    public partial class Tiers
-    {
-    }
+    public partial class Tiers { }
 }
 public partial class BossStatueFlashEffect
 {
@@ -327,9 +317,7 @@ public partial class BossStatueTrophyPlaque
     private void SetDisplayObject(global::BossStatueTrophyPlaque.DisplayType p0) { }
     private void TierCompleteEffectDelayed() { }
     public BossStatueTrophyPlaque() { }
-    public partial class DisplayType
-    {
-    }
+    public partial class DisplayType { }
 }
 public partial class BossSummaryBoard
 {
@@ -477,9 +465,6 @@ public partial class Bullet
 }
 public partial class ButtonSkin
 {
-    public ButtonSkin(global::UnityEngine.Sprite p0, string p1, global::ButtonSkinType p2) { }
+    public ButtonSkin(global::UnityEngine.Sprite p0, string p1, global::UnityEngine.ButtonSkinType p2) { }
     public ButtonSkin() { }
-}
-public partial class ButtonSkinType
-{
 }

@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class CameraController
 {
     public void ApplyEffectConfiguration(bool p0, bool p1) { }
@@ -26,9 +26,7 @@ public partial class CameraController
     private void StopFailSafe() { }
     private void UpdateTargetDestinationDelta() { }
     public CameraController() { }
-    public partial class CameraMode
-    {
-    }
+    public partial class CameraMode { }
 }
 public partial class CameraFade
 {
@@ -233,10 +231,7 @@ public partial class CheckpointSprite
 }
 public partial class CinematicFormatUtils
 {
-    public static string GetExtension(global::CinematicFormats p0) { return default; }
-}
-public partial class CinematicFormats
-{
+    public static string GetExtension(global::UnityEngine.CinematicFormats p0) { return default; }
 }
 public partial class CinematicSequence
 {
@@ -256,12 +251,7 @@ public partial class CinematicSkipPopup
     private global::System.Collections.IEnumerator ShowRoutine() { return default; }
     private void Update() { }
     public CinematicSkipPopup() { }
-    public partial class Texts
-    {
-    }
-}
-public partial class CinematicVideoFaderStyles
-{
+    public partial class Texts { }
 }
 public partial class CinematicVideoPlayer
 {
@@ -273,7 +263,7 @@ public partial class CinematicVideoPlayer
 }
 public partial class CinematicVideoPlayerConfig
 {
-    public CinematicVideoPlayerConfig(global::CinematicVideoReference p0, global::UnityEngine.MeshRenderer p1, global::UnityEngine.AudioSource p2, global::CinematicVideoFaderStyles p3, float p4) { }
+    public CinematicVideoPlayerConfig(global::CinematicVideoReference p0, global::UnityEngine.MeshRenderer p1, global::UnityEngine.AudioSource p2, global::UnityEngine.CinematicVideoFaderStyles p3, float p4) { }
     public CinematicVideoPlayerConfig() { }
 }
 public partial class CinematicVideoReference
@@ -289,7 +279,7 @@ public partial class Climber
     private void Start() { }
     private void StickToGround() { }
     public void Stun() { }
-    private void Turn() { }
+    private void Turn(global::System.Boolean p0, global::System.Boolean p1) { }
     private void Walk() { }
     public Climber() { }
 }
@@ -325,9 +315,6 @@ public partial class CollisionEnterEvent
         public DirectionalCollisionEvent() { }
     }
 }
-public partial class CollisionSide
-{
-}
 public partial class ColorFader
 {
     public void Fade(bool p0) { }
@@ -336,9 +323,6 @@ public partial class ColorFader
     private void Start() { }
     public ColorFader() { }
     public delegate void FadeEndEvent(bool p0);
-}
-public partial class Compute_DistanceTransform_EventTypes
-{
 }
 public partial class ConfigManager
 {
@@ -374,9 +358,6 @@ public partial class ContentPackDetailsUI
     {
         public ContentPackDetails() { }
     }
-}
-public partial class ControlledButtonSkin
-{
 }
 public partial class ControllerMapping
 {
@@ -434,7 +415,7 @@ public partial class Corpse
 {
     public void Acid() { }
     private void Awake() { }
-    private void Complete() { }
+    private void Complete(global::System.Boolean p0, global::System.Boolean p1) { }
     private void DisableFlame() { }
     private void DropThroughFloor() { }
     private void Land() { }

@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class DamageEffectTicker
 {
     public void EmptyDamageList() { }
@@ -20,9 +20,6 @@ public partial class DamageHero
 {
     private void OnEnable() { }
     public DamageHero() { }
-}
-public partial class DamageMode
-{
 }
 public partial class DashEffect
 {
@@ -67,7 +64,7 @@ public partial class DesktopOnlineSubsystem
 {
     public void Dispose() { }
     public void Update() { }
-    private DesktopOnlineSubsystem() { }
+    protected DesktopOnlineSubsystem() { }
 }
 public partial class DesktopPlatform
 {

@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class EmbeddedCinematicVideoPlayer
 {
     public void Dispose() { }
@@ -181,9 +181,9 @@ public partial class EventRegister
     private void Awake() { }
     private void OnDestroy() { }
     public void ReceiveEvent() { }
-    public static void SendEvent(string p0) { }
+    public static void SendEvent(global::System.String p0) { }
     public void SubscribeEvent(global::EventRegister p0) { }
-    public void SwitchEvent(string p0) { }
+    public void SwitchEvent(global::System.String p0) { }
     public void UnsubscribeEvent(global::EventRegister p0) { }
     public EventRegister() { }
     public delegate void RegisteredEvent();
@@ -204,12 +204,12 @@ public partial class Extensions
     public static float GetScaleX(global::UnityEngine.Transform p0) { return default; }
     public static float GetScaleY(global::UnityEngine.Transform p0) { return default; }
     public static float GetScaleZ(global::UnityEngine.Transform p0) { return default; }
-    public bool HasParameter(global::UnityEngine.Animator p0, string p1, global::AnimatorControllerParameterType? p2) { return default; }
+    public static bool HasParameter(global::UnityEngine.Animator p0, string p1, global::UnityEngine.AnimatorControllerParameterType? p2) { return default; }
     public static bool IsAny(string p0, string[] p1) { return default; }
     public void PlayAnimGetTime(global::tk2dSpriteAnimator p0, string p1) { }
     public void PlayAnimWait(global::tk2dSpriteAnimator p0, string p1) { }
-    public void PlayOnSource(global::UnityEngine.AudioClip p0, global::UnityEngine.AudioSource p1, float p2, float p3) { }
-    public void SetActiveWithChildren(global::UnityEngine.MeshRenderer p0, bool p1) { }
+    public static void PlayOnSource(global::UnityEngine.AudioClip p0, global::UnityEngine.AudioSource p1, float p2, float p3) { }
+    public static void SetActiveWithChildren(global::UnityEngine.MeshRenderer p0, bool p1) { }
     public static void SetPosition2D(global::UnityEngine.Transform p0, float p1, float p2) { }
     public static void SetPosition3D(global::UnityEngine.Transform p0, float p1, float p2, float p3) { }
     public static void SetPositionX(global::UnityEngine.Transform p0, float p1) { }
@@ -222,9 +222,7 @@ public partial class Extensions
     public static void SetScaleY(global::UnityEngine.Transform p0, float p1) { }
     public static void SetScaleZ(global::UnityEngine.Transform p0, float p1) { }
 }
-public partial class ExtraDamageTypes
-{
-}
+public partial class ExtraDamageTypes { }
 public partial class ExtraDamageable
 {
     private void ApplyExtraDamageToHealthManager(int p0) { }
@@ -233,7 +231,8 @@ public partial class ExtraDamageable
     public void RecieveExtraDamage(global::ExtraDamageTypes p0) { }
     public ExtraDamageable() { }
 }
-public partial class ExtraDamageableProxy
+public partial class ExtraDamageableProxy : global::IExtraDamageable
 {
+    void IExtraDamageable.RecieveExtraDamage(global::ExtraDamageTypes p0) { }
     public ExtraDamageableProxy() { }
 }

@@ -1,11 +1,9 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class FSMActionReplacements
 {
     public static global::FSMActionReplacements.Directions CheckDirectionWithBrokenBehaviour(global::System.Single p0) { return default; }
-    public partial class Directions
-    {
-    }
+    public partial class Directions { }
 }
 public partial class FSMActivator
 {
@@ -66,7 +64,7 @@ public partial class FakeBat
     public static void BringAllIn() { }
     public void BringIn() { }
     private void BringInRoutine() { }
-    private void FaceDirection(int p0, bool p1) { }
+    private void FaceDirection(global::System.Int32 p0, global::System.Boolean p1) { }
     private static void Init() { }
     public static void NotifyAllBossAwake() { }
     public void NotifyBossAwake() { }

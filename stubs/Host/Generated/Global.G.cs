@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class GGCheckBossSequenceList
 {
     public void Reset() { }
@@ -121,7 +121,7 @@ public partial class GameConfig
 {
     public GameConfig() { }
 }
-partial class GameManager
+partial class GameManager : global::Platform.IDisengageHandler
 {
     public void ActivateTestingCheats() { }
     public void AddToBenchList() { }
@@ -223,6 +223,7 @@ partial class GameManager
     public void NoLongerFirstGame() { }
     private void OnApplicationQuit() { }
     private void OnDisable() { }
+    void Platform.IDisengageHandler.OnDisengage(global::System.Action p0) { }
     public void OnNextLevelReady() { }
     public void OnWillActivateFirstLevel() { }
     public void PauseGameToggle() { }
@@ -313,9 +314,7 @@ partial class GameManager
     public delegate void RefreshLanguage();
     public delegate void RefreshParticles();
     public delegate void ResetSemiPersistentState();
-    public partial class ReturnToMainMenuSaveModes
-    {
-    }
+    public partial class ReturnToMainMenuSaveModes { }
     public delegate void SavePersistentState();
     public partial class SceneLoadInfo
     {
@@ -378,9 +377,6 @@ public partial class GameMenuOptions
     private void OnEnable() { }
     public GameMenuOptions() { }
 }
-public partial class GameOverlayActivated_t
-{
-}
 public partial class GameSettings
 {
     public bool CommandArgumentUsed(string p0) { return default; }
@@ -425,12 +421,7 @@ public partial class GameVersionData
     public string GetGameVersionString() { return default; }
     public GameVersionData() { }
 }
-public partial class GamepadVibration
-{
-}
-public partial class GatePosition
-{
-}
+public partial class GamepadVibration { }
 public partial class GateSetAudio
 {
     public GateSetAudio() { }
@@ -639,9 +630,7 @@ public partial class GodfinderGateIcon
     private void Reset() { }
     private void SetIcon(global::GodfinderGateIcon.IconType p0) { }
     public GodfinderGateIcon() { }
-    public partial class IconType
-    {
-    }
+    public partial class IconType { }
 }
 public partial class GodfinderGateIconManager
 {

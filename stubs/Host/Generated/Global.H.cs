@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class HUDCamera
 {
     private void MoveMenuToHUDCamera() { }
@@ -24,9 +24,6 @@ public partial class HazardRespawnTrigger
     private void Start() { }
     public HazardRespawnTrigger() { }
 }
-public partial class HazardType
-{
-}
 public partial class HealthCocoon
 {
     private void Animate() { }
@@ -48,28 +45,28 @@ public partial class HealthCocoon
 }
 partial class HealthManager
 {
-    public void ApplyExtraDamage(global::System.Int32 p0) { }
+    public void ApplyExtraDamage(int p0) { }
     private void Awake() { }
     public void CheckInvincible() { }
     private void CheckPersistence() { }
     public void GetAttackDirection() { }
     public void Hit(global::HitInstance p0) { }
     private void Invincible(global::HitInstance p0) { }
-    public void IsBlockingByDirection(global::System.Int32 p0, global::AttackTypes p1) { }
-    private void NonFatalHit(global::System.Boolean p0) { }
+    public void IsBlockingByDirection(int p0, global::AttackTypes p1) { }
+    private void NonFatalHit(bool p0) { }
     private void OnEnable() { }
     public void SendDeathEvent() { }
-    public void SetDamageOverride(global::System.Boolean p0) { }
-    public void SetGeoLarge(global::System.Int32 p0) { }
-    public void SetGeoMedium(global::System.Int32 p0) { }
-    public void SetGeoSmall(global::System.Int32 p0) { }
-    public void SetIsDead(global::System.Boolean p0) { }
-    public void SetPreventInvincibleEffect(global::System.Boolean p0) { }
+    public void SetDamageOverride(bool p0) { }
+    public void SetGeoLarge(int p0) { }
+    public void SetGeoMedium(int p0) { }
+    public void SetGeoSmall(int p0) { }
+    public void SetIsDead(bool p0) { }
+    public void SetPreventInvincibleEffect(bool p0) { }
     private void Start() { }
     private void TakeDamage(global::HitInstance p0) { }
     private void Update() { }
-    private void aws(ref global::System.Boolean p0) { }
-    private void awt(global::System.Boolean p0) { }
+    private void aws(ref bool p0) { }
+    private void awt(bool p0) { }
     public delegate void DeathEvent();
 }
 public partial class HeroActions
@@ -136,7 +133,7 @@ partial class HeroController
     public void AddToMaxHealth(int p0) { }
     public void AddToMaxMPReserve(int p0) { }
     public void AffectedByGravity(bool p0) { }
-    public void Attack(global::AttackDirection p0) { }
+    public void Attack(global::GlobalEnums.AttackDirection p0) { }
     private void Awake() { }
     private void BackDash() { }
     private void BackOnGround() { }
@@ -182,12 +179,12 @@ partial class HeroController
     public void CancelSuperDash() { }
     private void CancelWallsliding() { }
     public void CharmUpdate() { }
-    public void CheckForBump(global::CollisionSide p0) { }
-    public void CheckForTerrainThunk(global::AttackDirection p0) { }
+    public void CheckForBump(global::GlobalEnums.CollisionSide p0) { }
+    public void CheckForTerrainThunk(global::GlobalEnums.AttackDirection p0) { }
     public void CheckNearRoof() { }
-    private void CheckStillTouchingWall(global::CollisionSide p0, bool p1) { }
-    private void CheckTouching(global::PhysLayers p0) { }
-    private void CheckTouchingAdvanced(global::PhysLayers p0) { }
+    private void CheckStillTouchingWall(global::GlobalEnums.CollisionSide p0, bool p1) { }
+    private void CheckTouching(global::GlobalEnums.PhysLayers p0) { }
+    private void CheckTouchingAdvanced(global::GlobalEnums.PhysLayers p0) { }
     public void CheckTouchingGround() { }
     public void ClearMP() { }
     public void ClearMPSendEvents() { }
@@ -195,7 +192,7 @@ partial class HeroController
     public void CycloneInvuln() { }
     private void Dash() { }
     private void Die() { }
-    private void DieFromHazard(global::HazardType p0, float p1) { }
+    private void DieFromHazard(global::GlobalEnums.HazardType p0, float p1) { }
     private void DoAttack() { }
     private void DoDoubleJump() { }
     private void DoHardLanding() { }
@@ -234,7 +231,7 @@ partial class HeroController
     public void IsSwimming() { }
     private void Jump() { }
     private void JumpReleased() { }
-    public void LeaveScene(global::GatePosition? p0) { }
+    public void LeaveScene(global::GlobalEnums.GatePosition? p0) { }
     public void LocateSpawnPoint() { }
     private void LookForInput() { }
     private void LookForQueueInput() { }
@@ -279,7 +276,7 @@ partial class HeroController
     public void SetConveyorSpeed(float p0) { }
     public void SetConveyorSpeedV(float p0) { }
     public void SetDamageMode(int p0) { }
-    public void SetDamageMode(global::DamageMode p0) { }
+    public void SetDamageMode(global::GlobalEnums.DamageMode p0) { }
     public void SetDamageModeFSM(int p0) { }
     public void SetDarkness(int p0) { }
     public void SetHeroParent(global::UnityEngine.Transform p0) { }
@@ -292,7 +289,7 @@ partial class HeroController
     public void SetStartWithWallslide() { }
     private void SetStartingMotionState() { }
     private void SetStartingMotionState(bool p0) { }
-    private void SetState(global::ActorStates p0) { }
+    private void SetState(global::GlobalEnums.ActorStates p0) { }
     public void SetSuperDashExit() { }
     public void SetTakeNoDamage() { }
     public void SetWalkZone(bool p0) { }
@@ -308,7 +305,7 @@ partial class HeroController
     public void StartCyclone() { }
     private void StartFallRumble() { }
     public void StartMPDrain(float p0) { }
-    private void StartRecoil(global::CollisionSide p0, bool p1, int p2) { }
+    private void StartRecoil(global::GlobalEnums.CollisionSide p0, bool p1, int p2) { }
     public void StopAnimationControl() { }
     public void StopMPDrain() { }
     public void StopPlayingAudio() { }
@@ -335,12 +332,11 @@ partial class HeroController
     public delegate void HeroInPosition(bool p0);
     public delegate void TakeDamageEvent();
 }
-public partial class HeroControllerStates
+partial class HeroControllerStates
 {
     public bool GetState(string p0) { return default; }
     public void Reset() { }
     public void SetState(string p0, bool p1) { }
-    public HeroControllerStates() { }
 }
 public partial class HeroDetect
 {
@@ -362,7 +358,7 @@ public partial class HidePromptMarker
     public void Reset() { }
     public HidePromptMarker() { }
 }
-partial struct HitInstance
+partial class HitInstance
 {
     public void GetActualDirection(global::UnityEngine.Transform p0) { }
 }

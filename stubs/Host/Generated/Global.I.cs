@@ -1,5 +1,13 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
+public partial interface IExternalDebris
+{
+    public void InitExternalDebris() { }
+}
+public partial interface IExtraDamageable
+{
+    public void RecieveExtraDamage(global::ExtraDamageTypes p0) { }
+}
 public partial class INIParser
 {
     public void Close() { }

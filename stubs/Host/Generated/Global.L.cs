@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class LensCAAndDistortion
 {
     private void OnDisable() { }
@@ -21,7 +21,7 @@ public partial class LiftChainAction
     public void OnEnter() { }
     public void OnUpdate() { }
     public void Reset() { }
-    private LiftChainAction() { }
+    protected LiftChainAction() { }
 }
 public partial class LiftPlatform
 {
@@ -90,9 +90,7 @@ public partial class LoadingSpinner
 public partial class LocalisationHelper
 {
     public static string GetProcessed(global::System.String p0, global::LocalisationHelper.FontSource p1) { return default; }
-    public partial class FontSource
-    {
-    }
+    public partial class FontSource { }
 }
 public partial class LocaliseSprite
 {
@@ -125,6 +123,4 @@ public partial class LookAnimNPC
     private void Update() { }
     public LookAnimNPC() { }
 }
-public partial class LowFidelityVibrations
-{
-}
+public partial class LowFidelityVibrations { }

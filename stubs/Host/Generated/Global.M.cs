@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class MainMenuOptions
 {
     public void ConfigureNavigation() { }
@@ -191,7 +191,7 @@ public partial class MenuButtonList
 }
 public partial class MenuButtonListCondition
 {
-    private MenuButtonListCondition() { }
+    protected MenuButtonListCondition() { }
 }
 public partial class MenuButtonListPlatformCondition
 {
@@ -282,9 +282,7 @@ public partial class MoveLiftChain
     private void Apply(global::LiftChain p0) { }
     public MoveLiftChain() { }
 }
-public partial class MusicChannels
-{
-}
+public partial class MusicChannels { }
 public partial class MusicCue
 {
     public global::MusicCue.MusicChannelInfo GetChannelInfo(global::MusicChannels p0) { return default; }

@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class ObjectBounce
 {
     private void FixedUpdate() { }
@@ -56,7 +56,7 @@ public partial class OpeningGameplayCredits
 }
 public partial class OpeningSequence
 {
-    private static void IsLevelReady(global::AsyncOperation p0) { }
+    private static void IsLevelReady(global::UnityEngine.AsyncOperation p0) { }
     private void OnChangingSequences() { }
     private void OnDisable() { }
     private void OnEnable() { }

@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class PaintBullet
 {
     private void Awake() { }
@@ -46,7 +46,7 @@ public partial class PerformanceHUD
 {
     private void Awake() { }
     private void GameManager_SceneTransitionBegan(global::SceneLoad p0) { }
-    private static string GetTimeStr(global::System.Nullable<float> p0) { return default; }
+    private static string GetTimeStr(float? p0) { return default; }
     public static void Init() { }
     private void OnDisable() { }
     private void OnEnable() { }
@@ -112,9 +112,6 @@ public partial class PersonalObjectPool
     private void Start() { }
     public PersonalObjectPool() { }
 }
-public partial class PhysLayers
-{
-}
 public partial class PlanarRealtimeReflection
 {
     private void CreateSurfaceObjects(global::UnityEngine.Camera p0, ref global::UnityEngine.Camera p1) { }
@@ -126,38 +123,37 @@ public partial class PlanarRealtimeReflection
 }
 public partial class Platform
 {
-    public void AddSocialStat(global::System.String p0, global::System.Int32 p1) { }
+    public void AddSocialStat(string p0, int p1) { }
     public void AdjustGameSettings(global::GameSettings p0) { }
     public void AdjustGraphicsSettings(global::GameSettings p0) { }
     private void Awake() { }
     private void BecomeCurrent() { }
-    private void ChangeGraphicsTier(global::Platform.GraphicsTiers p0, global::System.Boolean p1) { }
+    private void ChangeGraphicsTier(global::Platform.GraphicsTiers p0, bool p1) { }
     public void ClearEngagement() { }
     public void FlushSocialEvents() { }
     public void GetMaximumShaderLOD(global::Platform.GraphicsTiers p0) { }
-    public void GetMenuAction(global::System.Boolean p0, global::System.Boolean p1, global::System.Boolean p2, global::System.Boolean p3, global::System.Boolean p4) { }
+    public void GetMenuAction(bool p0, bool p1, bool p2, bool p3, bool p4) { }
     public void GetSystemLanguage() { }
     private static void Init() { }
-    public static bool IsSaveSlotIndexValid(global::System.Int32 p0) { return default; }
+    public static bool IsSaveSlotIndexValid(int p0) { return default; }
     public void MountSaveStore() { }
     private void NotifyEngagedDisplayInfoChanged() { }
     private void OnAchievementsFetched() { }
     private void OnDestroy() { }
     private void OnGraphicsTierChanged(global::Platform.GraphicsTiers p0) { }
     public void SetDisengageHandler(global::Platform.IDisengageHandler p0) { }
-    public void SetSocialPresence(global::System.String p0, global::System.Boolean p1) { }
+    public void SetSocialPresence(string p0, bool p1) { }
     public void ShowNativeAchievementsDialog() { }
     private void Update() { }
     public void UpdateWaitingForEngagement() { }
-    private Platform() { }
+    protected Platform() { }
     public delegate void AcceptRejectInputStyleChangedDelegate();
     public delegate void AchievementsFetchedDelegate();
     public delegate void GraphicsTierChangedDelegate(global::Platform.GraphicsTiers p0);
-    public partial class GraphicsTiers
+    public partial class GraphicsTiers { }
+    public partial interface IDisengageHandler
     {
-    }
-    public partial class IDisengageHandler
-    {
+        public void OnDisengage(global::System.Action p0) { }
     }
     public delegate void OnEngagedDisplayInfoChanged();
 }
@@ -241,9 +237,7 @@ public partial class PlayMakerApplicationEvents
     public void OnApplicationPause() { }
     public PlayMakerApplicationEvents() { }
 }
-public partial class PlayMakerArrayListProxy
-{
-}
+public partial class PlayMakerArrayListProxy { }
 public partial class PlayMakerCollisionEnter
 {
     public PlayMakerCollisionEnter() { }
@@ -539,6 +533,7 @@ partial class PlayerData
     public void UpdateBlueHealth() { }
     public bool UpdateGameMap() { return default; }
     public bool WouldDie(int p0) { return default; }
+    protected PlayerData() { }
 }
 public partial class PlayerPrefsSharedData
 {

@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class RadialLayoutUI
 {
     public void HasValueChanged() { }
@@ -45,9 +45,10 @@ public partial class RandomRotationRange
     private void Start() { }
     public RandomRotationRange() { }
 }
-public partial class RandomScale
+public partial class RandomScale : global::IExternalDebris
 {
     private void ApplyScale() { }
+    void IExternalDebris.InitExternalDebris() { }
     private void OnEnable() { }
     private void Start() { }
     public RandomScale() { }
@@ -188,7 +189,4 @@ public partial class RuinsLift
     private void Start() { }
     private static int cfj(global::UnityEngine.Transform p0, global::UnityEngine.Transform p1) { return default; }
     public RuinsLift() { }
-}
-public partial class RuntimePlatform
-{
 }

@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class SaveConfig
 {
     public SaveConfig() { }
@@ -103,7 +103,7 @@ public partial class SceneData
     public void SaveMyState(global::PersistentBoolData p0) { }
     public void SaveMyState(global::PersistentIntData p0) { }
     private void SetupNewSceneData() { }
-    private SceneData() { }
+    protected SceneData() { }
 }
 public partial class SceneImporter
 {
@@ -121,9 +121,7 @@ public partial class SceneLoad
     public delegate void CompleteDelegate();
     public delegate void FetchCompleteDelegate();
     public delegate void FinishDelegate();
-    public partial class Phases
-    {
-    }
+    public partial class Phases { }
     public delegate void StartCalledDelegate();
     public delegate void WillActivateDelegate();
 }
@@ -167,14 +165,14 @@ public partial class ScenePreloader
     public ScenePreloader() { }
     public partial class SceneLoadOp
     {
-        public SceneLoadOp(string p0, global::AsyncOperation p1) { }
+        public SceneLoadOp(string p0, global::UnityEngine.AsyncOperation p1) { }
         public SceneLoadOp() { }
     }
 }
 public partial class SceneryTriggerCircle
 {
     private void Awake() { }
-    private void RandomizePitch(global::UnityEngine.AudioSource p0, global::System.Single p1, global::System.Single p2) { }
+    private void RandomizePitch(global::UnityEngine.AudioSource p0, float p1, float p2) { }
     private void ResetPitch(global::UnityEngine.AudioSource p0) { }
     public SceneryTriggerCircle() { }
 }
@@ -338,10 +336,11 @@ public partial class SetPosIfPlayerdataBool
     private void OnEnable() { }
     public SetPosIfPlayerdataBool() { }
 }
-public partial class SetRandomSpriteId
+public partial class SetRandomSpriteId : global::IExternalDebris
 {
     private void Awake() { }
     public void Init() { }
+    void IExternalDebris.InitExternalDebris() { }
     public SetRandomSpriteId() { }
 }
 public partial class SetRecoilFreeze
@@ -463,9 +462,9 @@ public partial class ShopItemStats
     public void GetRequiredPlayerDataBoolName() { }
     public void GetSpecialType() { }
     private void OnEnable() { }
-    public void SetCanBuy(global::System.Boolean p0) { }
-    public void SetCost(global::System.Int32 p0) { }
-    public void SetDescConvo(global::System.String p0) { }
+    public void SetCanBuy(bool p0) { }
+    public void SetCost(int p0) { }
+    public void SetDescConvo(string p0) { }
     private void Update() { }
     public ShopItemStats() { }
 }
@@ -548,7 +547,7 @@ public partial class SimpleSpriteFade
 }
 public partial class SkippableSequence
 {
-    private SkippableSequence() { }
+    protected SkippableSequence() { }
 }
 public partial class SlopePlat
 {
@@ -790,7 +789,7 @@ public partial class StartManager
     public void ConfirmLanguage() { }
     private void FadeIn(global::UnityEngine.CanvasGroup p0, float p1) { }
     private void FadeOut(global::UnityEngine.CanvasGroup p0, float p1) { }
-    private void GetControllerSpriteForPlatform(global::RuntimePlatform p0) { }
+    private void GetControllerSpriteForPlatform(global::UnityEngine.RuntimePlatform p0) { }
     private void LanguageSettingDone() { }
     public void SetLanguage(string p0) { }
     private void ShowLanguageSelect() { }
@@ -807,26 +806,23 @@ public partial class StartWalker
 public partial class StaticVariableList
 {
     public static void Clear() { }
-    public static bool Exists(string p0) { return default; }
+    public static bool Exists(global::System.String p0) { return default; }
 }
 public partial class SteamOnlineSubsystem
 {
     public void Dispose() { }
     public bool? IsAchievementUnlocked(string p0) { return default; }
     public void IsPackaged(global::DesktopPlatform p0) { }
-    private void OnAchievementStored(global::UserAchievementStored_t p0) { }
-    private void OnGameOverlayActivated(global::GameOverlayActivated_t p0) { }
-    private void OnStatsReceived(global::UserStatsReceived_t p0) { }
+    private void OnAchievementStored(global::Steamworks.UserAchievementStored_t p0) { }
+    private void OnGameOverlayActivated(global::Steamworks.GameOverlayActivated_t p0) { }
+    private void OnStatsReceived(global::Steamworks.UserStatsReceived_t p0) { }
     private void OnSteamLogMessage(int p0, global::System.Text.StringBuilder p1) { }
-    private void OnSteamShutdown(global::SteamShutdown_t p0) { }
+    private void OnSteamShutdown(global::Steamworks.SteamShutdown_t p0) { }
     public void PushAchievementUnlock(string p0) { }
     public void ResetAchievements() { }
     public void Update() { }
     public SteamOnlineSubsystem(global::DesktopPlatform p0) { }
     public SteamOnlineSubsystem() { }
-}
-public partial class SteamShutdown_t
-{
 }
 public partial class SteepSlope
 {

@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class TextMeshOrderingLayer
 {
     private void Start() { }
@@ -198,10 +198,8 @@ public partial class tk2dBaseSprite
     public void SetSprite(global::tk2dSpriteCollectionData p0, string p1) { }
     private void UpdateCollider() { }
     public void UsesSpriteCollection(global::tk2dSpriteCollectionData p0) { }
-    private tk2dBaseSprite() { }
-    public partial class Anchor
-    {
-    }
+    protected tk2dBaseSprite() { }
+    public partial class Anchor { }
 }
 public partial class tk2dBatchedSprite
 {
@@ -209,9 +207,7 @@ public partial class tk2dBatchedSprite
     public global::tk2dSpriteDefinition GetSpriteDefinition() { return default; }
     public void SetFlag(global::tk2dBatchedSprite.Flags p0, bool p1) { }
     public tk2dBatchedSprite() { }
-    public partial class Flags
-    {
-    }
+    public partial class Flags { }
 }
 public partial class tk2dButton
 {
@@ -330,10 +326,10 @@ public partial class tk2dSlicedSprite
     public void Build() { }
     private void CreateCollider() { }
     private void GetCurrentVertexCount() { }
-    private void NearEnough(float p0, float p1, float p2) { }
+    private void NearEnough(global::System.Single p0, global::System.Single p1, global::System.Single p2) { }
     private void OnDestroy() { }
     private void PermanentUpgradeLegacyMode() { }
-    public void SetBorder(float p0, float p1, float p2, float p3) { }
+    public void SetBorder(global::System.Single p0, global::System.Single p1, global::System.Single p2, global::System.Single p3) { }
     private void SetIndices() { }
     private void UpdateCollider() { }
     private void UpdateColors() { }
@@ -564,14 +560,12 @@ public partial class tk2dStaticSpriteBatcher
     public void UsesSpriteCollection(global::tk2dSpriteCollectionData p0) { }
     private static void cuj(global::tk2dBatchedSprite p0, global::tk2dBatchedSprite p1) { }
     public tk2dStaticSpriteBatcher() { }
-    public partial class Flags
-    {
-    }
+    public partial class Flags { }
 }
 public partial class tk2dSystem
 {
     public static global::tk2dAssetPlatform GetAssetPlatform(string p0) { return default; }
-    private tk2dSystem() { }
+    protected tk2dSystem() { }
 }
 public partial class tk2dTextGeomGen
 {
@@ -619,9 +613,7 @@ public partial class tk2dTextMeshData
 {
     public tk2dTextMeshData() { }
 }
-public partial class tk2dTileFlags
-{
-}
+public partial class tk2dTileFlags { }
 public partial class tk2dTileMap
 {
     private void Awake() { }
@@ -644,9 +636,7 @@ public partial class tk2dTileMap
     public void TouchMesh(global::UnityEngine.Mesh p0) { }
     public void UsesSpriteCollection(global::tk2dSpriteCollectionData p0) { }
     public tk2dTileMap() { }
-    public partial class BuildFlags
-    {
-    }
+    public partial class BuildFlags { }
     public partial class TilemapPrefabInstance
     {
         public TilemapPrefabInstance() { }
@@ -659,9 +649,7 @@ public partial class tk2dTileMapData
     public void GetTileOffset(out float p0, out float p1) { p0 = default; p1 = default; }
     private void InitLayers() { }
     public tk2dTileMapData() { }
-    public partial class SortMethod
-    {
-    }
+    public partial class SortMethod { }
 }
 public partial class tk2dTiledSprite
 {
@@ -689,7 +677,7 @@ public partial class tk2dUIAudioManager
 public partial class tk2dUIBaseItemControl
 {
     private void DoSendMessage(string p0, object p1) { }
-    private tk2dUIBaseItemControl() { }
+    protected tk2dUIBaseItemControl() { }
 }
 public partial class tk2dUICamera
 {
@@ -778,7 +766,7 @@ public partial class tk2dUILayoutContainer
     public void AddLayoutAtIndex(global::tk2dUILayout p0, global::tk2dUILayoutItem p1, int p2) { }
     public void GetInnerSize() { }
     public void RemoveLayout(global::tk2dUILayout p0) { }
-    private tk2dUILayoutContainer() { }
+    protected tk2dUILayoutContainer() { }
 }
 public partial class tk2dUILayoutContainerSizer
 {

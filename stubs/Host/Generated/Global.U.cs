@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class UIAnimationEvents
 {
     private void AnimateIn() { }
@@ -16,8 +16,8 @@ public partial class UIButtonSkins
     public static global::UnityEngine.Sprite GetButtonSkinFor(global::GlobalEnums.HeroActionButton p0) { return default; }
     private global::UnityEngine.Sprite GetButtonSkinFor(global::InControl.InputControlType p0) { return default; }
     private global::UnityEngine.Sprite GetButtonSkinFor(string p0) { return default; }
-    public static global::ControlledButtonSkin GetControllerButtonSkinFor(global::InControl.PlayerAction p0) { return default; }
-    public static global::KeyboardButtonSkin GetKeyboardSkinFor(global::InControl.PlayerAction p0) { return default; }
+    public static global::UnityEngine.ControlledButtonSkin GetControllerButtonSkinFor(global::InControl.PlayerAction p0) { return default; }
+    public static global::UnityEngine.KeyboardButtonSkin GetKeyboardSkinFor(global::InControl.PlayerAction p0) { return default; }
     public static void ListeningForButtonRebind(global::MappableControllerButton p0) { }
     public static void ListeningForKeyRebind(global::MappableKey p0) { }
     private void OnEnable() { }
@@ -192,10 +192,4 @@ public partial class UpdateTextWithSliderValue
     private void Start() { }
     public void UpdateValue() { }
     public UpdateTextWithSliderValue() { }
-}
-public partial class UserAchievementStored_t
-{
-}
-public partial class UserStatsReceived_t
-{
 }

@@ -1,12 +1,12 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class VibrationData
 {
     public static global::VibrationData Create(global::LowFidelityVibrations p0, global::UnityEngine.TextAsset p1, global::GamepadVibration p2) { return default; }
 }
 public partial class VibrationEmission
 {
-    private VibrationEmission() { }
+    protected VibrationEmission() { }
 }
 public partial class VibrationManager
 {
@@ -14,14 +14,16 @@ public partial class VibrationManager
     public static global::VibrationEmission PlayVibrationClipOneShot(global::VibrationData p0, global::VibrationTarget? p1, bool p2, string p3) { return default; }
     public static void StopAllVibration() { }
     public static void StopAllVibrationsWithTag(string p0) { }
+    public partial interface IVibrationMixerProvider
+    {
+        public global::VibrationMixer GetVibrationMixer() { return default; }
+    }
 }
 public partial class VibrationMixer
 {
-    private VibrationMixer() { }
+    protected VibrationMixer() { }
 }
-public partial class VibrationMotors
-{
-}
+public partial class VibrationMotors { }
 public partial class VibrationPlayer
 {
     private void OnDisable() { }

@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 public partial class WaitForBossLoad
 {
     public void OnEnter() { }
@@ -61,16 +61,14 @@ public partial class Walker
     private void UpdateWaitingForConditions() { }
     private void UpdateWalking() { }
     public Walker() { }
-    public partial class StopReasons
-    {
-    }
+    public partial class StopReasons { }
 }
 public partial class WalkerAction
 {
     public void OnEnter() { }
     public void OnUpdate() { }
     public void Reset() { }
-    private WalkerAction() { }
+    protected WalkerAction() { }
 }
 public partial class WaterDrip
 {

@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 namespace HutongGames.PlayMaker.Actions
 {
     public partial class AccelerateVelocity
@@ -159,7 +159,7 @@ namespace HutongGames.PlayMaker.Actions
         public void Reset() { }
         public void UpdateAnimation() { }
         private void UpdateTime() { }
-        private AnimateFsmAction() { }
+        protected AnimateFsmAction() { }
     }
     public partial class AnimateRect
     {
@@ -366,7 +366,7 @@ namespace HutongGames.PlayMaker.Actions
     {
         private void SetUpArrayListProxyPointer(global::PlayMakerArrayListProxy p0, string p1) { }
         public bool isProxyValid() { return default; }
-        private ArrayListActions() { }
+        protected ArrayListActions() { }
     }
     public partial class ArrayListAdd
     {

@@ -1,28 +1,28 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 namespace HutongGames.PlayMaker.Actions
 {
     public partial class BaseAnimationAction
     {
         public void OnActionTargetInvoked(object p0) { }
-        private BaseAnimationAction() { }
+        protected BaseAnimationAction() { }
     }
     public partial class BaseFsmVariableAction
     {
         private void DoVariableNotFound(string p0) { }
         public void Reset() { }
-        private BaseFsmVariableAction() { }
+        protected BaseFsmVariableAction() { }
     }
     public partial class BaseFsmVariableIndexAction
     {
         private void DoVariableNotFound(string p0) { }
         public void Reset() { }
-        private BaseFsmVariableIndexAction() { }
+        protected BaseFsmVariableIndexAction() { }
     }
     public partial class BaseLogAction
     {
         public void Reset() { }
-        private BaseLogAction() { }
+        protected BaseLogAction() { }
     }
     public partial class BeginSceneTransition
     {

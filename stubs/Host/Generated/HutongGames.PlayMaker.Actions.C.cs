@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 namespace HutongGames.PlayMaker.Actions
 {
     public partial class CallMethod
@@ -137,7 +137,7 @@ namespace HutongGames.PlayMaker.Actions
     }
     public partial class CollectionsActions
     {
-        private CollectionsActions() { }
+        protected CollectionsActions() { }
     }
     public partial class Collision2dEventLayer
     {
@@ -375,7 +375,7 @@ namespace HutongGames.PlayMaker.Actions
         public void OnEnter() { }
         public void OnUpdate() { }
         public void Reset() { }
-        private CurveFsmAction() { }
+        protected CurveFsmAction() { }
     }
     public partial class CurveRect
     {

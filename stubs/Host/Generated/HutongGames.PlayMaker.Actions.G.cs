@@ -1,12 +1,12 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 namespace HutongGames.PlayMaker.Actions
 {
     public partial class GUIAction
     {
         public void OnGUI() { }
         public void Reset() { }
-        private GUIAction() { }
+        protected GUIAction() { }
     }
     public partial class GUIBox
     {
@@ -23,7 +23,7 @@ namespace HutongGames.PlayMaker.Actions
     {
         public void OnGUI() { }
         public void Reset() { }
-        private GUIContentAction() { }
+        protected GUIContentAction() { }
     }
     public partial class GUIElementHitTest
     {
@@ -47,7 +47,7 @@ namespace HutongGames.PlayMaker.Actions
     public partial class GUILayoutAction
     {
         public void Reset() { }
-        private GUILayoutAction() { }
+        protected GUILayoutAction() { }
     }
     public partial class GUILayoutBeginArea
     {
@@ -1194,7 +1194,7 @@ namespace HutongGames.PlayMaker.Actions
     }
     public partial class GetMouseX
     {
-        public void DoGetMouseX() { }
+        private void DoGetMouseX() { }
         public void OnEnter() { }
         public void OnUpdate() { }
         public void Reset() { }

@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 namespace HutongGames.PlayMaker.Actions
 {
     public partial class IdleBuzz
@@ -180,7 +180,7 @@ namespace HutongGames.PlayMaker.Actions
         private void OnEnteriTween(global::HutongGames.PlayMaker.FsmOwnerDefault p0) { }
         private void OnExitiTween(global::HutongGames.PlayMaker.FsmOwnerDefault p0) { }
         public void Reset() { }
-        private iTweenFsmAction() { }
+        protected iTweenFsmAction() { }
     }
     public partial class iTweenLookFrom
     {

@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 namespace HutongGames.PlayMaker.Actions
 {
     public partial class RandomBool
@@ -377,6 +377,7 @@ namespace HutongGames.PlayMaker.Actions
     }
     partial class RigidBody2dActionBase
     {
+        protected RigidBody2dActionBase() { }
     }
     public partial class Rotate
     {
@@ -432,7 +433,7 @@ namespace HutongGames.PlayMaker.Actions
         public void OnLateUpdate() { }
         public void OnUpdate() { }
         public void Reset() { }
-        private RunFSMAction() { }
+        protected RunFSMAction() { }
     }
     public partial class RunGarbageCollector
     {

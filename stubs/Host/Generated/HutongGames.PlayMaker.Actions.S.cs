@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 namespace HutongGames.PlayMaker.Actions
 {
     public partial class SampleCurve
@@ -37,9 +37,7 @@ namespace HutongGames.PlayMaker.Actions
         private void UpdateScaling() { }
         public ScaleTo() { }
     }
-    public partial class ScaleToCurves
-    {
-    }
+    public partial class ScaleToCurves { }
     public partial class ScreenPick
     {
         private void DoScreenPick() { }
@@ -324,7 +322,7 @@ namespace HutongGames.PlayMaker.Actions
     }
     public partial class SetAnimatorLayerWeight
     {
-        public void DoLayerWeight() { }
+        private void DoLayerWeight() { }
         public void OnEnter() { }
         public void OnUpdate() { }
         public void Reset() { }

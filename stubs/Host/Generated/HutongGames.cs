@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 namespace HutongGames.Extensions
 {
     public partial class TextureExtensions
@@ -13,9 +13,6 @@ namespace HutongGames.Extensions
 }
 namespace HutongGames.PlayMaker
 {
-    partial class ActionCategoryAttribute
-    {
-    }
     public partial class ActionReport
     {
         public static bool ActionReportContains(global::HutongGames.PlayMaker.ActionReport p0) { return default; }
@@ -55,21 +52,21 @@ namespace HutongGames.PlayMaker
     }
     public partial class DebugUtils
     {
-        public static void Assert(bool p0) { }
+        public static void Assert(global::System.Boolean p0) { }
         public DebugUtils() { }
     }
     public partial class DelayedEvent
     {
         public void Update() { }
         public static bool WasSent(global::HutongGames.PlayMaker.DelayedEvent p0) { return default; }
-        public DelayedEvent(global::PlayMakerFSM p0, string p1, float p2) { }
-        public DelayedEvent(global::PlayMakerFSM p0, global::HutongGames.PlayMaker.FsmEvent p1, float p2) { }
-        public DelayedEvent(global::HutongGames.PlayMaker.Fsm p0, string p1, float p2) { }
         public DelayedEvent(global::HutongGames.PlayMaker.Fsm p0, global::HutongGames.PlayMaker.FsmEvent p1, float p2) { }
+        public DelayedEvent(global::HutongGames.PlayMaker.Fsm p0, string p1, float p2) { }
+        public DelayedEvent(global::PlayMakerFSM p0, global::HutongGames.PlayMaker.FsmEvent p1, float p2) { }
+        public DelayedEvent(global::PlayMakerFSM p0, string p1, float p2) { }
+        public DelayedEvent(global::HutongGames.PlayMaker.Fsm p0, global::HutongGames.PlayMaker.FsmEventTarget p1, global::HutongGames.PlayMaker.FsmEvent p2, float p3) { }
+        public DelayedEvent(global::HutongGames.PlayMaker.Fsm p0, global::HutongGames.PlayMaker.FsmEventTarget p1, string p2, float p3) { }
         public DelayedEvent(global::PlayMakerFSM p0, global::HutongGames.PlayMaker.FsmEventTarget p1, string p2, float p3) { }
         public DelayedEvent(global::PlayMakerFSM p0, global::HutongGames.PlayMaker.FsmEventTarget p1, global::HutongGames.PlayMaker.FsmEvent p2, float p3) { }
-        public DelayedEvent(global::HutongGames.PlayMaker.Fsm p0, global::HutongGames.PlayMaker.FsmEventTarget p1, string p2, float p3) { }
-        public DelayedEvent(global::HutongGames.PlayMaker.Fsm p0, global::HutongGames.PlayMaker.FsmEventTarget p1, global::HutongGames.PlayMaker.FsmEvent p2, float p3) { }
         public DelayedEvent() { }
     }
     public partial class EventTargetAttribute
@@ -216,12 +213,13 @@ namespace HutongGames.PlayMaker
         public FsmEnum(global::HutongGames.PlayMaker.FsmEnum p0) { }
         public FsmEnum(string p0, global::System.Type p1, int p2) { }
     }
-    partial class FsmEvent
+    partial class FsmEvent : global::System.IComparable
     {
         public static global::HutongGames.PlayMaker.FsmEvent AddFsmEvent(global::HutongGames.PlayMaker.FsmEvent p0) { return default; }
         public static void AddGlobalEvents() { }
         public static global::HutongGames.PlayMaker.FsmEvent AddSystemEvent(string p0, string p1) { return default; }
         public static void AddSystemEvents() { }
+        int System.IComparable.CompareTo(object p0) { return default; }
         public static bool EventListContains(string p0) { return default; }
         public static bool EventListContainsEvent(global::System.Collections.Generic.List<global::HutongGames.PlayMaker.FsmEvent> p0, string p1) { return default; }
         public static global::HutongGames.PlayMaker.FsmEvent FindEvent(string p0) { return default; }
@@ -244,9 +242,7 @@ namespace HutongGames.PlayMaker
         public void ResetParameters() { }
         public FsmEventTarget() { }
         public FsmEventTarget(global::HutongGames.PlayMaker.FsmEventTarget p0) { }
-        public partial class EventTarget
-        {
-        }
+        public partial class EventTarget { }
     }
     public partial class FsmExecutionStack
     {
@@ -267,7 +263,7 @@ namespace HutongGames.PlayMaker
         public global::HutongGames.PlayMaker.NamedVariable Clone() { return default; }
         public void SafeAssign(object p0) { }
         public string ToString() { return default; }
-        public FsmGameObject(global::System.String p0) { }
+        public FsmGameObject(string p0) { }
         public FsmGameObject(global::HutongGames.PlayMaker.FsmGameObject p0) { }
         public FsmGameObject() { }
     }
@@ -314,9 +310,7 @@ namespace HutongGames.PlayMaker
         public int GetIndex() { return default; }
         public FsmLogEntry() { }
     }
-    public partial class FsmLogType
-    {
-    }
+    public partial class FsmLogType { }
     public partial class FsmMaterial
     {
         public global::HutongGames.PlayMaker.NamedVariable Clone() { return default; }
@@ -365,26 +359,26 @@ namespace HutongGames.PlayMaker
         public global::HutongGames.PlayMaker.NamedVariable Clone() { return default; }
         public string ToString() { return default; }
         public FsmRect() { }
-        public FsmRect(string p0) { }
+        public FsmRect(global::System.String p0) { }
         public FsmRect(global::HutongGames.PlayMaker.FsmRect p0) { }
     }
     partial class FsmState
     {
-        public bool ActivateActions(int p0) { return default; }
+        public bool ActivateActions(global::System.Int32 p0) { return default; }
         public void CheckAllActionsFinished() { }
         public void CopyActionData(global::HutongGames.PlayMaker.FsmState p0) { }
         public void FinishAction(global::HutongGames.PlayMaker.FsmStateAction p0) { }
         public static string GetFullStateLabel(global::HutongGames.PlayMaker.FsmState p0) { return default; }
         public static int GetStateIndex(global::HutongGames.PlayMaker.FsmState p0) { return default; }
-        public global::HutongGames.PlayMaker.FsmTransition GetTransition(int p0) { return default; }
+        public global::HutongGames.PlayMaker.FsmTransition GetTransition(global::System.Int32 p0) { return default; }
         public int GetTransitionIndex(global::HutongGames.PlayMaker.FsmTransition p0) { return default; }
         public void LoadActions() { }
-        public bool OnAnimatorIK(int p0) { return default; }
+        public bool OnAnimatorIK(global::System.Int32 p0) { return default; }
         public bool OnAnimatorMove() { return default; }
         public bool OnEvent(global::HutongGames.PlayMaker.FsmEvent p0) { return default; }
         public void OnFixedUpdate() { }
         public void OnGUI() { }
-        public bool OnJointBreak(float p0) { return default; }
+        public bool OnJointBreak(global::System.Single p0) { return default; }
         public void RemoveFinishedActions() { }
         public void ResetLoopCount() { }
         public void SaveActions() { }
@@ -434,13 +428,13 @@ namespace HutongGames.PlayMaker
         public global::HutongGames.PlayMaker.NamedVariable Clone() { return default; }
         public bool TestTypeConstraint(global::HutongGames.PlayMaker.VariableType p0, global::System.Type p1) { return default; }
         public FsmTexture() { }
-        public FsmTexture(global::System.String p0) { }
+        public FsmTexture(string p0) { }
         public FsmTexture(global::HutongGames.PlayMaker.FsmObject p0) { }
     }
     public partial class FsmTime
     {
         public static void DebugLog() { }
-        public static string FormatTime(float p0) { return default; }
+        public static string FormatTime(global::System.Single p0) { return default; }
         public static void RealtimeBugFix() { }
         public static void Update() { }
     }
@@ -611,9 +605,7 @@ namespace HutongGames.PlayMaker
     {
         public HideTypeFilter() { }
     }
-    public partial class INamedVariable
-    {
-    }
+    public partial class INamedVariable { }
     public partial class LayoutOption
     {
         public void ResetParameters() { }
@@ -651,29 +643,12 @@ namespace HutongGames.PlayMaker
         public NoteAttribute(string p0) { }
         public NoteAttribute() { }
     }
-    partial class ObjectTypeAttribute
-    {
-    }
-    partial class RequiredFieldAttribute
-    {
-    }
-    partial class TitleAttribute
-    {
-    }
-    partial class TooltipAttribute
-    {
-    }
-    partial class UIHintAttribute
-    {
-    }
     public partial class UpdateHelper
     {
         public static void SetDirty(global::HutongGames.PlayMaker.Fsm p0) { }
         public UpdateHelper() { }
     }
-    public partial class VariableType
-    {
-    }
+    public partial class VariableType { }
     public partial class VariableTypeAttribute
     {
         public VariableTypeAttribute(global::HutongGames.PlayMaker.VariableType p0) { }
@@ -707,9 +682,7 @@ namespace HutongGames.PlayMaker.Ecosystem.Utils
         public PlayMakerEventTarget(bool p0) { }
         public PlayMakerEventTarget(global::HutongGames.PlayMaker.Ecosystem.Utils.ProxyEventTarget p0, bool p1) { }
     }
-    public partial class ProxyEventTarget
-    {
-    }
+    public partial class ProxyEventTarget { }
     public partial class ShowOptions
     {
         public ShowOptions() { }

@@ -1,5 +1,5 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 namespace InControl
 {
     public partial class AirFloWiredPS3MacProfile
@@ -18,9 +18,6 @@ namespace InControl
     {
         public AmazonFireTVRemoteProfile() { }
     }
-    partial class AutoDiscover
-    {
-    }
     public partial class BindingListenOptions
     {
         public void CallOnBindingAdded(global::InControl.PlayerAction p0, global::InControl.BindingSource p1) { }
@@ -32,14 +29,10 @@ namespace InControl
     {
         public global::System.Boolean Equals(global::System.Object p0) { return default; }
         public global::System.Int32 GetHashCode() { return default; }
-        private BindingSource() { }
+        protected BindingSource() { }
     }
-    public partial class BindingSourceRejectionType
-    {
-    }
-    public partial class BindingSourceType
-    {
-    }
+    public partial class BindingSourceRejectionType { }
+    public partial class BindingSourceType { }
     public partial class CustomInputDeviceProfile
     {
         public void HasJoystickName(string p0) { }
@@ -58,7 +51,7 @@ namespace InControl
         public float GetValue(global::InControl.InputDevice p0) { return default; }
         private void Load(global::System.IO.BinaryReader p0, ushort p1) { }
         private void Save(global::System.IO.BinaryWriter p0) { }
-        private DeviceBindingSource() { }
+        protected DeviceBindingSource() { }
         public DeviceBindingSource(global::InControl.InputControlType p0) { }
     }
     public partial class DeviceBindingSourceListener
@@ -111,7 +104,7 @@ namespace InControl
         private void Update() { }
         private void UpdateInputState() { }
         public void UpdateModule() { }
-        private HollowKnightInputModule() { }
+        protected HollowKnightInputModule() { }
     }
     public partial class ICadePluginPath
     {
@@ -136,7 +129,7 @@ namespace InControl
         private void Update() { }
         private void UpdateInputState() { }
         public void UpdateModule() { }
-        private InControlInputModule() { }
+        protected InControlInputModule() { }
     }
     public partial class InControlManager
     {
@@ -153,15 +146,9 @@ namespace InControl
     public partial class InputControl
     {
         private void SetZeroTick() { }
-        private InputControl() { }
+        protected InputControl() { }
         public InputControl(string p0, global::InControl.InputControlType p1) { }
         public InputControl(string p0, global::InControl.InputControlType p1, bool p2) { }
-    }
-    partial class InputControlMapping
-    {
-    }
-    partial class InputControlSource
-    {
     }
     public partial struct InputControlState
     {
@@ -216,7 +203,7 @@ namespace InControl
     public partial class InputDeviceManager
     {
         public void Destroy() { }
-        private InputDeviceManager() { }
+        protected InputDeviceManager() { }
     }
     partial class InputDeviceProfile
     {
@@ -255,12 +242,7 @@ namespace InControl
         private static int aea(global::InControl.InputDevice p0, global::InControl.InputDevice p1) { return default; }
         public InputManager() { }
     }
-    partial struct InputRange
-    {
-    }
-    public partial class Key
-    {
-    }
+    public partial class Key { }
     public partial class KeyBindingSource
     {
         public bool Equals(global::InControl.BindingSource p0) { return default; }
@@ -270,7 +252,7 @@ namespace InControl
         public float GetValue(global::InControl.InputDevice p0) { return default; }
         private void Load(global::System.IO.BinaryReader p0, ushort p1) { }
         private void Save(global::System.IO.BinaryWriter p0) { }
-        private KeyBindingSource() { }
+        protected KeyBindingSource() { }
         public KeyBindingSource(global::InControl.KeyCombo p0) { }
         public KeyBindingSource(global::InControl.Key[] p0) { }
     }
@@ -308,9 +290,7 @@ namespace InControl
         private KeyInfo(global::InControl.Key p0, string p1, global::UnityEngine.KeyCode[] p2) { }
         private KeyInfo(global::InControl.Key p0, string p1, string p2, global::UnityEngine.KeyCode[] p3) { }
     }
-    public partial class LogMessage
-    {
-    }
+    public partial class LogMessage { }
     public partial class Logger
     {
         public static void LogError(global::System.String p0) { }
@@ -322,9 +302,7 @@ namespace InControl
     {
         public static void Copy(global::System.IntPtr p0, uint[] p1, int p2) { }
     }
-    public partial class Mouse
-    {
-    }
+    public partial class Mouse { }
     public partial class MouseBindingSource
     {
         private static bool ButtonIsPressed(global::InControl.Mouse p0) { return default; }
@@ -339,7 +317,7 @@ namespace InControl
         private static bool PositiveScrollWheelIsActive(float p0) { return default; }
         private static bool SafeGetMouseButton(int p0) { return default; }
         private void Save(global::System.IO.BinaryWriter p0) { }
-        private MouseBindingSource() { }
+        protected MouseBindingSource() { }
         public MouseBindingSource(global::InControl.Mouse p0) { }
     }
     public partial class MouseBindingSourceListener
@@ -366,7 +344,7 @@ namespace InControl
     {
         public bool GetState(global::InControl.InputDevice p0) { return default; }
         public float GetValue(global::InControl.InputDevice p0) { return default; }
-        public NativeAnalogSource(int p0) { }
+        public NativeAnalogSource(global::System.Int32 p0) { }
         public NativeAnalogSource() { }
     }
     public partial class NativeButtonSource
@@ -398,7 +376,7 @@ namespace InControl
         public void SetLightFlash(float p0, float p1) { }
         public void Update(ulong p0, float p1) { }
         public void Vibrate(float p0, float p1) { }
-        private NativeInputDevice() { }
+        protected NativeInputDevice() { }
     }
     public partial class NativeInputDeviceManager
     {
@@ -416,9 +394,6 @@ namespace InControl
         private static global::InControl.NativeInputDevice SystemFindDetachedDevice(global::InControl.NativeDeviceInfo p0, global::System.Collections.ObjectModel.ReadOnlyCollection<global::InControl.NativeInputDevice> p1) { return default; }
         public void Update(ulong p0, float p1) { }
         public NativeInputDeviceManager() { }
-    }
-    partial class NativeInputDeviceMatcher
-    {
     }
     partial class NativeInputDeviceProfile
     {
@@ -450,12 +425,8 @@ namespace InControl
     {
         public NativeInputDeviceProfileList() { }
     }
-    public partial class NativeInputOptions
-    {
-    }
-    public partial class NativeVersionInfo
-    {
-    }
+    public partial class NativeInputOptions { }
+    public partial class NativeVersionInfo { }
     public partial class NintendoSwitchProWindowsNativeProfile
     {
         public NintendoSwitchProWindowsNativeProfile() { }
@@ -473,9 +444,10 @@ namespace InControl
         public void Update(global::System.UInt64 p0, global::System.Single p1) { }
         public OuyaEverywhereDeviceManager() { }
     }
-    public partial class PS4SimpleInputDevice
+    public partial class PS4SimpleInputDevice : global::VibrationManager.IVibrationMixerProvider
     {
         private static int GetNativeVibrationValue(float p0) { return default; }
+        global::VibrationMixer VibrationManager.IVibrationMixerProvider.GetVibrationMixer() { return default; }
         public void Update(ulong p0, float p1) { }
         public PS4SimpleInputDevice() { }
     }
@@ -504,7 +476,7 @@ namespace InControl
         public bool InsertBindingAt(int p0, global::InControl.BindingSource p1) { return default; }
         public void ListenForBinding() { }
         public void ListenForBindingReplacing(global::InControl.BindingSource p0) { }
-        private void Load(global::System.IO.BinaryReader p0, ushort p1) { }
+        private void Load(global::System.IO.BinaryReader p0, global::System.UInt16 p1) { }
         public void RemoveBinding(global::InControl.BindingSource p0) { }
         public void RemoveBindingAt(int p0) { }
         private void RemoveFirstBindingOfType(global::InControl.BindingSourceType p0) { }
@@ -535,20 +507,20 @@ namespace InControl
         public void Reset() { }
         public string Save() { return default; }
         private void Update(ulong p0, float p1) { }
-        private PlayerActionSet() { }
+        protected PlayerActionSet() { }
     }
     public partial class PlayerOneAxisAction
     {
         private void ProcessActionUpdate(global::InControl.PlayerAction p0) { }
         private void Update(ulong p0, float p1) { }
-        private PlayerOneAxisAction(global::InControl.PlayerAction p0, global::InControl.PlayerAction p1) { }
+        protected PlayerOneAxisAction(global::InControl.PlayerAction p0, global::InControl.PlayerAction p1) { }
         public PlayerOneAxisAction() { }
     }
     public partial class PlayerTwoAxisAction
     {
         private void ProcessActionUpdate(global::InControl.PlayerAction p0) { }
         private void Update(ulong p0, float p1) { }
-        private PlayerTwoAxisAction(global::InControl.PlayerAction p0, global::InControl.PlayerAction p1, global::InControl.PlayerAction p2, global::InControl.PlayerAction p3) { }
+        protected PlayerTwoAxisAction(global::InControl.PlayerAction p0, global::InControl.PlayerAction p1, global::InControl.PlayerAction p2, global::InControl.PlayerAction p3) { }
         public PlayerTwoAxisAction() { }
     }
     public partial class SingletonPrefabAttribute
@@ -556,8 +528,9 @@ namespace InControl
         public SingletonPrefabAttribute(string p0) { }
         public SingletonPrefabAttribute() { }
     }
-    public partial class SwitchSimpleInputDevice
+    public partial class SwitchSimpleInputDevice : global::VibrationManager.IVibrationMixerProvider
     {
+        global::VibrationMixer VibrationManager.IVibrationMixerProvider.GetVibrationMixer() { return default; }
         public void Update(ulong p0, float p1) { }
         public SwitchSimpleInputDevice() { }
     }
@@ -589,7 +562,7 @@ namespace InControl
         private void Reset() { }
         private bool SetWithMouseData(ulong p0, float p1) { return default; }
         private void SetWithTouchData(global::UnityEngine.Touch p0, ulong p1, float p2) { }
-        private Touch() { }
+        protected Touch() { }
     }
     public partial class TouchButtonControl
     {
@@ -605,9 +578,7 @@ namespace InControl
         private void Update() { }
         public TouchButtonControl() { }
     }
-    public partial class TouchControlAnchor
-    {
-    }
+    public partial class TouchControlAnchor { }
     public partial class TouchManager
     {
         private void CommitControlStates(ulong p0, float p1) { }
@@ -632,7 +603,7 @@ namespace InControl
         private void UpdateDevice(ulong p0, float p1) { }
         private void UpdateScreenSizeAtEndOfFrame() { }
         private void UpdateTouches(ulong p0, float p1) { }
-        private TouchManager() { }
+        protected TouchManager() { }
     }
     public partial class TouchPool
     {
@@ -698,9 +669,7 @@ namespace InControl
         private void Update() { }
         public TouchTrackControl() { }
     }
-    public partial class TouchUnitType
-    {
-    }
+    public partial class TouchUnitType { }
     public partial class TouchUtility
     {
         public void AnchorToViewPoint(global::InControl.TouchControlAnchor p0) { }
@@ -742,8 +711,8 @@ namespace InControl
         private void AttachJoystickDevices() { }
         private void AttachKeyboardDevices() { }
         private void DetachDevices() { }
-        private void DetectJoystickDevice(int p0, string p1) { }
-        private bool HasAttachedDeviceWithJoystickId(int p0) { return default; }
+        private void DetectJoystickDevice(global::System.Int32 p0, global::System.String p1) { }
+        private bool HasAttachedDeviceWithJoystickId(global::System.Int32 p0) { return default; }
         private void QueryJoystickInfo() { }
         public void ReloadDevices() { }
         public void Update(ulong p0, float p1) { }
@@ -772,7 +741,7 @@ namespace InControl
     }
     public partial class UnityInputDeviceProfileBase
     {
-        private UnityInputDeviceProfileBase() { }
+        protected UnityInputDeviceProfileBase() { }
     }
     public partial class UnityInputDeviceProfileList
     {
@@ -822,7 +791,7 @@ namespace InControl
         public float GetValue(global::InControl.InputDevice p0) { return default; }
         private void Load(global::System.IO.BinaryReader p0, ushort p1) { }
         private void Save(global::System.IO.BinaryWriter p0) { }
-        private UnknownDeviceBindingSource() { }
+        protected UnknownDeviceBindingSource() { }
         public UnknownDeviceBindingSource(global::InControl.UnknownDeviceControl p0) { }
     }
     public partial class UnknownDeviceBindingSourceListener

@@ -1,15 +1,13 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 namespace TMPro
 {
     public partial struct CaretInfo
     {
         public CaretInfo(global::System.Int32 p0, global::TMPro.CaretPosition p1) { }
     }
-    public partial class CaretPosition
-    {
-    }
-    public partial class ColorTween
+    public partial class CaretPosition { }
+    public partial struct ColorTween
     {
         public float GetDuration() { return default; }
         public bool GetIgnoreTimescale() { return default; }
@@ -22,9 +20,10 @@ namespace TMPro
     }
     public partial class Compute_DT_EventArgs
     {
-        public Compute_DT_EventArgs(global::Compute_DistanceTransform_EventTypes p0, float p1) { }
+        public Compute_DT_EventArgs(global::TMPro.Compute_DistanceTransform_EventTypes p0, float p1) { }
         public Compute_DT_EventArgs() { }
     }
+    public partial class Compute_DistanceTransform_EventTypes { }
     public partial class Extents
     {
         public void ToString() { }
@@ -40,14 +39,14 @@ namespace TMPro
         public void Remove(global::System.Action p0) { }
         public FastAction() { }
     }
-    public partial class FloatTween
+    public partial struct FloatTween
     {
         public void AddOnChangedCallback(global::UnityEngine.Events.UnityAction<float> p0) { }
         public float GetDuration() { return default; }
         public bool GetIgnoreTimescale() { return default; }
         public void TweenValue(float p0) { }
         public bool ValidTarget() { return default; }
-        public partial class FloatTweenCallback
+        public partial class FloatTweenCallback : global::UnityEngine.Events.UnityEvent<float>
         {
             public FloatTweenCallback() { }
         }
@@ -55,6 +54,10 @@ namespace TMPro
     public partial class Glyph2D
     {
         public Glyph2D() { }
+    }
+    public partial interface ITextElement
+    {
+        public int GetInstanceID() { return default; }
     }
     public partial class InlineGraphic
     {
@@ -104,15 +107,13 @@ namespace TMPro
         private static int csv(global::TMPro.KerningPair p0) { return default; }
         public KerningTable() { }
     }
-    public partial class MaskingTypes
-    {
-    }
+    public partial class MaskingTypes { }
     public partial struct MaterialReference
     {
         public static int AddMaterialReference(global::UnityEngine.Material p0, global::TMPro.TMP_FontAsset p1, global::TMPro.MaterialReference[] p2, global::System.Collections.Generic.Dictionary<int, int> p3) { return default; }
         public static int AddMaterialReference(global::UnityEngine.Material p0, global::TMPro.TMP_SpriteAsset p1, global::TMPro.MaterialReference[] p2, global::System.Collections.Generic.Dictionary<int, int> p3) { return default; }
         public static bool Contains(global::TMPro.MaterialReference[] p0, global::TMPro.TMP_FontAsset p1) { return default; }
-        public MaterialReference(int p0, global::TMPro.TMP_FontAsset p1, global::TMPro.TMP_SpriteAsset p2, global::UnityEngine.Material p3, float p4) { }
+        public MaterialReference(global::System.Int32 p0, global::TMPro.TMP_FontAsset p1, global::TMPro.TMP_SpriteAsset p2, global::UnityEngine.Material p3, global::System.Single p4) { }
     }
     public partial class MaterialReferenceManager
     {
@@ -162,15 +163,13 @@ namespace TMPro
         public void CreateScrollbar(global::TMPro.TMP_DefaultControls.Resources p0) { }
         private static void SetDefaultColorTransitionValues(global::UnityEngine.UI.Selectable p0) { }
         private static void SetDefaultTextValues(global::TMPro.TMP_Text p0) { }
-        public partial class Resources
-        {
-        }
+        public partial class Resources { }
     }
     public partial class TMP_Dropdown
     {
-        private void AddItem(global::TMPro.TMP_Dropdown.OptionData p0, global::System.Boolean p1, global::TMPro.TMP_Dropdown.DropdownItem p2, global::System.Collections.Generic.List<global::TMPro.TMP_Dropdown.DropdownItem> p3) { }
+        private void AddItem(global::TMPro.TMP_Dropdown.OptionData p0, bool p1, global::TMPro.TMP_Dropdown.DropdownItem p2, global::System.Collections.Generic.List<global::TMPro.TMP_Dropdown.DropdownItem> p3) { }
         public void AddOptions(global::System.Collections.Generic.List<global::TMPro.TMP_Dropdown.OptionData> p0) { }
-        public void AddOptions(global::System.Collections.Generic.List<global::System.String> p0) { }
+        public void AddOptions(global::System.Collections.Generic.List<string> p0) { }
         public void AddOptions(global::System.Collections.Generic.List<global::UnityEngine.Sprite> p0) { }
         private void AlphaFadeList(float p0, float p1) { }
         private void AlphaFadeList(float p0, float p1, float p2) { }
@@ -189,7 +188,7 @@ namespace TMPro
         private void SetAlpha(float p0) { }
         private void SetupTemplate() { }
         public void Show() { }
-        private TMP_Dropdown() { }
+        protected TMP_Dropdown() { }
         public partial class DropdownEvent
         {
             public DropdownEvent() { }
@@ -203,9 +202,9 @@ namespace TMPro
         public partial class OptionData
         {
             public OptionData() { }
-            public OptionData(global::System.String p0) { }
+            public OptionData(string p0) { }
             public OptionData(global::UnityEngine.Sprite p0) { }
-            public OptionData(global::System.String p0, global::UnityEngine.Sprite p1) { }
+            public OptionData(string p0, global::UnityEngine.Sprite p1) { }
         }
         public partial class OptionDataList
         {
@@ -234,48 +233,49 @@ namespace TMPro
         public static global::TMPro.TMP_Glyph Clone(global::TMPro.TMP_Glyph p0) { return default; }
         public TMP_Glyph() { }
     }
-    public partial class TMP_InputField
+    public partial class TMP_InputField : global::UnityEngine.UI.ICanvasElement
     {
         public void ActivateInputField() { }
         private void ActivateInputFieldInternal() { }
-        private void Append(global::System.String p0) { }
-        private void Append(global::System.Char p0) { }
+        private void Append(string p0) { }
+        private void Append(char p0) { }
         private void AssignPositioningIfNeeded() { }
         private void Backspace() { }
         private global::System.Collections.IEnumerator CaretBlink() { return default; }
-        private void ClampPos(ref global::System.Int32 p0) { }
+        private void ClampPos(ref int p0) { }
         private void CreateCursorVerts() { }
         public void DeactivateInputField() { }
         private void Delete() { }
-        private void DoStateTransition(global::UnityEngine.UI.Selectable.SelectionState p0, global::System.Boolean p1) { }
+        private void DoStateTransition(global::UnityEngine.UI.Selectable.SelectionState p0, bool p1) { }
         private void EnforceContentType() { }
         private global::System.Int32 FindtNextWordBegin() { return default; }
         private global::System.Int32 FindtPrevWordBegin() { return default; }
         public void ForceLabelUpdate() { }
         private void ForwardSpace() { }
-        private global::System.Int32 GetCaretPositionFromStringIndex(global::System.Int32 p0) { return default; }
+        private global::System.Int32 GetCaretPositionFromStringIndex(int p0) { return default; }
         private global::System.String GetSelectedString() { return default; }
-        private global::System.Int32 GetStringIndexFromCaretPosition(global::System.Int32 p0) { return default; }
+        private global::System.Int32 GetStringIndexFromCaretPosition(int p0) { return default; }
         public void GraphicUpdateComplete() { }
         private global::System.Boolean InPlaceEditing() { return default; }
-        private void Insert(global::System.Char p0) { }
-        private global::System.Boolean IsValidChar(global::System.Char p0) { return default; }
+        private void Insert(char p0) { }
+        global::System.Boolean UnityEngine.UI.ICanvasElement.IsDestroyed() { return default; }
+        private global::System.Boolean IsValidChar(char p0) { return default; }
         private global::System.Int32 KeyPressed(global::UnityEngine.Event p0) { return default; }
         private void LateUpdate() { }
         public void LayoutComplete() { }
-        private global::System.Int32 LineDownCharacterPosition(global::System.Int32 p0, global::System.Boolean p1) { return default; }
-        private global::System.Int32 LineUpCharacterPosition(global::System.Int32 p0, global::System.Boolean p1) { return default; }
+        private global::System.Int32 LineDownCharacterPosition(int p0, bool p1) { return default; }
+        private global::System.Int32 LineUpCharacterPosition(int p0, bool p1) { return default; }
         private void MarkGeometryAsDirty() { }
         private global::System.Boolean MayDrag(global::UnityEngine.EventSystems.PointerEventData p0) { return default; }
         private global::System.Collections.IEnumerator MouseDragOutsideRect(global::UnityEngine.EventSystems.PointerEventData p0) { return default; }
-        private void MoveDown(global::System.Boolean p0) { }
-        private void MoveDown(global::System.Boolean p0, global::System.Boolean p1) { }
-        private void MoveLeft(global::System.Boolean p0, global::System.Boolean p1) { }
-        private void MoveRight(global::System.Boolean p0, global::System.Boolean p1) { }
-        public void MoveTextEnd(global::System.Boolean p0) { }
-        public void MoveTextStart(global::System.Boolean p0) { }
-        private void MoveUp(global::System.Boolean p0) { }
-        private void MoveUp(global::System.Boolean p0, global::System.Boolean p1) { }
+        private void MoveDown(bool p0) { }
+        private void MoveDown(bool p0, bool p1) { }
+        private void MoveLeft(bool p0, bool p1) { }
+        private void MoveRight(bool p0, bool p1) { }
+        public void MoveTextEnd(bool p0) { }
+        public void MoveTextStart(bool p0) { }
+        private void MoveUp(bool p0) { }
+        private void MoveUp(bool p0, bool p1) { }
         public void OnBeginDrag(global::UnityEngine.EventSystems.PointerEventData p0) { }
         public void OnDeselect(global::UnityEngine.EventSystems.BaseEventData p0) { }
         private void OnDisable() { }
@@ -304,16 +304,15 @@ namespace TMPro
         private void SetToCustomIfContentTypeIsNot(global::TMPro.TMP_InputField.ContentType[] p0) { }
         private void UpdateGeometry() { }
         private void UpdateLabel() { }
-        private global::System.Char Validate(global::System.String p0, global::System.Int32 p1, global::System.Char p2) { return default; }
-        private TMP_InputField() { }
-        public partial class ContentType
-        {
-        }
+        private global::System.Char Validate(string p0, int p1, char p2) { return default; }
+        global::UnityEngine.Transform UnityEngine.UI.ICanvasElement.transform { get { return default; } }
+        protected TMP_InputField() { }
+        public partial class ContentType { }
         public partial class OnChangeEvent
         {
             public OnChangeEvent() { }
         }
-        public delegate global::System.Char OnValidateInput(global::System.String p0, global::System.Int32 p1, global::System.Char p2);
+        public delegate global::System.Char OnValidateInput(string p0, int p1, char p2);
         public partial class SubmitEvent
         {
             public SubmitEvent() { }
@@ -421,10 +420,11 @@ namespace TMPro
         public void UpdateMeshPadding(bool p0, bool p1) { }
         public TMP_SubMesh() { }
     }
-    public partial class TMP_SubMeshUI
+    public partial class TMP_SubMeshUI : global::TMPro.ITextElement
     {
         public static global::TMPro.TMP_SubMeshUI AddSubTextObject(global::TMPro.TextMeshProUGUI p0, global::TMPro.MaterialReference p1) { return default; }
         private global::UnityEngine.Material CreateMaterialInstance(global::UnityEngine.Material p0) { return default; }
+        int TMPro.ITextElement.GetInstanceID() { return default; }
         private global::UnityEngine.Material GetMaterial() { return default; }
         private global::UnityEngine.Material GetMaterial(global::UnityEngine.Material p0) { return default; }
         public global::UnityEngine.Material GetModifiedMaterial(global::UnityEngine.Material p0) { return default; }
@@ -543,12 +543,12 @@ namespace TMPro
     }
     public partial class TMP_TextUtilities
     {
-        public static global::System.Int32 GetSimpleHashCode(global::System.String p0) { return default; }
-        public static global::System.UInt32 GetSimpleHashCodeLowercase(global::System.String p0) { return default; }
-        public static global::System.Int32 HexToInt(global::System.Char p0) { return default; }
-        public static global::System.Int32 StringToInt(global::System.String p0) { return default; }
-        public static global::System.Char ToLowerFast(global::System.Char p0) { return default; }
-        public static global::System.Char ToUpperFast(global::System.Char p0) { return default; }
+        public static global::System.Int32 GetSimpleHashCode(string p0) { return default; }
+        public static global::System.UInt32 GetSimpleHashCodeLowercase(string p0) { return default; }
+        public static global::System.Int32 HexToInt(char p0) { return default; }
+        public static global::System.Int32 StringToInt(string p0) { return default; }
+        public static global::System.Char ToLowerFast(char p0) { return default; }
+        public static global::System.Char ToUpperFast(char p0) { return default; }
     }
     public partial class TMP_UpdateManager
     {
@@ -560,7 +560,7 @@ namespace TMPro
         public static void RegisterTextElementForGraphicRebuild(global::TMPro.TMP_Text p0) { }
         public static void RegisterTextElementForLayoutRebuild(global::TMPro.TMP_Text p0) { }
         public static void UnRegisterTextElementForRebuild(global::TMPro.TMP_Text p0) { }
-        private TMP_UpdateManager() { }
+        protected TMP_UpdateManager() { }
     }
     public partial class TMP_UpdateRegistry
     {
@@ -573,11 +573,9 @@ namespace TMPro
         public static void RegisterCanvasElementForGraphicRebuild(global::UnityEngine.UI.ICanvasElement p0) { }
         public static void RegisterCanvasElementForLayoutRebuild(global::UnityEngine.UI.ICanvasElement p0) { }
         public static void UnRegisterCanvasElementForRebuild(global::UnityEngine.UI.ICanvasElement p0) { }
-        private TMP_UpdateRegistry() { }
+        protected TMP_UpdateRegistry() { }
     }
-    public partial class TMP_VertexDataUpdateFlags
-    {
-    }
+    public partial class TMP_VertexDataUpdateFlags { }
     public partial struct TMP_WordInfo
     {
         public string GetWord() { return default; }
@@ -609,9 +607,7 @@ namespace TMPro
         private void UpdateCorners() { }
         public TextContainer() { }
     }
-    public partial class TextContainerAnchors
-    {
-    }
+    public partial class TextContainerAnchors { }
     public partial class TextMeshPro
     {
         private void AdjustLineOffset(int p0, int p1, float p2) { }
@@ -731,10 +727,6 @@ namespace TMPro
         public void UpdateVertexData(global::TMPro.TMP_VertexDataUpdateFlags p0) { }
         public TextMeshProUGUI() { }
     }
-    public partial class VertexSortingOrder
-    {
-    }
-    public partial class WordWrapState
-    {
-    }
+    public partial class VertexSortingOrder { }
+    public partial class WordWrapState { }
 }

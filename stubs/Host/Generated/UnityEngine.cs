@@ -1,157 +1,65 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 namespace UnityEngine
 {
-    public partial class AnimationCurve
-    {
-    }
-    public partial class Animator
-    {
-    }
-    public partial class AudioClip
-    {
-    }
-    public partial class AudioSource
-    {
-    }
-    public partial class BitStream
-    {
-    }
-    public partial class Bounds
-    {
-    }
-    public partial class Camera
-    {
-    }
-    public partial class Canvas
-    {
-    }
-    public partial class CanvasGroup
-    {
-    }
-    public partial class EdgeCollider2D
-    {
-    }
-    public partial class Event
-    {
-    }
-    public partial class KeyCode
-    {
-    }
-    public partial class Keyframe
-    {
-    }
-    public partial class LayerMask
-    {
-    }
-    public partial class MasterServerEvent
-    {
-    }
-    partial class Material
-    {
-    }
-    public partial class Mesh
-    {
-    }
-    public partial class MeshCollider
-    {
-    }
-    public partial class MeshRenderer
-    {
-    }
-    public partial class NetworkMessageInfo
-    {
-    }
-    partial class ParticleSystem
-    {
-    }
-    public partial class Rect
-    {
-    }
-    public partial class RectTransform
-    {
-    }
-    public partial class RenderTexture
-    {
-    }
-    partial class Renderer
-    {
-    }
-    partial class Sprite
-    {
-    }
-    partial class SpriteRenderer
-    {
-    }
-    public partial class SystemLanguage
-    {
-    }
-    public partial class TextAnchor
-    {
-    }
-    public partial class TextAsset
-    {
-    }
-    public partial class Texture
-    {
-    }
-    public partial class Touch
-    {
-    }
-    partial class Transform
-    {
-    }
-    public partial class UIVertex
-    {
-    }
-    partial struct Vector2
-    {
-    }
-    partial struct Vector3
-    {
-    }
-    public partial class WWW
-    {
-    }
+    public partial class AnimationCurve { }
+    public partial class Animator { }
+    public partial struct AnimatorControllerParameterType { }
+    public partial class AsyncOperation { }
+    public partial class AudioClip { }
+    public partial class AudioSource { }
+    public partial class BitStream { }
+    public partial class Bounds { }
+    public partial class ButtonSkinType { }
+    public partial class Camera { }
+    public partial class Canvas { }
+    public partial class CanvasGroup { }
+    public partial class CinematicFormats { }
+    public partial class CinematicVideoFaderStyles { }
+    public partial class ControlledButtonSkin { }
+    public partial class EdgeCollider2D { }
+    public partial class Event { }
+    public partial class KeyCode { }
+    public partial class KeyboardButtonSkin { }
+    public partial class Keyframe { }
+    public partial class LayerMask { }
+    public partial class MasterServerEvent { }
+    public partial class Mesh { }
+    public partial class MeshCollider { }
+    public partial class MeshRenderer { }
+    public partial class NetworkMessageInfo { }
+    public partial class Rect { }
+    public partial class RectTransform { }
+    public partial class RenderTexture { }
+    public partial class RuntimePlatform { }
+    public partial class SystemLanguage { }
+    public partial class TextAnchor { }
+    public partial class TextAsset { }
+    public partial class Texture { }
+    public partial class Touch { }
+    public partial class UIVertex { }
+    public partial class WWW { }
 }
 namespace UnityEngine.Audio
 {
-    public partial class AudioMixerSnapshot
-    {
-    }
+    public partial class AudioMixerSnapshot { }
 }
 namespace UnityEngine.EventSystems
 {
-    public partial class AxisEventData
-    {
-    }
-    public partial class BaseEventData
-    {
-    }
-    public partial class MoveDirection
-    {
-    }
-    public partial class PointerEventData
-    {
-    }
+    public partial class AxisEventData { }
+    public partial class BaseEventData { }
+    public partial class MoveDirection { }
+    public partial class PointerEventData { }
 }
 namespace UnityEngine.Events
 {
-    public partial class UnityAction<T>
-    {
-    }
-    public partial class UnityEvent<T>
-    {
-    }
+    public partial class UnityAction<T> { }
+    public partial class UnityEvent<T> { }
 }
 namespace UnityEngine.UI
 {
-    public partial class Button
-    {
-    }
-    public partial class CanvasUpdate
-    {
-    }
+    public partial class Button { }
+    public partial class CanvasUpdate { }
     public partial class ClearSaveButton
     {
         public void OnPointerClick(global::UnityEngine.EventSystems.PointerEventData p0) { }
@@ -173,8 +81,10 @@ namespace UnityEngine.UI
         public void SelectItem(int p0) { }
         public ControllerProfileButtons() { }
     }
-    public partial class ICanvasElement
+    public partial interface ICanvasElement
     {
+        public global::System.Boolean IsDestroyed() { return default; }
+        public global::UnityEngine.Transform transform { get { return default; } }
     }
     public partial class MenuButton
     {
@@ -328,21 +238,12 @@ namespace UnityEngine.UI
         private global::System.Collections.IEnumerator ValidateDeselect() { return default; }
         private static void cnu(bool p0) { }
         public SaveSlotButton() { }
-        public partial class SaveFileStates
-        {
-        }
-        public partial class SlotState
-        {
-        }
+        public partial class SaveFileStates { }
+        public partial class SlotState { }
     }
     partial class Selectable
     {
-        public partial class SelectionState
-        {
-        }
-    }
-    partial class Toggle
-    {
+        public partial class SelectionState { }
     }
 }
 namespace UnityEngine.UI.Extensions
@@ -358,7 +259,5 @@ namespace UnityEngine.UI.Extensions
 }
 namespace UnityEngine.Video
 {
-    public partial class VideoPlayer
-    {
-    }
+    public partial class VideoPlayer { }
 }

@@ -1,10 +1,8 @@
 // Generated stand-in: host declarations derived from the hook files (src/On, src/IL) by stubs/Generator.
-// Do not edit; rerun `dotnet run --project stubs/Generator -- .` after changing the hooks or stubs/Host.
+// Do not edit: rerun `dotnet run --project stubs/Generator -- <repo root>` after changing the hooks or stubs/Host.
 namespace XInputDotNetPure
 {
-    public partial class ButtonState
-    {
-    }
+    public partial class ButtonState { }
     public partial class GamePad
     {
         public void GetState(global::XInputDotNetPure.PlayerIndex p0) { }
@@ -21,19 +19,17 @@ namespace XInputDotNetPure
     }
     public partial class GamePadState
     {
-        private GamePadState(bool p0, global::XInputDotNetPure.GamePadState.RawState p1) { }
+        protected GamePadState(bool p0, global::XInputDotNetPure.GamePadState.RawState p1) { }
         public GamePadState() { }
-        public partial class RawState
-        {
-        }
+        public partial class RawState { }
     }
     public partial class GamePadThumbSticks
     {
-        private GamePadThumbSticks(global::XInputDotNetPure.GamePadThumbSticks.StickValue p0, global::XInputDotNetPure.GamePadThumbSticks.StickValue p1) { }
+        protected GamePadThumbSticks(global::XInputDotNetPure.GamePadThumbSticks.StickValue p0, global::XInputDotNetPure.GamePadThumbSticks.StickValue p1) { }
         public GamePadThumbSticks() { }
         public partial class StickValue
         {
-            private StickValue(float p0, float p1) { }
+            protected StickValue(float p0, float p1) { }
             public StickValue() { }
         }
     }
@@ -51,7 +47,5 @@ namespace XInputDotNetPure
         public static void XInputGamePadSetState64(uint p0, float p1, float p2) { }
         public Imports() { }
     }
-    public partial class PlayerIndex
-    {
-    }
+    public partial class PlayerIndex { }
 }

@@ -59,6 +59,10 @@ namespace HutongGames.PlayMaker.Actions
             }
         }
 
+        public override void OnExit()
+        {
+        }
+
         void DoHasComponent()
         {
             // Leaves both results unchanged when the target is unset or missing, so they keep

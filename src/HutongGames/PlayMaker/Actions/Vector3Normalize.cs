@@ -75,5 +75,10 @@ namespace HutongGames.PlayMaker.Actions
 
             Finish();
         }
+
+        // OnEnter always finishes, so there is nothing left to do per frame.
+        public override void OnUpdate()
+        {
+        }
     }
 }

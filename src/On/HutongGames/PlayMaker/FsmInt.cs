@@ -5,7 +5,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using System.ComponentModel;
 using UnityEngine;
-using UnityEngine.Serialization;
 namespace On.HutongGames.PlayMaker
 {
     /// <summary>

@@ -4,7 +4,6 @@ using System.Reflection;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine.Audio;
-using UnityEngine.Serialization;
 using UnityEngine.UI;
 using UnityEngine;
 using UnityEngine.EventSystems;

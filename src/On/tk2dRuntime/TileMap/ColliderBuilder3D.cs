@@ -157,6 +157,9 @@ namespace On.tk2dRuntime.TileMap
                         null),
                 value);
         }
+    }
+    public static partial class ColliderBuilder3D
+    {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Build(global::tk2dRuntime.TileMap.ColliderBuilder3D self, global::tk2dTileMap tk2dTileMap, bool flag);
         [EditorBrowsable(EditorBrowsableState.Never)]

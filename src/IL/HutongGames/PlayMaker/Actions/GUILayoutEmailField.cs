@@ -4,7 +4,6 @@ using System;
 using System.Reflection;
 
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 using MonoMod;
 using MonoMod.RuntimeDetour;

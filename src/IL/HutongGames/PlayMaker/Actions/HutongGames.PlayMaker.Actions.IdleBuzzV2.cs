@@ -10,7 +10,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using On.HutongGames.PlayMaker.Actions;
 using UnityEngine;
 using UnityEngine.Audio;
-using UnityEngine.Serialization;
 
 namespace IL.HutongGames.PlayMaker.Actions;
 

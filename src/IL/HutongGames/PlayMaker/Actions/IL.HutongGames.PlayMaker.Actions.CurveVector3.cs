@@ -1,7 +1,6 @@
 #pragma warning disable CS0436 // Type conflicts with imported type
 using System;
 using UnityEngine;
-using UnityEngine.Assertions;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;
 using MonoMod;

@@ -5,9 +5,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 using On.HutongGames.PlayMaker.Actions;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.Networking;
-using UnityEngine.Networking.PlayerConnection;
 using GlobalEnums;
 using HutongGames.PlayMaker;
 

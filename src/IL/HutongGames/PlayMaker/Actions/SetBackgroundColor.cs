@@ -13,14 +13,9 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using global::HutongGames.PlayMaker.Actions;
     using global::TMPro;
     using global::UnityEngine;
-    using global::UnityEngine.Playables;
-    using global::UnityEngine.SceneManagement;
-    using global::UnityEngine.Timeline;
-    using global::UnityEngine.U2D;
     using global::UnityEngine.UI;
     using global::UnityEngine.Audio;
     using global::UnityEngine.EventSystems;
-    using global::UnityEngine.Experimental.Rendering;
     using global::UnityEngine.Events;
     using MonoMod.Cil;
 

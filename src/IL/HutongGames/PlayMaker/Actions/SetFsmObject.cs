@@ -1,5 +1,4 @@
 using System;
-using HutongGames.PlayMaker.Internal;
 using HutongGames.PlayMaker.Ecosystem.Utils;
 using On.HutongGames.PlayMaker;
 using IL.HutongGames.PlayMaker;

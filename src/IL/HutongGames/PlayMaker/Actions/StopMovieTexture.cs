@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 namespace IL.HutongGames.PlayMaker.Actions {
   /// <summary>

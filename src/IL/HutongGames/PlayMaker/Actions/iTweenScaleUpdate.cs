@@ -1,14 +1,11 @@
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
-using SimpleJson;
 using System;
 using System.Reflection;
 using System.Reflection.Emit;
 using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.Events;
-using UnityEngine.Rendering;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using XInputDotNetPure;
 using InControl;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using GlobalEnums;
 using HutongGames.Utility;
 using HutongGames.PlayMaker;
-using UnityEngine.SceneManagement;
 using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.EventSystems;

@@ -10,7 +10,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using On.HutongGames.PlayMaker.Actions;
 using UnityEngine;
 using UnityEngine.Audio;
-using UnityEngine.Serialization;
 
 namespace On.HutongGames.PlayMaker.Actions;
 #pragma warning disable CS1591

@@ -2,7 +2,7 @@ namespace On.HutongGames.PlayMaker.Actions;
 
 using System;
 using System.ComponentModel;
-using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
 using global::HutongGames.PlayMaker.Actions;
 using MonoMod.Cil;
 

@@ -129,6 +129,8 @@ namespace On.HutongGames.PlayMaker.Actions {
     public delegate bool orig_UpdateLookAtPosition(global::HutongGames.PlayMaker.Actions.LookAt self);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool hook_UpdateLookAtPosition(orig_UpdateLookAtPosition orig, global::HutongGames.PlayMaker.Actions.LookAt self);
+  }
+  public static partial class LookAt {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_GetLookAtPosition(global::HutongGames.PlayMaker.Actions.LookAt self);
     [EditorBrowsable(EditorBrowsableState.Never)]

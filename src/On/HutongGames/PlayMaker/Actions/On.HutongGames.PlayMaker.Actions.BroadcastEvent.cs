@@ -7,7 +7,7 @@ using MethodBody = Mono.Cecil.Cil.MethodBody;
 using Instruction = Mono.Cecil.Cil.Instruction;
 using VariableDefinition = Mono.Cecil.Cil.VariableDefinition;
 using ParameterDefinition = Mono.Cecil.ParameterDefinition;
-using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 // Modder: MonoMod.RuntimeDetour.HookGen

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 namespace On.HutongGames.PlayMaker.Actions {
   /// <summary>

@@ -1,6 +1,5 @@
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
-using SimpleJson;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -9,8 +8,6 @@ using System.Xml.Linq;
 using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.Events;
-using UnityEngine.Rendering;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using XInputDotNetPure;
 using InControl;
