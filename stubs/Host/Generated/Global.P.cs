@@ -295,7 +295,7 @@ partial class PlayMakerFSM
     public void SetFsmTemplate(global::FsmTemplate p0) { }
     public void SetState(string p0) { }
 }
-public partial class PlayMakerGUI
+partial class PlayMakerGUI
 {
     public void Awake() { }
     public void CallOnGUI(global::HutongGames.PlayMaker.Fsm p0) { }
@@ -308,7 +308,6 @@ public partial class PlayMakerGUI
     public void OnDisable() { }
     public void OnEnable() { }
     public void OnGUI() { }
-    public PlayMakerGUI() { }
 }
 public partial class PlayMakerHashTableProxy
 {
