@@ -109,7 +109,7 @@ namespace InControl.NativeProfile
 				}
 			};
 
-			// Each axis drives two direction targets over the full range.
+			// Each axis drives two direction targets, one per half of its range.
 			AnalogMappings = new[]
 			{
 				new InputControlMapping
@@ -119,24 +119,26 @@ namespace InControl.NativeProfile
 					Handle = "Left Stick Left",
 					Target = InputControlType.LeftStickLeft,
 					Source = Analog0,
-					SourceRange = Full,
-					TargetRange = Full
+					SourceRange = Half,
+					TargetRange = Half,
+					Invert = true
 				},
 				new InputControlMapping
 				{
 					Handle = "Left Stick Right",
 					Target = InputControlType.LeftStickRight,
 					Source = Analog0,
-					SourceRange = Full,
-					TargetRange = Full
+					SourceRange = Half,
+					TargetRange = Half,
+					Invert = false
 				},
 				new InputControlMapping
 				{
 					Handle = "Left Stick Up",
 					Target = InputControlType.LeftStickUp,
 					Source = Analog1,
-					SourceRange = Full,
-					TargetRange = Full,
+					SourceRange = Half,
+					TargetRange = Half,
 					Invert = true
 				},
 				new InputControlMapping
@@ -144,9 +146,9 @@ namespace InControl.NativeProfile
 					Handle = "Left Stick Down",
 					Target = InputControlType.LeftStickDown,
 					Source = Analog1,
-					SourceRange = Full,
-					TargetRange = Full,
-					Invert = true
+					SourceRange = Half,
+					TargetRange = Half,
+					Invert = false
 				},
 				new InputControlMapping
 				{
