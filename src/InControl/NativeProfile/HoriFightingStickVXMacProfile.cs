@@ -113,7 +113,7 @@ namespace InControl.NativeProfile
 				},
 			};
 
-			// Each stick axis is split into two directional targets over its full range.
+			// Each stick axis is split into two directional targets, each over half its range.
 			AnalogMappings = new[]
 			{
 				new InputControlMapping
@@ -123,24 +123,25 @@ namespace InControl.NativeProfile
 					Handle = "Left Stick Left",
 					Target = InputControlType.LeftStickLeft,
 					Source = Analog0,
-					SourceRange = Full,
-					TargetRange = Full
+					SourceRange = Half,
+					TargetRange = Half,
+					Invert = true
 				},
 				new InputControlMapping
 				{
 					Handle = "Left Stick Right",
 					Target = InputControlType.LeftStickRight,
 					Source = Analog0,
-					SourceRange = Full,
-					TargetRange = Full
+					SourceRange = Half,
+					TargetRange = Half
 				},
 				new InputControlMapping
 				{
 					Handle = "Left Stick Up",
 					Target = InputControlType.LeftStickUp,
 					Source = Analog1,
-					SourceRange = Full,
-					TargetRange = Full,
+					SourceRange = Half,
+					TargetRange = Half,
 					Invert = true
 				},
 				new InputControlMapping
@@ -148,9 +149,9 @@ namespace InControl.NativeProfile
 					Handle = "Left Stick Down",
 					Target = InputControlType.LeftStickDown,
 					Source = Analog1,
-					SourceRange = Full,
-					TargetRange = Full,
-					Invert = true
+					SourceRange = Half,
+					TargetRange = Half,
+					Invert = false
 				},
 				new InputControlMapping
 				{
