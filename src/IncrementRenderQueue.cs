@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 [RequireComponent(typeof(Renderer))]
@@ -8,6 +9,7 @@ public class IncrementRenderQueue : MonoBehaviour
 	public string customRenderType;
 	public bool HandleChildren = true;
 	Renderer GetRenderer;
+	Dictionary<Renderer, int> raisedQueues = new Dictionary<Renderer, int>();
 
 	//Raises the render queue once when the object starts.
 	void Start()
@@ -21,16 +23,16 @@ public class IncrementRenderQueue : MonoBehaviour
 				// is raised only once per pass.
 				if (child != this.GetRenderer)
 				{
-					child.material.renderQueue += 1;
+					Raise(child);
 				}
 			}
         }
 		// Each call to material creates an instance of this renderer's material, so raising the
 		// queue here does not change other objects that share the material.
-		GetRenderer.material.renderQueue += 1;
+		Raise(GetRenderer);
 	}
 
-	//Raises the render queue again every update, in case of weird or changing scenes.
+	//Reapplies the raised render queue every update, in case of weird or changing scenes.
 	void Update()
 	{
 		if (this.HandleChildren)
@@ -39,10 +41,21 @@ public class IncrementRenderQueue : MonoBehaviour
 			{
 				if (child != this.GetRenderer)
 				{
-					child.material.renderQueue += 1;
+					Raise(child);
 				}
 			}
 		}
-		GetRenderer.material.renderQueue += 1;
+		Raise(GetRenderer);
+	}
+
+	private void Raise(Renderer target)
+	{
+		int queue;
+		if (!raisedQueues.TryGetValue(target, out queue))
+		{
+			queue = target.material.renderQueue + 1;
+			raisedQueues[target] = queue;
+		}
+		target.material.renderQueue = queue;
 	}
 }

@@ -158,9 +158,9 @@ public class ScriptTests
         Assert.False(debris.activeSelf);
     }
 
-    // Start and the first Update each raise it by one, then every frame by one; the shared material is untouched.
+    // Start raises it by one and every Update keeps it there; the shared material is untouched.
     [Fact]
-    public void IncrementRenderQueueRaisesOwnAndChildQueuesOncePerFrame()
+    public void IncrementRenderQueueRaisesOwnAndChildQueuesOnce()
     {
         var other = new GameObject("other", typeof(SpriteRenderer)).GetComponent<Renderer>();
         var owner = new GameObject("owner", typeof(SpriteRenderer), typeof(IncrementRenderQueue));
@@ -169,9 +169,9 @@ public class ScriptTests
         Renderer own = owner.GetComponent<Renderer>();
         int start = other.sharedMaterial.renderQueue;
         Frame.Step(0.02f);
-        Assert.Equal((start + 2, start + 2), (own.material.renderQueue, child.material.renderQueue));
+        Assert.Equal((start + 1, start + 1), (own.material.renderQueue, child.material.renderQueue));
         Frame.Step(0.02f);
-        Assert.Equal((start + 3, start + 3, start), (own.material.renderQueue, child.material.renderQueue, other.sharedMaterial.renderQueue));
+        Assert.Equal((start + 1, start + 1, start), (own.material.renderQueue, child.material.renderQueue, other.sharedMaterial.renderQueue));
     }
 
     [Fact]
