@@ -14,18 +14,19 @@ public class KeepWorldScalePositiveLate : MonoBehaviour
     private void LateUpdate ()
     {
         var t = this.gameObject.transform.lossyScale;
-        if (t.x >= 0)
+        if (t.x >= 0 && t.y >= 0 && t.z >= 0)
         {
             return;
         }
 
         // Change the lossy scale BEFORE modifying localscale to cancel out the invert
-        this.transform.localScale *= -1;
+        var s = this.transform.localScale;
+        this.transform.localScale = new Vector3(t.x < 0 ? -s.x : s.x, t.y < 0 ? -s.y : s.y, t.z < 0 ? -s.z : s.z);
 
-        // Toggling flipX keeps the sprite's drawn facing once every axis of local scale was
+        // Toggling flipX keeps the sprite's drawn facing once the X axis of local scale was
         // negated.
         var sr = this.gameObject.GetComponent<SpriteRenderer>();
-        if (sr != null)
+        if (sr != null && t.x < 0)
         {
             sr.flipX = !sr.flipX;
         }
