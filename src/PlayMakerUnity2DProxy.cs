@@ -234,63 +234,68 @@ public partial class PlayMakerUnity2DProxy : MonoBehaviour
         }
         
         // The same pattern follows for each of the six events. The FSM's Handle flag decides
-        // whether its handler is installed or the list is cleared.
+        // whether its handler is added to or removed from the list.
         if (fsm.Fsm.HandleCollisionEnter2D)
         {
-            // Plain assignment replaces the whole invocation list, so any callback added earlier
-            // through AddOnCollisionEnter2dDelegate is dropped here, and the last FSM checked
-            // decides what runs. The lambda keeps a reference to fsm for as long as it is stored.
-            _doOnCollisionEnter2d = (cc) => fsm.Fsm.OnCollisionEnter2D(cc);
+            // The handler is removed first so checking the same FSM again does not add it twice.
+            // Callbacks added through AddOnCollisionEnter2dDelegate and other FSMs are kept.
+            _doOnCollisionEnter2d -= fsm.Fsm.OnCollisionEnter2D;
+            _doOnCollisionEnter2d += fsm.Fsm.OnCollisionEnter2D;
         }
         else
         {
-            // A null list means this event has no subscribers until one is added again.
-            _doOnCollisionEnter2d = null;
+            // Only this FSM's handler is removed; other subscribers stay.
+            _doOnCollisionEnter2d -= fsm.Fsm.OnCollisionEnter2D;
         }
         
         if (fsm.Fsm.HandleCollisionStay2D)
         {
-            _doOnCollisionStay2d = (cc) => fsm.Fsm.OnCollisionStay2D(cc);
+            _doOnCollisionStay2d -= fsm.Fsm.OnCollisionStay2D;
+            _doOnCollisionStay2d += fsm.Fsm.OnCollisionStay2D;
         }
         else
         {
-            _doOnCollisionStay2d = null;
+            _doOnCollisionStay2d -= fsm.Fsm.OnCollisionStay2D;
         }
         
         if (fsm.Fsm.HandleCollisionExit2D)
         {
-            _doOnCollisionExit2d = (cc) => fsm.Fsm.OnCollisionExit2D(cc);
+            _doOnCollisionExit2d -= fsm.Fsm.OnCollisionExit2D;
+            _doOnCollisionExit2d += fsm.Fsm.OnCollisionExit2D;
         }
         else
         {
-            _doOnCollisionExit2d = null;
+            _doOnCollisionExit2d -= fsm.Fsm.OnCollisionExit2D;
         }
         
         if (fsm.Fsm.HandleTriggerEnter2D)
         {
-            _doOnTriggerEnter2d = (cc) => fsm.Fsm.OnTriggerEnter2D(cc);
+            _doOnTriggerEnter2d -= fsm.Fsm.OnTriggerEnter2D;
+            _doOnTriggerEnter2d += fsm.Fsm.OnTriggerEnter2D;
         }
         else
         {
-            _doOnTriggerEnter2d = null;
+            _doOnTriggerEnter2d -= fsm.Fsm.OnTriggerEnter2D;
         }
         
         if (fsm.Fsm.HandleTriggerStay2D)
         {
-            _doOnTriggerStay2d = (cc) => fsm.Fsm.OnTriggerStay2D(cc);
+            _doOnTriggerStay2d -= fsm.Fsm.OnTriggerStay2D;
+            _doOnTriggerStay2d += fsm.Fsm.OnTriggerStay2D;
         }
         else
         {
-            _doOnTriggerStay2d = null;
+            _doOnTriggerStay2d -= fsm.Fsm.OnTriggerStay2D;
         }
         
         if (fsm.Fsm.HandleTriggerExit2D)
         {
-            _doOnTriggerExit2d = (cc) => fsm.Fsm.OnTriggerExit2D(cc);
+            _doOnTriggerExit2d -= fsm.Fsm.OnTriggerExit2D;
+            _doOnTriggerExit2d += fsm.Fsm.OnTriggerExit2D;
         }
         else
         {
-            _doOnTriggerExit2d = null;
+            _doOnTriggerExit2d -= fsm.Fsm.OnTriggerExit2D;
         }
 
 

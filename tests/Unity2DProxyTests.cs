@@ -40,13 +40,17 @@ public class Unity2DProxyTests
         var go = new GameObject("proxy");
         PlayMakerFSM fsm = Host.Run(go, new[] { "COLLISION ENTER 2D" });
         fsm.Fsm.HandleCollisionEnter2D = true;
+        // A second FSM that does not handle it, checked last, and a callback added before keep their parts.
+        PlayMakerFSM other = Host.Run(go, new[] { "COLLISION ENTER 2D" });
         var proxy = go.AddComponent<PlayMakerUnity2DProxy>();
+        int calls = 0;
+        proxy.AddOnCollisionEnter2dDelegate(c => calls++);
         var hit = new Collision2D { collider = new GameObject("other").AddComponent<Collider2D>() };
         go.SendMessage("OnCollisionEnter2D", hit);
         Assert.Equal("Start", fsm.ActiveStateName);
         proxy.RefreshImplementation();
         go.SendMessage("OnCollisionEnter2D", hit);
-        Assert.Equal("COLLISION ENTER 2D", fsm.ActiveStateName);
+        Assert.Equal(("COLLISION ENTER 2D", "Start", 2), (fsm.ActiveStateName, other.ActiveStateName, calls));
         Assert.Same(hit, fsm.Fsm.Collision2DInfo);
     }
 }
