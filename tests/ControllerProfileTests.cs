@@ -65,7 +65,14 @@ public class ControllerProfileTests
 		float Map(InputControlType target, float raw) => stick.AnalogMappings.Single(m => m.Target == target).MapValue(raw);
 		Assert.Equal((1.0f, 0.0f), (Map(InputControlType.DPadLeft, -1.0f), Map(InputControlType.DPadRight, -1.0f)));
 		Assert.Equal((0.0f, 0.5f), (Map(InputControlType.DPadLeft, 0.5f), Map(InputControlType.DPadRight, 0.5f)));
-		// Full to Full with Invert flips the sign.
+		// Half to Half with Invert flips the sign.
 		Assert.Equal(0.5f, Map(InputControlType.LeftStickUp, -0.5f));
+
+		// Every profile that splits the left stick reads a push left and up on Left and Up alone.
+		foreach (var profile in Profiles.OfType<UnityInputDeviceProfile>().Where(p => p.AnalogMappings.Any(m => m.Target == InputControlType.LeftStickLeft)))
+		{
+			float Read(InputControlType target) => profile.AnalogMappings.Single(m => m.Target == target).MapValue(-1.0f);
+			Assert.Equal((profile.Name, 1.0f, 0.0f, 1.0f, 0.0f), (profile.Name, Read(InputControlType.LeftStickLeft), Read(InputControlType.LeftStickRight), Read(InputControlType.LeftStickUp), Read(InputControlType.LeftStickDown)));
+		}
 	}
 }

@@ -118,35 +118,37 @@ namespace InControl.NativeProfile
 				}
 			};
 
-			// Each axis feeds two directional targets: Full source range is split so the negative
+			// Each axis feeds two directional targets: Half source ranges split it so the negative
 			// half drives one target and the positive half the other.
 			AnalogMappings = new[]
 			{
 				new InputControlMapping
 				{
-					// Left and Right both read Analog0 with no Invert, so the axis sign alone
+					// Left and Right both read Analog0 and only Left inverts it, so the axis sign
 					// picks the direction.
 					Handle = "Left Stick Left",
 					Target = InputControlType.LeftStickLeft,
 					Source = Analog0,
-					SourceRange = Full,
-					TargetRange = Full
+					SourceRange = Half,
+					TargetRange = Half,
+					Invert = true
 				},
 				new InputControlMapping
 				{
 					Handle = "Left Stick Right",
 					Target = InputControlType.LeftStickRight,
 					Source = Analog0,
-					SourceRange = Full,
-					TargetRange = Full
+					SourceRange = Half,
+					TargetRange = Half,
+					Invert = false
 				},
 				new InputControlMapping
 				{
 					Handle = "Left Stick Up",
 					Target = InputControlType.LeftStickUp,
 					Source = Analog1,
-					SourceRange = Full,
-					TargetRange = Full,
+					SourceRange = Half,
+					TargetRange = Half,
 					Invert = true
 				},
 				new InputControlMapping
@@ -154,9 +156,9 @@ namespace InControl.NativeProfile
 					Handle = "Left Stick Down",
 					Target = InputControlType.LeftStickDown,
 					Source = Analog1,
-					SourceRange = Full,
-					TargetRange = Full,
-					Invert = true
+					SourceRange = Half,
+					TargetRange = Half,
+					Invert = false
 				},
 				new InputControlMapping
 				{

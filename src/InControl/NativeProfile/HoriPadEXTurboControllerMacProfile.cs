@@ -124,24 +124,26 @@ namespace InControl.NativeProfile
 					Handle = "Left Stick Left",
 					Target = InputControlType.LeftStickLeft,
 					Source = Analog0,
-					SourceRange = Full,
-					TargetRange = Full
+					SourceRange = Half,
+					TargetRange = Half,
+					Invert = true
 				},
 				new InputControlMapping
 				{
 					Handle = "Left Stick Right",
 					Target = InputControlType.LeftStickRight,
 					Source = Analog0,
-					SourceRange = Full,
-					TargetRange = Full
+					SourceRange = Half,
+					TargetRange = Half,
+					Invert = false
 				},
 				new InputControlMapping
 				{
 					Handle = "Left Stick Up",
 					Target = InputControlType.LeftStickUp,
 					Source = Analog1,
-					SourceRange = Full,
-					TargetRange = Full,
+					SourceRange = Half,
+					TargetRange = Half,
 					Invert = true
 				},
 				new InputControlMapping
@@ -149,9 +151,9 @@ namespace InControl.NativeProfile
 					Handle = "Left Stick Down",
 					Target = InputControlType.LeftStickDown,
 					Source = Analog1,
-					SourceRange = Full,
-					TargetRange = Full,
-					Invert = true
+					SourceRange = Half,
+					TargetRange = Half,
+					Invert = false
 				},
 				new InputControlMapping
 				{

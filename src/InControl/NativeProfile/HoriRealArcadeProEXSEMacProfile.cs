@@ -114,33 +114,35 @@ namespace InControl.NativeProfile
 				},
 			};
 
-			// Each axis is split into directional halves over its full range.
+			// Each axis is split into directional halves, one per half of its range.
 			AnalogMappings = new[]
 			{
 				new InputControlMapping
 				{
-					// Left and Right both use Analog0 without Invert.
+					// Left and Right both use Analog0; only Left inverts it.
 					Handle = "Left Stick Left",
 					Target = InputControlType.LeftStickLeft,
 					Source = Analog0,
-					SourceRange = Full,
-					TargetRange = Full
+					SourceRange = Half,
+					TargetRange = Half,
+					Invert = true
 				},
 				new InputControlMapping
 				{
 					Handle = "Left Stick Right",
 					Target = InputControlType.LeftStickRight,
 					Source = Analog0,
-					SourceRange = Full,
-					TargetRange = Full
+					SourceRange = Half,
+					TargetRange = Half,
+					Invert = false
 				},
 				new InputControlMapping
 				{
 					Handle = "Left Stick Up",
 					Target = InputControlType.LeftStickUp,
 					Source = Analog1,
-					SourceRange = Full,
-					TargetRange = Full,
+					SourceRange = Half,
+					TargetRange = Half,
 					Invert = true
 				},
 				new InputControlMapping
@@ -148,9 +150,9 @@ namespace InControl.NativeProfile
 					Handle = "Left Stick Down",
 					Target = InputControlType.LeftStickDown,
 					Source = Analog1,
-					SourceRange = Full,
-					TargetRange = Full,
-					Invert = true
+					SourceRange = Half,
+					TargetRange = Half,
+					Invert = false
 				},
 				new InputControlMapping
 				{

@@ -121,7 +121,7 @@ namespace InControl.NativeProfile
 			               		},
 			               	};
 
-			// Both stick axes use Full ranges split into two directional targets. The D-pad uses
+			// Both stick axes are split into two directional targets. They and the D-pad use
 			// Half ranges, so each direction takes one side of its axis.
 			AnalogMappings =	new[]
 			               	{
@@ -132,24 +132,26 @@ namespace InControl.NativeProfile
 			               			Handle = "Left Stick Left",
 			               			Target = InputControlType.LeftStickLeft,
 			               			Source = Analog0,
-			               			SourceRange = Full,
-			               			TargetRange = Full
+			               			SourceRange = Half,
+			               			TargetRange = Half,
+			               			Invert = true
 			               		},
 			               		new InputControlMapping
 			               		{
 			               			Handle = "Left Stick Right",
 			               			Target = InputControlType.LeftStickRight,
 			               			Source = Analog0,
-			               			SourceRange = Full,
-			               			TargetRange = Full
+			               			SourceRange = Half,
+			               			TargetRange = Half,
+			               			Invert = false
 			               		},
 			               		new InputControlMapping
 			               		{
 			               			Handle = "Left Stick Up",
 			               			Target = InputControlType.LeftStickUp,
 			               			Source = Analog1,
-			               			SourceRange = Full,
-			               			TargetRange = Full,
+			               			SourceRange = Half,
+			               			TargetRange = Half,
 			               			Invert = true
 			               		},
 			               		new InputControlMapping
@@ -157,9 +159,9 @@ namespace InControl.NativeProfile
 			               			Handle = "Left Stick Down",
 			               			Target = InputControlType.LeftStickDown,
 			               			Source = Analog1,
-			               			SourceRange = Full,
-			               			TargetRange = Full,
-			               			Invert = true
+			               			SourceRange = Half,
+			               			TargetRange = Half,
+			               			Invert = false
 			               		},
 			               		new InputControlMapping
 			               		{
