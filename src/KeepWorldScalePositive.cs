@@ -9,22 +9,23 @@ using Random = UnityEngine.Random;
 public class KeepWorldScalePositive : MonoBehaviour
 {
     /// <summary>
-    /// Only X is tested, so a negative Y or Z alone leaves the object untouched.
+    /// Each axis of the world scale that is negative has its local scale negated.
     /// </summary>
     private void Update ()
     {
         var t = this.gameObject.transform.lossyScale;
-        if (t.x >= 0)
+        if (t.x >= 0 && t.y >= 0 && t.z >= 0)
         {
             return;
         }
 
         // Change the lossy scale BEFORE modifying localscale to cancel out the invert
-        this.transform.localScale *= -1;
+        var s = this.transform.localScale;
+        this.transform.localScale = new Vector3(t.x < 0 ? -s.x : s.x, t.y < 0 ? -s.y : s.y, t.z < 0 ? -s.z : s.z);
 
-        // Toggling flipX keeps the sprite's drawn facing after the whole scale was inverted.
+        // Toggling flipX keeps the sprite's drawn facing after the X axis of the scale was inverted.
         var sr = this.gameObject.GetComponent<SpriteRenderer>();
-        if (sr != null)
+        if (sr != null && t.x < 0)
         {
             sr.flipX = !sr.flipX;
         }

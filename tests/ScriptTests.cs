@@ -183,7 +183,7 @@ public class ScriptTests
         foreach (GameObject g in kept) g.transform.SetParent(parent.transform, false);
         Frame.Step(0.02f);
         Frame.Step(0.02f);
-        Assert.All(kept, g => Assert.Equal((1f, true), (g.transform.lossyScale.x, g.GetComponent<SpriteRenderer>().flipX)));
+        Assert.All(kept, g => Assert.Equal((Vector3.one, true), (g.transform.lossyScale, g.GetComponent<SpriteRenderer>().flipX)));
     }
 
     private class Responder : MonoBehaviour, IHitResponder
