@@ -34,10 +34,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // If no such method exists, GetMethod returns null and that null is passed straight on to
       // HookEndpointManager.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("Reset", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("Reset", new global::System.Type[]{ }), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("Reset", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("Reset", new global::System.Type[]{ }), value);
       }
     }
 
@@ -48,10 +48,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // OnEnter is looked up with the default public binding. Manipulators added here change the
       // IL that runs each time the action is entered.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("OnEnter", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("OnEnter", new global::System.Type[]{ }), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("OnEnter", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("OnEnter", new global::System.Type[]{ }), value);
       }
     }
 
@@ -62,10 +62,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // Same lookup rule as OnEnter. The patched IL runs on every update tick while the action is
       // active, so a manipulator that adds work here pays that cost every frame.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("OnUpdate", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("OnUpdate", new global::System.Type[]{ }), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("OnUpdate", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("OnUpdate", new global::System.Type[]{ }), value);
       }
     }
 
@@ -76,12 +76,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // GetPlayBackTime is private, so the lookup needs NonPublic | Instance. Without those flags
       // GetMethod would not find it and would return null.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("GetPlayBackTime", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("GetPlayBackTime", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
       }
       // Removal repeats the same binding flags. A lookup that differs from the one in add would
       // target a different method, or none.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("GetPlayBackTime", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorPlayBackTime).GetMethod("GetPlayBackTime", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
       }
     }
 

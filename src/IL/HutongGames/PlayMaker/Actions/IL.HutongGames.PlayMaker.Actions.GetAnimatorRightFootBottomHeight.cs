@@ -32,10 +32,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // The empty type array limits the lookup to the public Reset with no parameters. A missing
       // method gives null here.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("Reset", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("Reset", new global::System.Type[]{ }), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("Reset", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("Reset", new global::System.Type[]{ }), value);
       }
     }
 
@@ -45,10 +45,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
     public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter {
       // A manipulator added here rewrites the body of OnEnter for every instance of the action.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("OnEnter", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("OnEnter", new global::System.Type[]{ }), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("OnEnter", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("OnEnter", new global::System.Type[]{ }), value);
       }
     }
 
@@ -59,10 +59,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // The rewritten OnLateUpdate body runs every frame while the action is active, so extra IL
       // added here costs per frame.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("OnLateUpdate", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("OnLateUpdate", new global::System.Type[]{ }), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("OnLateUpdate", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("OnLateUpdate", new global::System.Type[]{ }), value);
       }
     }
 
@@ -74,11 +74,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // NonPublic | Instance. Changing either the string or the flags would make the lookup miss
       // the method.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("_getRightFootBottonHeight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("_getRightFootBottonHeight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
       }
       // The lookup must mirror the add path exactly, or the manipulator is not found for removal.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("_getRightFootBottonHeight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRightFootBottomHeight).GetMethod("_getRightFootBottonHeight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
       }
     }
 

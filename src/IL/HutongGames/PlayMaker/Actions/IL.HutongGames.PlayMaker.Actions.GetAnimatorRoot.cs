@@ -32,10 +32,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // The empty type array restricts the lookup to the public Reset with no parameters. If none
       // exists, GetMethod returns null.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("Reset", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("Reset", new global::System.Type[]{ }), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("Reset", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("Reset", new global::System.Type[]{ }), value);
       }
     }
 
@@ -45,10 +45,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
     public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter {
       // The rewritten OnEnter body takes effect for every instance of the action.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnEnter", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnEnter", new global::System.Type[]{ }), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnEnter", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnEnter", new global::System.Type[]{ }), value);
       }
     }
 
@@ -59,10 +59,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // OnActionUpdate runs repeatedly while the action is active, so IL added here runs on every
       // update.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnActionUpdate", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnActionUpdate", new global::System.Type[]{ }), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnActionUpdate", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnActionUpdate", new global::System.Type[]{ }), value);
       }
     }
 
@@ -73,12 +73,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // DoGetBodyPosition is private and needs NonPublic | Instance. Without them, the lookup
       // yields null.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("DoGetBodyPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("DoGetBodyPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
       }
       // The lookup must mirror the add path, or the registered manipulator cannot be matched for
       // removal.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("DoGetBodyPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("DoGetBodyPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
       }
     }
 

@@ -23,12 +23,12 @@ namespace On.HutongGames.PlayMaker.Actions {
     /// </summary>
     public static event hook_DoGetBodyPosition DoGetBodyPosition {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("DoGetBodyPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("DoGetBodyPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
       }
       // Removal must pass the same delegate instance and repeat the same lookup as add, or the
       // detour remains.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("DoGetBodyPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("DoGetBodyPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
       }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -41,10 +41,10 @@ namespace On.HutongGames.PlayMaker.Actions {
     /// </summary>
     public static event hook_OnActionUpdate OnActionUpdate {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnActionUpdate", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnActionUpdate", new global::System.Type[]{ }), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnActionUpdate", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnActionUpdate", new global::System.Type[]{ }), value);
       }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -57,10 +57,10 @@ namespace On.HutongGames.PlayMaker.Actions {
     /// </summary>
     public static event hook_OnEnter OnEnter {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnEnter", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnEnter", new global::System.Type[]{ }), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnEnter", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("OnEnter", new global::System.Type[]{ }), value);
       }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -72,10 +72,10 @@ namespace On.HutongGames.PlayMaker.Actions {
     /// </summary>
     public static event hook_Reset Reset {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("Reset", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("Reset", new global::System.Type[]{ }), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodInfo)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("Reset", new global::System.Type[]{ }), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorRoot).GetMethod("Reset", new global::System.Type[]{ }), value);
       }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
