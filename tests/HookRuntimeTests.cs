@@ -10,7 +10,7 @@ using tk2dRuntime.TileMap;
 using UnityEngine;
 using Xunit;
 
-/// <summary>The hook runtime (issue 3), through the library's own On and IL events.</summary>
+/// <summary>The hook runtime, through the library's own On and IL events.</summary>
 [Collection("Hooks")]
 public class HookRuntimeTests
 {
