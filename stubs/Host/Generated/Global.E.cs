@@ -181,9 +181,9 @@ public partial class EventRegister
     private void Awake() { }
     private void OnDestroy() { }
     public void ReceiveEvent() { }
-    public static void SendEvent(global::System.String p0) { }
+    public static void SendEvent(string p0) { }
     public void SubscribeEvent(global::EventRegister p0) { }
-    public void SwitchEvent(global::System.String p0) { }
+    public void SwitchEvent(string p0) { }
     public void UnsubscribeEvent(global::EventRegister p0) { }
     public EventRegister() { }
     public delegate void RegisteredEvent();
