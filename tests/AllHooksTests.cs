@@ -17,7 +17,7 @@ public class HooksCollection
 {
 }
 
-/// <summary>Jobs H1 and H2: every On and IL event of the built library, found by reflection.</summary>
+/// <summary>Every On and IL event of the built library, found by reflection.</summary>
 [Collection("Hooks")]
 public class AllHooksTests
 {
