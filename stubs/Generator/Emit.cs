@@ -281,8 +281,7 @@ namespace Generator
                 if (ns.Length == 0) file = "Global." + char.ToUpperInvariant(h.Name[0]);
                 else
                 {
-                    var top = ns.Split('.')[0];
-                    file = top;
+                    file = ns.Split('.')[0];
                     if (ns.StartsWith("HutongGames.PlayMaker.Actions")) file = "HutongGames.PlayMaker.Actions." + char.ToUpperInvariant(h.Name[0]);
                 }
                 if (!char.IsLetter(file[^1])) file = file.Substring(0, file.Length - 1) + "_";
