@@ -49,6 +49,11 @@ public class ControllerProfileTests
 		var y = afterglow.AnalogMappings.Single(m => m.Target == InputControlType.LeftStickY);
 		Assert.Equal(0.25f, x.MapValue(axes[x.Index]));
 		Assert.Equal(-0.5f, y.MapValue(axes[y.Index]));
+
+		// The PS3 pad numbers its D-pad as it does its face buttons (Triangle 12 to Square 15): clockwise from up.
+		var ps3 = Assert.IsType<PlayStation3MacProfile>(Assert.Single(ProfilesFor(0x054c, 0x0268, "PLAYSTATION(R)3 Controller")));
+		var dpad = new[] { InputControlType.DPadUp, InputControlType.DPadRight, InputControlType.DPadDown, InputControlType.DPadLeft };
+		Assert.Equal(new[] { 4, 5, 6, 7 }, dpad.Select(t => ps3.ButtonMappings.Single(m => m.Target == t).Index));
 	}
 
 	[Fact]
@@ -60,6 +65,10 @@ public class ControllerProfileTests
 		var bumper = stick.ButtonMappings.Single(m => m.Target == InputControlType.RightBumper);
 		Assert.Equal((false, 5), (bumper.Source.Analog, bumper.Source.Index));
 		Assert.Equal(1.0f, bumper.MapValue(1.0f));
+
+		// A pad's Square (button 0) is Action3 and its Triangle (button 3) Action4.
+		var pad = Assert.Single(ProfilesFor("HORI HORIPAD TURBO"));
+		Assert.Equal((0, 3), (pad.ButtonMappings.Single(m => m.Target == InputControlType.Action3).Source.Index, pad.ButtonMappings.Single(m => m.Target == InputControlType.Action4).Source.Index));
 
 		// Half ranges: DPad Left (inverted) and DPad Right each take one side of analog 2.
 		float Map(InputControlType target, float raw) => stick.AnalogMappings.Single(m => m.Target == target).MapValue(raw);

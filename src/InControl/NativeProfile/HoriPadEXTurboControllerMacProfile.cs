@@ -36,7 +36,7 @@ namespace InControl.NativeProfile
 			{
 				new InputControlMapping
 				{
-					// Action4 reads Button0 while Action1 to Action3 read Buttons 1 to 3.
+					// Action3 reads Button0, so the face buttons are not in index order.
 					Handle = "Cross",
 					Target = InputControlType.Action1,
 					Source = Button1
@@ -50,13 +50,13 @@ namespace InControl.NativeProfile
 				new InputControlMapping
 				{
 					Handle = "Triangle",
-					Target = InputControlType.Action3,
+					Target = InputControlType.Action4,
 					Source = Button3
 				},
 				new InputControlMapping
 				{
 					Handle = "Square",
-					Target = InputControlType.Action4,
+					Target = InputControlType.Action3,
 					Source = Button0
 				},
 				new InputControlMapping

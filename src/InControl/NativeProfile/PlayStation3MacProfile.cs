@@ -117,7 +117,7 @@ namespace InControl.NativeProfile
 				{
 					Handle = "DPad Right",
 					Target = InputControlType.DPadRight,
-					Index = 7,
+					Index = 5,
 				},
 				new NativeInputDeviceButtonMapping
 				{
@@ -129,7 +129,7 @@ namespace InControl.NativeProfile
 				{
 					Handle = "DPad Left",
 					Target = InputControlType.DPadLeft,
-					Index = 5,
+					Index = 7,
 				},
 			};
 
